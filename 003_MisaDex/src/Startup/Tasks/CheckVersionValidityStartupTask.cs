@@ -1,0 +1,36 @@
+using MisaDex.Infrastructure.Diagnostics;
+using MisaDex.Infrastructure.Interfaces;
+using MisaDex.Infrastructure.Services;
+using System;
+using System.Threading.Tasks;
+using MisaDex.Infrastructure.ComponentModel;
+using System.Windows.Threading;
+
+namespace MisaDex.Startup.Tasks
+{
+    /// <summary>
+    /// Stops the application once its version has passed its validity date.
+    /// </summary>
+    internal class CheckVersionValidityStartupTask : IStartupTask
+    {
+        public Task Execute()
+        {
+            return Task.Factory.StartNew(() =>
+            {
+                LoggingBase.Log(LoggingTag.Init, "Executing CheckVersionValidityStartupTask", ConsoleColor.White);
+
+                // A false result means the version has expired.
+                if (!Microsoft.Practices.ServiceLocation.ServiceLocator.Current.GetInstance<IApplicationService>().GetVersionValidity())
+                {
+                    // Invoke blocks until the dialog is dismissed, so the message is seen before
+                    // the process exits.
+                    Microsoft.Practices.ServiceLocation.ServiceLocator.Current.GetInstance<IShell>().GetDispatcher().Invoke(
+                        new Action(() => Microsoft.Practices.ServiceLocation.ServiceLocator.Current.GetInstance<IDialogService>().Show("Datum platnosti Vaší verze vypršelo.", "Datum platnosti", DialogButton.OK, DialogImage.Exclamation)));
+                    Environment.Exit(0);
+                }
+
+                LoggingBase.Log(LoggingTag.Init, "Current version is valid");
+            });
+        }
+    }
+}

@@ -1,0 +1,42 @@
+using MisaDex.Formulas;
+
+using MisaDex.Infrastructure;
+using MisaDex.Infrastructure.Formulas;
+using MisaDex.Infrastructure.App;
+using MisaDex.Infrastructure.App.Home.Risks.CPP;
+using MisaDex.Infrastructure.App.Home.Risks.DALNEVIO;
+using MisaDex.Infrastructure.App.Home.Calculating.CPP;
+using MisaDex.Infrastructure.App.Home.Calculating.DALNEVIO;
+using MisaDex.Infrastructure.App.Home.Calculating;
+using MisaDex.Infrastructure.CoefficientArithmetic;
+using MisaDex.Infrastructure.App.Home.AdditionalRisks;
+using MisaDex.Infrastructure.App.Tools;
+using MisaDex.Infrastructure.App.Header;
+using MisaDex.Infrastructure.App.Home.BasicInformation;
+
+using MisaDex.LocalData;
+
+
+namespace MisaDex.Formulas.Liability.CPP
+{
+    /// <summary>
+    /// CPP liability instalment. The yearly premium is multiplied by the instalment-count
+    /// coefficient.
+    /// </summary>
+    [FormulaId("LI-CP-PB")]
+    [Group("Odpovědnost - ČPP", (int)Constants.FormulaGroups.Liability_CPP)]
+    [Formula("Splátka", "[ROČNÍ POJISTNÉ] [<cyYearPremium>] * počet splátek [{pay_back_count_coefficient}]")]
+    class PayBack : BaseFormula
+    {
+        /// <summary>
+        /// The input is the discounted yearly premium from the CPP liability YearPremium formula.
+        /// </summary>
+        public Currency Execute(Currency cyYearPremium)
+        {
+            // A null premium passes through as null. The summary PayBack treats it as zero.
+            if(cyYearPremium == null) return null;
+
+            return cyYearPremium * (float)Cache["pay_back_count_coefficient"];
+        }
+    }
+}

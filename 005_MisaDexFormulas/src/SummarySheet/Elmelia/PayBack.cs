@@ -1,0 +1,40 @@
+using MisaDex.Formulas;
+
+using MisaDex.Infrastructure;
+using MisaDex.Infrastructure.Formulas;
+using MisaDex.Infrastructure.App;
+using MisaDex.Infrastructure.App.Home.Risks.CPP;
+using MisaDex.Infrastructure.App.Home.Risks.DALNEVIO;
+using MisaDex.Infrastructure.App.Home.Calculating.CPP;
+using MisaDex.Infrastructure.App.Home.Calculating.DALNEVIO;
+using MisaDex.Infrastructure.App.Home.Calculating;
+using MisaDex.Infrastructure.CoefficientArithmetic;
+using MisaDex.Infrastructure.App.Home.AdditionalRisks;
+using MisaDex.Infrastructure.App.Tools;
+using MisaDex.Infrastructure.App.Header;
+using MisaDex.Infrastructure.App.Home.BasicInformation;
+
+using MisaDex.LocalData;
+
+
+namespace MisaDex.Formulas.SummarySheet.Elmelia
+{
+    /// <summary>
+    /// Elmelia summary instalment, summed over building, home and liability.
+    /// </summary>
+    [FormulaId("SU-AL-PB")]
+    [Group("Sumář - Elmelia", (int)Constants.FormulaGroups.SummarySheet_Elmelia)]
+    [Formula("Splátka - Sumář", "[Splátka budovy] [<cyPayBackBuilding>] + [Splátka domácnost] [<cyPayBackHome>] + [Splátka odpovědnost] [<cyPayBackLiability>]")]
+    class PayBack : BaseFormula
+    {
+        /// <summary>
+        /// Any of the three instalments may be null when that product is not part of the quote.
+        /// </summary>
+        public Currency Execute(Currency cyPayBackBuilding, Currency cyPayBackHome, Currency cyPayBackLiability)
+        {
+            // A null instalment counts as zero, so the sum always has a value, even 0 when all
+            // three are null.
+            return (cyPayBackBuilding ?? new Currency(0)) + (cyPayBackHome ?? new Currency(0)) + (cyPayBackLiability ?? new Currency(0));
+        }
+    }
+}

@@ -1,0 +1,17 @@
+using System.Windows.Controls;
+using Microsoft.Practices.ServiceLocation;
+using Microsoft.Practices.Unity;
+
+namespace MisaDex.Modules.Contract.Home {
+	/// <summary>
+	///   Additional insurance page.
+	/// </summary>
+	partial class AdditionalInsuranceV : UserControl {
+		public AdditionalInsuranceV() {
+			// DataContext is set before InitializeComponent, so XAML bindings find the view model
+			// while loading.
+			DataContext = new AdditionalInsuranceVM(ServiceLocator.Current.GetInstance<IUnityContainer>());
+			InitializeComponent();
+		}
+	}
+}

@@ -1,0 +1,22 @@
+using System.Windows.Controls;
+
+namespace MisaDex.Modules.Contract.SummarySheet
+{
+    /// <summary>
+    /// Interaction logic for SummarySheetV.xaml
+    /// </summary>
+    internal partial class SummarySheetV : UserControl
+    {
+        #region Constructors
+
+        public SummarySheetV(SummarySheetVM vm)
+        {
+            // The DataContext is set before InitializeComponent so bindings resolve against the
+            // view model as the XAML loads.
+            DataContext = vm;
+            InitializeComponent();
+        }
+
+        #endregion
+    }
+}

@@ -1,0 +1,36 @@
+using System;
+using AopAlliance.Intercept;
+using Microsoft.Practices.ServiceLocation;
+using MisaDex.Infrastructure.Error;
+using MisaDex.Infrastructure.Services;
+
+namespace MisaDex.Modules.ContractualData.Processing
+{
+    class PreprocessInterceptor : IMethodInterceptor
+    {
+        #region IMethodInterceptor Members
+
+        /// <summary>
+        /// Exceptions from the intercepted call go to the error service with the target's type name
+        /// and are not rethrown. Always returns null, so any return value of the intercepted method
+        /// never reaches the caller.
+        /// </summary>
+        public object Invoke(IMethodInvocation invocation)
+        {
+            try
+            {
+                invocation.Proceed();
+            }
+            catch (Exception exc)
+            {
+                ServiceLocator.Current.GetInstance<IErrorHandlingService>().Handle(exc,
+                    "Během zpracování výsledného dokumentu došlo k chybě.",
+                    String.Format("Source preprocessor: '{0}'", invocation.Target.GetType().Name),
+                    true, false);
+            }
+            return null;
+        }
+
+        #endregion
+    }
+}

@@ -1,0 +1,6 @@
+namespace MisaDex.Vault
+{
+    public partial class Contract
+    {
+    }
+}

@@ -1,10 +1,11 @@
 namespace Melririx.Utils
 {
     /// <summary>
-    /// Authentication modes; only SQL Server authentication is defined.
+    /// Authentication modes; Windows leaves user id and password out of the connection string.
     /// </summary>
     public enum utAuthenticationType
     {
         SqlServerAuthentication,
+        Windows,
     }
 }

@@ -58,7 +58,7 @@ namespace Melririx.Utils
         /// <summary>
         /// Returns the first DescriptionAttribute on the enum field, or null when there is none.
         /// </summary>
-        public static string EnumDescription(Enum e)
+        public static string EnumDescription(this Enum e)
         {
             // The field is looked up by ToString(), so a value with no single named member (a
             // combined flags value or an undefined number) finds no field and GetField returns
@@ -110,7 +110,7 @@ namespace Melririx.Utils
         /// <summary>
         /// Except also drops duplicate values, so enum aliases sharing a number appear once.
         /// </summary>
-        public static IEnumerable<KeyValuePair<T, string>> EnumDescriptionToKeyValuePairs<T>(T[] exclude)
+        public static IEnumerable<KeyValuePair<T, string>> EnumDescriptionToKeyValuePairs<T>(params T[] exclude)
         {
             IList<KeyValuePair<T, string>> pairs = new List<KeyValuePair<T, string>>();
          
@@ -200,7 +200,7 @@ namespace Melririx.Utils
             return default(_TyAttr);
         }
 
-        public static _TyAttr GetTypeAttribute<_TyAttr>(Type type, bool inherit = true)
+        public static _TyAttr GetTypeAttribute<_TyAttr>(this Type type, bool inherit = true)
             where _TyAttr : Attribute
         {
             _TyAttr[] attributes = type.GetCustomAttributes(typeof(_TyAttr), inherit) as _TyAttr[];

@@ -1,0 +1,76 @@
+// Stand-in for Telerik Reporting (Telerik.Reporting): reports, report books and their parameters.
+using System.Collections.Generic;
+using System.Linq;
+
+namespace Telerik.Reporting
+{
+    public interface IReportParameter
+    {
+        string Name { get; }
+
+        object Value { get; set; }
+    }
+
+    public interface IReportDocument
+    {
+        IEnumerable<IReportParameter> ReportParameters { get; }
+
+        IEnumerable<Report> Reports { get; }
+    }
+
+    public class ReportParameter : IReportParameter
+    {
+        public string Name { get; set; }
+
+        public object Value { get; set; }
+    }
+
+    public class Report : IReportDocument
+    {
+        public string Name { get; set; }
+
+        public List<ReportParameter> ReportParameters { get; } = new List<ReportParameter>();
+
+        IEnumerable<IReportParameter> IReportDocument.ReportParameters => this.ReportParameters;
+
+        IEnumerable<Report> IReportDocument.Reports => new[] { this };
+    }
+
+    public class ReportBook : IReportDocument
+    {
+        public List<Report> Reports { get; } = new List<Report>();
+
+        // Parameters of the same name in several reports are merged: one book parameter sets them all.
+        public IEnumerable<IReportParameter> ReportParameters =>
+            this.Reports.SelectMany(x => x.ReportParameters).GroupBy(x => x.Name).Select(x => new MergedParameter(x.ToList())).ToList();
+
+        IEnumerable<Report> IReportDocument.Reports => this.Reports;
+
+        private class MergedParameter : IReportParameter
+        {
+            private readonly List<ReportParameter> _parameters;
+
+            public MergedParameter(List<ReportParameter> parameters)
+            {
+                _parameters = parameters;
+            }
+
+            public string Name => _parameters[0].Name;
+
+            public object Value
+            {
+                get { return _parameters[0].Value; }
+                set { _parameters.ForEach(x => x.Value = value); }
+            }
+        }
+    }
+
+    public abstract class ReportSource
+    {
+    }
+
+    public class InstanceReportSource : ReportSource
+    {
+        public IReportDocument ReportDocument { get; set; }
+    }
+}

@@ -1,0 +1,76 @@
+using System;
+using System.Configuration;
+using System.IO;
+using Melririx.Utils;
+using Melririx.Utils.Aop;
+using Melririx.Utils.Aop.Configuration;
+using Xunit;
+
+namespace MisaDex.Tests.Utils
+{
+    public class BaseSettings
+    {
+        [utDefault(25)]
+        public virtual int Port { get; set; }
+    }
+
+    public class ServerSettings : BaseSettings
+    {
+        [utDefault("localhost")]
+        public virtual string Host { get; set; }
+
+        [utHiddenConfiguration]
+        [utDefault(true)]
+        public virtual bool DebugMode { get; set; }
+    }
+
+    public class ConfigurationFactoryLinkTests : IDisposable
+    {
+        private readonly string file = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".config");
+
+        private ServerSettings CreateProxy(string appSettings)
+        {
+            File.WriteAllText(this.file, "<?xml version=\"1.0\" encoding=\"utf-8\"?><configuration><appSettings>" + appSettings + "</appSettings></configuration>");
+            utProxyFactory factory = new utProxyFactory(new ServerSettings());
+            factory.AttachLink(new utConfigurationFactoryLink(this.file));
+            return (ServerSettings)factory.GetProxy();
+        }
+
+        private string Stored(string key)
+        {
+            ExeConfigurationFileMap map = new ExeConfigurationFileMap { ExeConfigFilename = this.file };
+            KeyValueConfigurationElement element = ConfigurationManager.OpenMappedExeConfiguration(map, ConfigurationUserLevel.None).AppSettings.Settings[key];
+            return element == null ? null : element.Value;
+        }
+
+        public void Dispose()
+        {
+            File.Delete(this.file);
+        }
+
+        [Fact]
+        public void LoadsSettingFromFileAndSavesChangedOneBack()
+        {
+            ServerSettings settings = this.CreateProxy("<add key=\"Port\" value=\"8080\" />");
+
+            Assert.Equal(8080, settings.Port);
+
+            settings.Port = 9090;
+
+            Assert.Equal("9090", this.Stored("Port"));
+        }
+
+        [Fact]
+        public void MissingSettingsGetDefaultsWrittenToFileExceptHiddenOnes()
+        {
+            ServerSettings settings = this.CreateProxy(string.Empty);
+
+            utConfigurationInitializer.ProxyToConfigFile(settings);
+
+            Assert.Equal("localhost", this.Stored("Host"));
+            Assert.Equal("25", this.Stored("Port"));
+            Assert.Null(this.Stored("DebugMode"));
+            Assert.True(settings.DebugMode);
+        }
+    }
+}

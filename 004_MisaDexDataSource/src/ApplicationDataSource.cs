@@ -2,7 +2,7 @@ using System.ComponentModel;
 using MisaDex.DataSource.Model;
 using MisaDex.Infrastructure;
 using MisaDex.Infrastructure.Interfaces;
-using Microsoft.Practices.ServiceLocation;
+using CommonServiceLocator;
 using Moq;
 using System;
 

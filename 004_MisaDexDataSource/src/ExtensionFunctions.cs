@@ -6,7 +6,7 @@ using MisaDex.Infrastructure.Interfaces;
 using MisaDex.Infrastructure.Constants;
 using MisaDex.Infrastructure.Constants.ContractualData;
 using MisaDex.Infrastructure.Services;
-using Microsoft.Practices.ServiceLocation;
+using CommonServiceLocator;
 using Moq;
 using System;
 using System.Globalization;

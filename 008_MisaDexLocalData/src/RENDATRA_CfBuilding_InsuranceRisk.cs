@@ -30,6 +30,8 @@ namespace MisaDex.LocalData
             // OpenAccessEnhancedNewInstance and OpenAccessEnhancedCreateInstance.
             OnCreated();
         }
+
+        partial void OnCreated();
     
         public virtual ObjectType ObjectType
         {

@@ -1,5 +1,6 @@
 using System;
 using MisaDex.Infrastructure;
+using Constants = MisaDex.Infrastructure.Constants;
 using Telerik.OpenAccess;
 
 namespace MisaDex.LocalData

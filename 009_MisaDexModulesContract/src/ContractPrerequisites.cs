@@ -2,7 +2,7 @@ using Melririx.Utils;
 using MisaDex.Infrastructure;
 using MisaDex.Infrastructure.Constants;
 using MisaDex.Infrastructure.Interfaces;
-using Microsoft.Practices.Unity;
+using Unity;
 
 namespace MisaDex.Modules.Contract {
 	public class ContractPrerequisites : IContractPrerequisites {

@@ -1,8 +1,8 @@
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Media.Animation;
-using Microsoft.Practices.Unity;
-using Microsoft.Practices.ServiceLocation;
+using Unity;
+using CommonServiceLocator;
 using Microsoft.Practices.Prism.Regions;
 using MisaDex.Infrastructure;
 using MisaDex.Infrastructure.Formulas;

@@ -11,9 +11,8 @@ using Melririx.Utils.Aop;
 using Microsoft.Practices.Prism.Events;
 using Microsoft.Practices.Prism.Regions;
 using Microsoft.Practices.Prism.ViewModel;
-using Microsoft.Practices.ServiceLocation;
-using Microsoft.Practices.Unity;
-using Microsoft.Runtime.CompilerServices;
+using CommonServiceLocator;
+using Unity;
 using MisaDex.Infrastructure;
 using MisaDex.Vault;
 using MisaDex.Infrastructure.Async;
@@ -170,10 +169,10 @@ namespace MisaDex.Modules.Contract
             Inhabitancies           = utReflection.EnumDescriptionToKeyValuePairs<Inhabitancy>() as IList<KeyValuePair<Inhabitancy, string>>;
             Maturities              = utReflection.EnumDescriptionToKeyValuePairs<Maturity>().ToList();
             Flooding                = utReflection.EnumDescriptionToKeyValuePairs<Flooding>().ToList();
-            ObjectTypes             = utReflection.EnumDescriptionToKeyValuePairs<ObjectType>(ObjectType.Other).ToList();
+            ObjectTypes             = utReflection.EnumDescriptionToKeyValuePairs<ObjectType>(new[] { ObjectType.Other }).ToList();
             Bonuses                 = utReflection.EnumDescriptionToKeyValuePairs<Bonus>().ToList();
 
-            LocationValues          = utReflection.EnumDescriptionToKeyValuePairs<MisaDex.Infrastructure.Constants.Location>(default(MisaDex.Infrastructure.Constants.Location)).ToList();
+            LocationValues          = utReflection.EnumDescriptionToKeyValuePairs<MisaDex.Infrastructure.Constants.Location>(new[] { default(MisaDex.Infrastructure.Constants.Location) }).ToList();
 
             ElmeliaFloodZones       = utReflection.EnumDescriptionToKeyValuePairs<ElmeliaFloodZone>().ToList();
             CPPFloodZones           = utReflection.EnumDescriptionToKeyValuePairs<CPPFloodZone>().ToList();
@@ -235,7 +234,7 @@ namespace MisaDex.Modules.Contract
         }
 
         /// <summary>
-        /// The service returns zones through ref parameters that start at 0, and 0 means no zone
+        /// The service returns zones through out parameters that start at 0, and 0 means no zone
         /// was assigned. Storing the zones under suppression avoids re-entering the lookup.
         /// Listeners then get a single ContractPrerequisitesChangedEvent.
         /// </summary>
@@ -247,7 +246,7 @@ namespace MisaDex.Modules.Contract
             int cppFloodZone     = 0;
             int riskPriceFaktor  = 0;
             ServiceLocator.Current.GetInstance<IWSFloodZone>().GetFloodZone(ContractPrerequisites.HouseNumber, ContractPrerequisites.Street, ContractPrerequisites.City, ContractPrerequisites.PostCode.ToString(), ContractPrerequisites.Flooding,
-                                                                            ref elmeliaFloodZone, ref cppFloodZone, ref riskPriceFaktor);
+                                                                            out elmeliaFloodZone, out cppFloodZone, out riskPriceFaktor);
 
             _bSuppressContractPrerequisitesUpdate = true;
             ContractPrerequisites.ElmeliaFloodZone  = (ElmeliaFloodZone)elmeliaFloodZone;

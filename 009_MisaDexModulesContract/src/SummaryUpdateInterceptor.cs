@@ -6,7 +6,7 @@ using AopAlliance.Intercept;
 using Spring.Aop;
 using MisaDex.Infrastructure.Formulas;
 using MisaDex.Infrastructure.Services;
-using Microsoft.Practices.ServiceLocation;
+using CommonServiceLocator;
 
 namespace MisaDex.Modules.Contract
 {

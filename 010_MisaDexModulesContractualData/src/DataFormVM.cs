@@ -23,14 +23,13 @@ using Microsoft.Practices.Prism.Events;
 using Microsoft.Practices.Prism.Interactivity.InteractionRequest;
 using Microsoft.Practices.Prism.Regions;
 using Microsoft.Practices.Prism.ViewModel;
-using Microsoft.Practices.ServiceLocation;
-using Microsoft.Practices.Unity;
+using CommonServiceLocator;
+using Unity;
 using System.Windows.Input;
 using MisaDex.Modules.ContractualData.State;
 using System.IO;
 using System.Text;
 using MisaDex.Modules.ContractualData.Utils;
-using Microsoft.Threading.Tasks;
 using System.Threading.Tasks;
 
 namespace MisaDex.Modules.ContractualData
@@ -222,9 +221,9 @@ namespace MisaDex.Modules.ContractualData
                 // A null flag in the record loads as false.
                 contractState.Indexation = contract.CO_Indexation.HasValue && contract.CO_Indexation.Value;
                 contractState.Immobilisation = contract.CO_Immobilisation.HasValue && contract.CO_Immobilisation.Value;
-                // A null or empty bank maps to ImmobilisationBank.Empty. Any other value must be
+                // A null or empty bank maps to ImmobilisationBank.None. Any other value must be
                 // the name of an enum member.
-                contractState.ImmobilisationBank = string.IsNullOrEmpty(contract.CO_ImmobilisationBank) ? ImmobilisationBank.Empty : utReflection.EnumMemberFromString<ImmobilisationBank>(contract.CO_ImmobilisationBank);
+                contractState.ImmobilisationBank = string.IsNullOrEmpty(contract.CO_ImmobilisationBank) ? ImmobilisationBank.None : utReflection.EnumMemberFromString<ImmobilisationBank>(contract.CO_ImmobilisationBank);
                 contractState.ImmobilisationClientNumber = contract.CO_ImmobilisationClientNumber;
                 // A missing benefit loads as a zero amount.
                 contractState.ImmobilisationBenefit = new Currency(contract.CO_ImmobilisationBenefit ?? 0);
@@ -243,7 +242,7 @@ namespace MisaDex.Modules.ContractualData
                 // throws, the catch below reports it, and the fields after it are not loaded.
                 if (contract.PH_PersonalID != null)
                 {
-                    policyHolderState.NationalityType = NationalityType.Czech;
+                    policyHolderState.NationalityType = NationalityType.CzechRepublic;
                     policyHolderState.PersonalId = contract.PH_PersonalID;
                 }
                 else
@@ -282,7 +281,7 @@ namespace MisaDex.Modules.ContractualData
                 insuredPersonState.LastName = contract.IP_LastName;
                 if (contract.IP_PersonalID != null)
                 {
-                    insuredPersonState.NationalityType = NationalityType.Czech;
+                    insuredPersonState.NationalityType = NationalityType.CzechRepublic;
                     insuredPersonState.PersonalId = contract.IP_PersonalID;
                 }
                 else
@@ -304,7 +303,7 @@ namespace MisaDex.Modules.ContractualData
                 beneficiaryState.LastName = contract.BE_LastName;
                 if (contract.BE_PersonalID != null)
                 {
-                    beneficiaryState.NationalityType = NationalityType.Czech;
+                    beneficiaryState.NationalityType = NationalityType.CzechRepublic;
                     beneficiaryState.PersonalId = contract.BE_PersonalID;
                 }
                 else
@@ -495,7 +494,7 @@ namespace MisaDex.Modules.ContractualData
 
             string error = null;
             // When this returns false, the service places the message to show in error.
-            if (!ServiceLocator.Current.GetInstance<IApplicationService>().GetLocalDateValidity(ref error))
+            if (!ServiceLocator.Current.GetInstance<IApplicationService>().GetLocalDateValidity(out error))
             {
                 ServiceLocator.Current.GetInstance<IDialogService>().Show(error, "Ověření data", DialogButton.OK, DialogImage.Information);
                 return;

@@ -1,7 +1,7 @@
 using System;
 using Microsoft.Practices.Prism.Modularity;
-using Microsoft.Practices.Unity;
-using Microsoft.Practices.ServiceLocation;
+using Unity;
+using CommonServiceLocator;
 using Microsoft.Practices.Prism.Events;
 using MisaDex.Infrastructure;
 using MisaDex.Infrastructure.Prism;

@@ -8,7 +8,7 @@ namespace MisaDex.Vault
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public virtual void OpenAccessEnhancedReplaceField(int fieldNumber)
 		{
-            switch (fieldNumber - this.OpenAccessEnhancedInheritedFieldCount)
+            switch (fieldNumber - OpenAccessEnhancedInheritedFieldCount)
             {
 				case 0:
 					this._appVersion = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);

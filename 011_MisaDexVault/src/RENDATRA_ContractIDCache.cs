@@ -278,7 +278,7 @@ namespace MisaDex.Vault
           // contract numbers count as the same object.
           Telerik.OpenAccess.RT.PersistentClassesRegistry.RegisterType(typeof (RENDATRA_ContractIDCache), typeof (Telerik.OpenAccess.RT.OID.StringIdentity), roles, (Type) null, new Telerik.OpenAccess.RT.PersistentClassesRegistry.CreateInstance(RENDATRA_ContractIDCache.OpenAccessEnhancedCreateInstance));
           // Registers all four persistent types together when this type's static constructor runs.
-          Telerik.OpenAccess.RT.PersistentClassesRegistry.RegisterAssembly(new Type[4]{typeof (RENDATRA_ContractIDCache), typeof (Contract), typeof (ZENBEZA_ContractIDCache), typeof (DALNEVIO_ContractIDCache)});
+          Telerik.OpenAccess.RT.PersistentClassesRegistry.RegisterAssembly(new Type[4]{typeof (RENDATRA_ContractIDCache), typeof (Contract), typeof (CPP_ContractIDCache), typeof (DALNEVIO_ContractIDCache)});
         }
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]

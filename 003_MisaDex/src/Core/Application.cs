@@ -21,7 +21,7 @@ namespace MisaDex.Core
 
     using global::Ionic.Zip;
 
-    using Microsoft.Practices.ServiceLocation;
+    using CommonServiceLocator;
 
     #endregion
 
@@ -430,7 +430,7 @@ namespace MisaDex.Core
                 VaultModel vaultModel = new VaultModel(ApplicationConstants.VaultConnectionString);
                 // SingleOrDefault throws if two contracts share a file name. The outer catch then
                 // reports it and returns false.
-                Contract contract = vaultModel.Contracts.SingleOrDefault(x => x.ContractFileName == contractFileName);
+                Vault.Contract contract = vaultModel.Contracts.SingleOrDefault(x => x.ContractFileName == contractFileName);
 
                 if (contract == null)
                 {
@@ -553,12 +553,12 @@ namespace MisaDex.Core
             }
         }
 
-        private void SendContractData(Contract contract, LicenseData license)
+        private void SendContractData(Vault.Contract contract, LicenseData license)
         {
             ContractData data = new ContractData();
             // Id is excluded from the copy. AccountNumber and RegistrationNumber are then set from
             // the licence, overwriting any same-named values from the contract.
-            this.CopyTo(contract, data, new[] { utReflection.MemberPropertyName<Contract>(x => x.Id) });
+            this.CopyTo(contract, data, new[] { utReflection.MemberPropertyName<Vault.Contract>(x => x.Id) });
             data.AccountNumber = license.AccountNumber;
             data.RegistrationNumber = license.RegistrationNumber;
 

@@ -8,7 +8,7 @@ using MisaDex.Infrastructure.Diagnostics;
 using MisaDex.Infrastructure.Interfaces;
 using MisaDex.Infrastructure.Services;
 using MisaDex.Vault;
-using Microsoft.Practices.ServiceLocation;
+using CommonServiceLocator;
 using System;
 using System.IO;
 using System.Linq;
@@ -1029,8 +1029,8 @@ namespace MisaDex.Core
                         ServiceLocator.Current.GetInstance<IDialogService>().Show(
                                                         message: string.Format("Smlouvu '{0}' nelze smazat.", contractFileName),
                                                         title: "Mazání smlouvy",
-                                                        button: DialogButton.OK,
-                                                        image: DialogImage.Information);
+                                                        buttons: DialogButton.OK,
+                                                        icon: DialogImage.Information);
                         return;
                     }
 
@@ -1043,8 +1043,8 @@ namespace MisaDex.Core
                         ServiceLocator.Current.GetInstance<IDialogService>().Show(
                                                         message: string.Format("Smlouvu '{0}' se nepodařilo archivovat.", contractFileName),
                                                         title: "Mazání smlouvy",
-                                                        button: DialogButton.OK,
-                                                        image: DialogImage.Exclamation);
+                                                        buttons: DialogButton.OK,
+                                                        icon: DialogImage.Exclamation);
                         return;
                     }
 

@@ -1,8 +1,9 @@
 using System;
 using System.Collections.Generic;
 using Microsoft.Practices.Prism.Regions;
-using Microsoft.Practices.ServiceLocation;
-using Microsoft.Practices.Unity;
+using CommonServiceLocator;
+using Unity;
+using Unity.Lifetime;
 
 using MisaDex.Infrastructure;
 using MisaDex.Infrastructure.Services;

@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 
 using MisaDex.Infrastructure.Services;
-using Microsoft.Practices.ServiceLocation;
+using CommonServiceLocator;
 using AopAlliance.Intercept;
 using MisaDex.Infrastructure;
 

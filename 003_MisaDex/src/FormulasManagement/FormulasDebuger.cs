@@ -9,7 +9,7 @@ using MisaDex.Infrastructure.Diagnostics;
 using MisaDex.Infrastructure.Formulas;
 using MisaDex.Infrastructure.Interfaces;
 using MisaDex.Infrastructure.Services;
-using Microsoft.Practices.ServiceLocation;
+using CommonServiceLocator;
 
 namespace MisaDex.FormulasManagement
 {

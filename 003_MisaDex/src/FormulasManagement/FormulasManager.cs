@@ -8,7 +8,7 @@ using MisaDex.Infrastructure.Diagnostics;
 using MisaDex.Infrastructure.Formulas;
 using MisaDex.Infrastructure.Interfaces;
 using MisaDex.Infrastructure.Services;
-using Microsoft.Practices.ServiceLocation;
+using CommonServiceLocator;
 using Spring.Aop.Framework;
 
 namespace MisaDex.FormulasManagement
@@ -25,8 +25,9 @@ namespace MisaDex.FormulasManagement
             // Starts a fresh map on every call. The debugger ignores types it already holds.
             _formulas = new Dictionary<string, IFormula>();
             
-            // MisaDex.Formulas.dll has to sit next to this assembly.
-            var assembly = Assembly.LoadFile(Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location) + @"\MisaDex.Formulas.dll");
+            // The formulas assembly already loaded with BaseFormula; a second copy would hold
+            // another BaseFormula type and give no formulas.
+            var assembly = typeof(BaseFormula).Assembly;
             // Only direct subclasses of BaseFormula are used, and each needs a parameterless
             // constructor. Instances are created lazily, as the loop runs.
             var instances = assembly.GetTypes()

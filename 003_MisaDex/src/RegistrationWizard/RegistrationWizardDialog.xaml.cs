@@ -1,7 +1,7 @@
 using System.ComponentModel;
 using System.Windows;
 using Microsoft.Practices.Prism.Regions;
-using Microsoft.Practices.ServiceLocation;
+using CommonServiceLocator;
 using System.Windows.Controls;
 using Telerik.Windows.Controls;
 using MisaDex.Infrastructure.Interfaces;

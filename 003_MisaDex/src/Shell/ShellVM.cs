@@ -5,7 +5,7 @@ using MisaDex.Infrastructure.Services;
 using MisaDex.Startup;
 using MisaDex.Startup.Tasks;
 using Microsoft.Practices.Prism.Events;
-using Microsoft.Practices.ServiceLocation;
+using CommonServiceLocator;
 using Microsoft.Practices.Prism.ViewModel;
 using MisaDex.Infrastructure.Async;
 using MisaDex.Infrastructure.Interfaces;

@@ -1,6 +1,6 @@
 using System;
 using System.Threading.Tasks;
-using Microsoft.Practices.ServiceLocation;
+using CommonServiceLocator;
 using Melririx.Utils.Async;
 using MisaDex.Modules.Contract.Interfaces;
 using MisaDex.Infrastructure;

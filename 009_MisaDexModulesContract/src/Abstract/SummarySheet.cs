@@ -6,7 +6,7 @@ using MisaDex.Infrastructure.Formulas;
 using MisaDex.Infrastructure.Interfaces;
 using MisaDex.Infrastructure.Services;
 using MisaDex.Modules.Contract.Interfaces;
-using Microsoft.Practices.ServiceLocation;
+using CommonServiceLocator;
 
 namespace MisaDex.Modules.Contract.Abstract
 {

@@ -2,12 +2,13 @@ using System.Linq;
 using MisaDex.Formulas.Building.DALNEVIO;
 using MisaDex.Infrastructure;
 using MisaDex.Infrastructure.Constants;
+using MisaDex.Infrastructure.Formulas;
 using MisaDex.Infrastructure.Interfaces;
 using MisaDex.Infrastructure.Services;
 using MisaDex.LocalData;
 using MisaDex.Modules.Contract.Abstract;
 using MisaDex.Modules.Contract.Interfaces;
-using Microsoft.Practices.ServiceLocation;
+using CommonServiceLocator;
 using Currency = MisaDex.Infrastructure.Currency;
 
 namespace MisaDex.Modules.Contract.Building {
@@ -28,6 +29,21 @@ namespace MisaDex.Modules.Contract.Building {
 			return prerequisites.CPPFloodZone != CPPFloodZone.TZContraindicated ||
 				prerequisites.ElmeliaFloodZone != ElmeliaFloodZone.TZContraindicated ||
 				prerequisites.Flooding == Flooding.ExaminedEvidence;
+		}
+		public override void UpdateCache(CoefficientCacheWrapper cache, Currency cySumInsuredTotal, IBuildingState buildingState, IContractPrerequisites prerequisites) {
+			var tariff = new TariffModel();
+			// Rows 1 to 3 hold the basic, the flood and the vandalism risk.
+			cache["risk_main"] = tariff.DALNEVIO_CfBuilding_InsuranceRisks.Single(x => x.Id == 1).Coefficient;
+			cache["risk_flood"] = tariff.DALNEVIO_CfBuilding_InsuranceRisks.Single(x => x.Id == 2).Coefficient;
+			cache["risk_vandalism"] = tariff.DALNEVIO_CfBuilding_InsuranceRisks.Single(x => x.Id == 3).Coefficient;
+			cache["deductible"] = tariff.DALNEVIO_CfBuilding_Deductibles.Single(x => x.Amount == (decimal)prerequisites.Deductible).Coefficient;
+			cache["flooding"] = GetFlooding(prerequisites.Flooding, prerequisites.CPPFloodZone, prerequisites.ElmeliaFloodZone);
+			// The fixed riders are stored as decimal amounts.
+			cache["additional_leakingPrecipitation"] = tariff.DALNEVIO_AdditionalInsurance_Bs.Single(x => x.Description == "LeakingPrecipitation").Premium;
+			cache["additional_damagedFacades"] = tariff.DALNEVIO_AdditionalInsurance_Bs.Single(x => x.Description == "DamagedFacades").Premium;
+			cache["additional_overvoltage"] = tariff.DALNEVIO_AdditionalInsurance_Bs.Single(x => x.Description == "Overvoltage").Premium;
+			cache["discount_building"] = 1f;
+			SummaryUtils.UpdateDiscountsDALNEVIO(cache, prerequisites);
 		}
 		public override void Update(Currency cySumInsuredTotal, IBuildingState buildingState, IContractPrerequisites prerequisites) {
 			// When not insurable, both results are cleared and no formula runs.

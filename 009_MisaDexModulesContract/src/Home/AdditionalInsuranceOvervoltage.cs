@@ -7,7 +7,7 @@ using MisaDex.Infrastructure.Interfaces;
 using MisaDex.Infrastructure.Services;
 using MisaDex.Infrastructure;
 using MisaDex.LocalData;
-using Microsoft.Practices.ServiceLocation;
+using CommonServiceLocator;
 using MisaDex.Formulas.Home;
 using MisaDex.Formulas.Home.CPP;
 

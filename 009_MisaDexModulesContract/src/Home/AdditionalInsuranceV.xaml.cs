@@ -1,6 +1,6 @@
 using System.Windows.Controls;
-using Microsoft.Practices.ServiceLocation;
-using Microsoft.Practices.Unity;
+using CommonServiceLocator;
+using Unity;
 
 namespace MisaDex.Modules.Contract.Home {
 	/// <summary>

@@ -23,8 +23,8 @@ using MisaDex.Modules.Contract.Services;
 
 using Microsoft.Practices.Prism;
 using Microsoft.Practices.Prism.Events;
-using Microsoft.Practices.ServiceLocation;
-using Microsoft.Practices.Unity;
+using CommonServiceLocator;
+using Unity;
 
 namespace MisaDex.Modules.Contract.Home
 {

@@ -1,8 +1,8 @@
 using Telerik.Windows.Controls;
 using System.Windows;
 using System.Windows.Controls;
-using Microsoft.Practices.Unity;
-using Microsoft.Practices.ServiceLocation;
+using Unity;
+using CommonServiceLocator;
 
 namespace MisaDex.Modules.Contract.Home
 {
@@ -14,6 +14,17 @@ namespace MisaDex.Modules.Contract.Home
 			// against it as soon as they load.
 			this.DataContext = new BasicInsuranceVM(ServiceLocator.Current.GetInstance<IUnityContainer>());
 			InitializeComponent();
+		}
+
+		// A value the user changed in the view is passed on to the product state.
+		private void ProductStateUpdated(object sender, System.Windows.Data.DataTransferEventArgs e)
+		{
+			((BasicInsuranceVM)this.DataContext).UpdateProductState();
+		}
+
+		private void SumInsuredChanged(object sender, SelectionChangedEventArgs e)
+		{
+			((BasicInsuranceVM)this.DataContext).ChangeSICommand.Execute(e);
 		}
 	}
 }

@@ -1,7 +1,7 @@
 using MisaDex.Infrastructure.Resources;
 using Microsoft.Practices.Prism.Interactivity.InteractionRequest;
-using Microsoft.Practices.ServiceLocation;
-using Microsoft.Practices.Unity;
+using CommonServiceLocator;
+using Unity;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -17,7 +17,6 @@ using MisaDex.Infrastructure.Async;
 using Microsoft.Practices.Prism.Commands;
 using MisaDex.Infrastructure.Diagnostics;
 using MisaDex.Modules.Contract.Abstract;
-using Common.Formulas.Cpp.Items.Urazove_pojisteni_specialni;
 using MisaDex.Modules.Contract.Formulas;
 using MisaDex.Modules.Contract.Formulas.Home;
 using Microsoft.Practices.Prism.Events;

@@ -8,7 +8,7 @@ using MisaDex.Formulas.Home.DALNEVIO;
 using MisaDex.Formulas.Home.CPP;
 using MisaDex.Formulas;
 using MisaDex.Infrastructure.Services;
-using Microsoft.Practices.ServiceLocation;
+using CommonServiceLocator;
 using MisaDex.Modules.Contract.Interfaces;
 using MisaDex.Infrastructure.Constants;
 using MisaDex.LocalData;

@@ -2,10 +2,11 @@ using System;
 using MisaDex.Infrastructure;
 using MisaDex.Infrastructure.Constants;
 using MisaDex.Infrastructure.Constants.Building;
+using MisaDex.Infrastructure.Formulas;
 using MisaDex.Infrastructure.Services;
 using MisaDex.LocalData;
 using MisaDex.Modules.Contract.Abstract;
-using Microsoft.Practices.ServiceLocation;
+using CommonServiceLocator;
 using MisaDex.Modules.Contract.Interfaces;
 using MisaDex.Infrastructure.Interfaces;
 using System.Linq;
@@ -28,6 +29,17 @@ namespace MisaDex.Modules.Contract.Home
             // Only an Unknown Elmelia flood zone makes the home uninsurable. The prerequisites
             // come from the service locator, not from the argument given to Update.
             return !(ServiceLocator.Current.GetInstance<IContractPrerequisites>().ElmeliaFloodZone == ElmeliaFloodZone.Unknown);
+        }
+
+        public override void UpdateCache(CoefficientCacheWrapper cache, IHomeState state, IContractPrerequisites prerequisites, Currency cyAdditionalInsuranceSum, Currency cyAdditionalInsuranceOvervoltage)
+        {
+            var model = new TariffModel();
+            cache["risk"] = GetRisk(prerequisites.PostCode, prerequisites.ObjectType, prerequisites.ElmeliaFloodZone, prerequisites.Location);
+            cache["bonus"] = model.RENDATRA_Cf_Bonus.Single(x => x.Id == prerequisites.Bonus).Coefficient;
+            // A deductible without a coefficient is not offered, so YearPremium gives no premium.
+            cache["deductible"] = model.RENDATRA_CfHome_Deductibles.Single(x => x.Amount == (decimal)prerequisites.Deductible).Coefficient;
+            cache["discount_home"] = 1f;
+            SummaryUtils.UpdateDiscountsElmelia(cache, prerequisites);
         }
 
         public override void Update(IHomeState state, IContractPrerequisites prerequisites, Currency cyAdditionalInsuranceSum, Currency cyAdditionalInsuranceOvervoltage)

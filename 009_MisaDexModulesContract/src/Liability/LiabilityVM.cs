@@ -10,7 +10,7 @@ using System.Windows.Controls;
 using Melririx.Utils.Async;
 
 using Microsoft.Practices.Prism.Events;
-using Microsoft.Practices.ServiceLocation;
+using CommonServiceLocator;
 
 using MisaDex.Infrastructure;
 using MisaDex.Infrastructure.Async;
@@ -25,7 +25,7 @@ using MisaDex.Modules.Contract.Liability;
 
 using MisaDex.LocalData;
 
-using Microsoft.Practices.Unity;
+using Unity;
 
 
 
@@ -288,9 +288,9 @@ namespace MisaDex.Modules.Contract.Liability
       var prerequisites = ServiceLocator.Current.GetInstance<IContractPrerequisites>();
 
       // and maturity coefficients for 'Liability'
-      cacheService["LI-AL", "maturity"] = model.RENDATRA_Cf_Maturities.Single(x => x.Id == (int)prerequisites.Maturity).Coefficient;
-      cacheService["LI-CP", "maturity"] = model.CPP_Cf_Maturities.Single(x => x.Id == (int)prerequisites.Maturity).Coefficient;
-      cacheService["LI-CS", "maturity"] = model.DALNEVIO_Cf_Maturities.Single(x => x.Id == (int)prerequisites.Maturity).Coefficient;
+      cacheService["LI-AL", "maturity"] = model.RENDATRA_Cf_Maturities.Single(x => x.Id == prerequisites.Maturity).Coefficient;
+      cacheService["LI-CP", "maturity"] = model.CPP_Cf_Maturities.Single(x => x.Id == prerequisites.Maturity).Coefficient;
+      cacheService["LI-CS", "maturity"] = model.DALNEVIO_Cf_Maturities.Single(x => x.Id == prerequisites.Maturity).Coefficient;
     }
 
     /// <summary>

@@ -1,9 +1,9 @@
 using System;
 using System.Linq;
 using MisaDex.Infrastructure.Services;
-using Microsoft.Practices.ServiceLocation;
+using CommonServiceLocator;
 using Microsoft.Practices.Prism.Events;
-using Microsoft.Practices.Unity;
+using Unity;
 using MisaDex.Modules.Contract.Abstract;
 using MisaDex.Infrastructure;
 using MisaDex.Infrastructure.Interfaces;
@@ -43,7 +43,7 @@ namespace MisaDex.Modules.Contract.SummarySheet
             var context = new LocalData.TariffModel();
             // Single throws if the tariff table has no row, or more than one row, for this
             // maturity.
-            cache["maturity"] = context.CPP_Cf_Maturities.Single(x => x.Id == (int)prerequisites.Maturity).Coefficient;
+            cache["maturity"] = context.CPP_Cf_Maturities.Single(x => x.Id == prerequisites.Maturity).Coefficient;
         }
 
         public override void Update(IContractPrerequisites prerequisites)

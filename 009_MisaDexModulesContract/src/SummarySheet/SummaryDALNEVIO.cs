@@ -1,7 +1,7 @@
 using System;
 using System.Linq;
 using MisaDex.Infrastructure.Services;
-using Microsoft.Practices.ServiceLocation;
+using CommonServiceLocator;
 using MisaDex.Infrastructure;
 using MisaDex.Modules.Contract.Abstract;
 using MisaDex.Infrastructure.Interfaces;
@@ -88,7 +88,7 @@ namespace MisaDex.Modules.Contract.SummarySheet
                 return false;
 
             var context = new LocalData.TariffModel();
-            var minValue = context.DALNEVIO_Cf_Maturities.Single(x => x.Id == (int)maturity).Minimum;
+            var minValue = context.DALNEVIO_Cf_Maturities.Single(x => x.Id == maturity).Minimum;
 
             if (minValue != null && cyValue < (Currency)minValue)
                 return false;

@@ -1,4 +1,4 @@
-using Microsoft.Practices.ServiceLocation;
+using CommonServiceLocator;
 
 using MisaDex.Modules.Contract.Abstract;
 using MisaDex.Modules.Contract.Interfaces;
@@ -16,7 +16,7 @@ using Melririx.Utils.Aop;
 
 namespace MisaDex.Modules.Contract.SummarySheet
 {
-    public class SummaryElmelia : SummarySheet
+    public class SummaryElmelia : Abstract.SummarySheet
     {
         public SummaryElmelia()
             : base("SU-AL")

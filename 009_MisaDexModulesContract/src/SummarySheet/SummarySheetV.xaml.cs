@@ -1,4 +1,5 @@
 using System.Windows.Controls;
+using System.Windows.Data;
 
 namespace MisaDex.Modules.Contract.SummarySheet
 {
@@ -18,5 +19,11 @@ namespace MisaDex.Modules.Contract.SummarySheet
         }
 
         #endregion
+
+        // A value the user changed in the view is passed on to the product state.
+        private void ProductStateUpdated(object sender, DataTransferEventArgs e)
+        {
+            ((SummarySheetVM)DataContext).UpdateProductState();
+        }
     }
 }

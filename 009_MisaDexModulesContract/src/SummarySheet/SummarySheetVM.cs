@@ -5,9 +5,9 @@ using Microsoft.Practices.Prism.Commands;
 using Microsoft.Practices.Prism.Events;
 using Microsoft.Practices.Prism.Modularity;
 using Microsoft.Practices.Prism.Regions;
-using Microsoft.Practices.Unity;
+using Unity;
 using MisaDex.Infrastructure.Interfaces;
-using Microsoft.Practices.ServiceLocation;
+using CommonServiceLocator;
 using MisaDex.Infrastructure.Constants;
 using MisaDex.Infrastructure.Events.Contract;
 using MisaDex.Infrastructure.Diagnostics;
@@ -605,15 +605,15 @@ namespace MisaDex.Modules.Contract.SummarySheet
                 ProductState.PayBackCPP = CPPSummary.PayBack;
                 ProductState.YearPremiumDALNEVIO = DALNEVIOSummary.YearPremium;
                 ProductState.PayBackDALNEVIO = DALNEVIOSummary.PayBack;
-                // Three years gives 1, four years gives 2, five years gives 4. Any other maturity
+                // Yearly payment gives 1, half-yearly 2, quarterly 4. Any other maturity
                 // keeps the default of 1.
                 int i = 1;
-                if (ServiceLocator.Current.GetInstance<IContractPrerequisites>().Maturity == Maturity.Three_Years) i = 1;
-                else if (ServiceLocator.Current.GetInstance<IContractPrerequisites>().Maturity == Maturity.Four_Years) i = 2;
-                else if (ServiceLocator.Current.GetInstance<IContractPrerequisites>().Maturity == Maturity.Five_Years) i = 4;
+                if (ServiceLocator.Current.GetInstance<IContractPrerequisites>().Maturity == Maturity.OneYear) i = 1;
+                else if (ServiceLocator.Current.GetInstance<IContractPrerequisites>().Maturity == Maturity.SixMonths) i = 2;
+                else if (ServiceLocator.Current.GetInstance<IContractPrerequisites>().Maturity == Maturity.ThreeMonths) i = 4;
 
                 // A null PayBack stays null. Otherwise it is multiplied by the factor, so a
-                // PayBack of 1000 with a five-year maturity gives 4000.
+                // PayBack of 1000 with quarterly payment gives 4000.
                 ProductState.YearPremiumAfterDiscountElmelia = ProductState.PayBackElmelia == null ? null : ProductState.PayBackElmelia * (Currency)i;
                 ProductState.YearPremiumAfterDiscountCPP = ProductState.PayBackCPP == null ? null : ProductState.PayBackCPP * (Currency)i;
                 ProductState.YearPremiumAfterDiscountDALNEVIO = ProductState.PayBackDALNEVIO == null ? null : ProductState.PayBackDALNEVIO * (Currency)i;

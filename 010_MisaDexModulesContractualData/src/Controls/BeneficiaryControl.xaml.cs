@@ -3,7 +3,7 @@ using System.ComponentModel;
 using System.Windows.Controls;
 using MisaDex.Infrastructure.Services;
 using MisaDex.Modules.ContractualData.ControlsVM;
-using Microsoft.Practices.ServiceLocation;
+using CommonServiceLocator;
 
 namespace MisaDex.Modules.ContractualData.Controls
 {

@@ -4,7 +4,7 @@ using System.Windows;
 using System.Windows.Controls;
 using MisaDex.Infrastructure.Services;
 using MisaDex.Modules.ContractualData.ControlsVM;
-using Microsoft.Practices.ServiceLocation;
+using CommonServiceLocator;
 
 namespace MisaDex.Modules.ContractualData.Controls
 {

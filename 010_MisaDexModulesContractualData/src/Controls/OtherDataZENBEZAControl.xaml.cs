@@ -3,7 +3,7 @@ using System.ComponentModel;
 using System.Windows;
 using System.Windows.Controls;
 
-using Microsoft.Practices.ServiceLocation;
+using CommonServiceLocator;
 
 using MisaDex.Infrastructure.Services;
 using MisaDex.Infrastructure.Interfaces;
@@ -25,7 +25,7 @@ namespace MisaDex.Modules.ContractualData.Controls
                 {
 
 	            // Resolve source for binding
-	            State = ServiceLocator.Current.GetInstance<IOtherDataZENBEZAState>();
+	            State = ServiceLocator.Current.GetInstance<IOtherDataDALNEVIOState>();
                 // If this lookup throws, State is already set but DataContext is not, and
                 // InitializeComponent never runs.
                 SummarySheetState = ServiceLocator.Current.GetInstance<ISummarySheetState>();
@@ -54,7 +54,7 @@ namespace MisaDex.Modules.ContractualData.Controls
         //--------------------------------------------------------------------------
 
         public ISummarySheetState            SummarySheetState{get;set;}
-        public IOtherDataZENBEZAState            State {get;set;}
+        public IOtherDataDALNEVIOState            State {get;set;}
 
 // ReSharper restore EmptyConstructor
 	}

@@ -2,7 +2,7 @@ using System;
 using System.ComponentModel;
 using System.Windows;
 
-using Microsoft.Practices.ServiceLocation;
+using CommonServiceLocator;
 
 using MisaDex.Infrastructure.Services;
 

@@ -3,7 +3,7 @@ using System.ComponentModel;
 using System.Windows;
 using System.Windows.Controls;
 
-using Microsoft.Practices.ServiceLocation;
+using CommonServiceLocator;
 
 using MisaDex.Infrastructure.Services;
 using MisaDex.Modules.ContractualData.ControlsVM;

@@ -8,7 +8,7 @@ using MisaDex.Infrastructure.Constants.ContractualData;
 using MisaDex.Infrastructure.Interfaces;
 using MisaDex.Infrastructure.Diagnostics;
 
-using Microsoft.Practices.ServiceLocation;
+using CommonServiceLocator;
 using Melririx.Utils;
 
 
@@ -47,7 +47,7 @@ namespace MisaDex.Modules.ContractualData.ControlsVM
 
         private void Initialize()
         {            
-            ImmobilisationBanks = utReflection.EnumDescriptionToKeyValuePairs<ImmobilisationBank>(ImmobilisationBank.NotAccounted)
+            ImmobilisationBanks = utReflection.EnumDescriptionToKeyValuePairs<ImmobilisationBank>(ImmobilisationBank.None)
                 .ToList<KeyValuePair<ImmobilisationBank, string>>();
 
             State = ServiceLocator.Current.GetInstance<IContractState>();
@@ -68,11 +68,11 @@ namespace MisaDex.Modules.ContractualData.ControlsVM
 
             if (e.PropertyName == utReflection.MemberPropertyName<IContractState>(x => x.Immobilisation))
             {
-                // Turning Immobilisation off sets the bank to NotAccounted. Turning it on defaults
+                // Turning Immobilisation off sets the bank to None. Turning it on defaults
                 // the bank to Ceska only when none is set, so an earlier choice is kept.
                 if (!State.Immobilisation)
-                    State.ImmobilisationBank = ImmobilisationBank.NotAccounted;
-                else if (State.ImmobilisationBank == ImmobilisationBank.NotAccounted)
+                    State.ImmobilisationBank = ImmobilisationBank.None;
+                else if (State.ImmobilisationBank == ImmobilisationBank.None)
                     State.ImmobilisationBank = ImmobilisationBank.Ceska;
             }
             else if (e.PropertyName == utReflection.MemberPropertyName<IContractState>(x => x.ContractIncipience))

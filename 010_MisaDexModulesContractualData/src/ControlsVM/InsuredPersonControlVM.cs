@@ -4,7 +4,7 @@ using System.Linq;
 using System.ComponentModel;
 using System.Linq.Expressions;
 
-using Microsoft.Practices.ServiceLocation;
+using CommonServiceLocator;
 using Melririx.Utils;
 
 using MisaDex.Infrastructure.Diagnostics;

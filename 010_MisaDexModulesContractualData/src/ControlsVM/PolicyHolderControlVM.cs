@@ -18,7 +18,7 @@ using MisaDex.Infrastructure.Validation.Rules;
 using MisaDex.Infrastructure.WebServices;
 using Microsoft.Practices.Prism.Commands;
 using Microsoft.Practices.Prism.Events;
-using Microsoft.Practices.ServiceLocation;
+using CommonServiceLocator;
 using Melririx.Utils;
 
 namespace MisaDex.Modules.ContractualData.ControlsVM
@@ -81,8 +81,8 @@ namespace MisaDex.Modules.ContractualData.ControlsVM
         public void UpdateProductState()
         {
             LoggingBase.Log(LoggingTag.Infrastructure, "PolicyHolderControl-UpdateProductState");
-            // Nationality is "CZE" only for InCzech and is null for every other type.
-            State.Nationality = State.NationalityType != NationalityType.InCzech ? State.Nationality = null : State.Nationality = "CZE";
+            // Nationality is "CZE" only for CzechRepublic and is null for every other type.
+            State.Nationality = State.NationalityType != NationalityType.CzechRepublic ? State.Nationality = null : State.Nationality = "CZE";
             
             // A separate postal address is not kept; it is cleared so only the home address
             // applies.
@@ -115,7 +115,7 @@ namespace MisaDex.Modules.ContractualData.ControlsVM
             // contract number, so every such edit asks the contract service for a fresh ID.
             if (e.PropertyName == utReflection.MemberPropertyName(() => State.PersonalId) || e.PropertyName == utReflection.MemberPropertyName(() => State.NationalityType))
             {
-                if (State.NationalityType == NationalityType.InCzech)
+                if (State.NationalityType == NationalityType.CzechRepublic)
                 {
                     var rule = new PersonalIdRule(string.Empty);
                     // The birth date is derived only for an ID that passes PersonalIdRule;

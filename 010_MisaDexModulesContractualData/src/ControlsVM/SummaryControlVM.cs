@@ -11,7 +11,7 @@ using MisaDex.Infrastructure.Interfaces;
 using MisaDex.Infrastructure.Services;
 using MisaDex.LocalData;
 using Microsoft.Practices.Prism.Events;
-using Microsoft.Practices.ServiceLocation;
+using CommonServiceLocator;
 
 namespace MisaDex.Modules.ContractualData.ControlsVM
 {

@@ -3,7 +3,7 @@ using System.IO;
 using System.Windows.Input;
 using Telerik.Windows.Documents.Fixed;
 using Microsoft.Practices.Prism.Commands;
-using Microsoft.Practices.ServiceLocation;
+using CommonServiceLocator;
 using MisaDex.Infrastructure.Diagnostics;
 using MisaDex.Infrastructure;
 using MisaDex.Infrastructure.Prism;

@@ -6,8 +6,10 @@ using MisaDex.Modules.ContractualData.Processing;
 using MisaDex.Infrastructure;
 using MisaDex.Infrastructure.CoefficientArithmetic;
 using MisaDex.Infrastructure.Collections;
+using MisaDex.Infrastructure.Constants;
 using MisaDex.Infrastructure.Interfaces;
 using MisaDex.LocalData;
+using Constants = MisaDex.Infrastructure.Constants;
 
 namespace MisaDex.Modules.ContractualData.Preprocessors
 {
@@ -138,7 +140,7 @@ namespace MisaDex.Modules.ContractualData.Preprocessors
             // Single throws unless exactly one discount row has this id. The same holds for every
             // CPP_Discounts and CPP_Cf_Maturities lookup here.
             float fDiscountFixumCoefficient =
-                context.CPP_Discounts.Single(x => (Preparation)x.Id == Preparation.DiscountFixumBuilding).Coefficient;
+                context.CPP_Discounts.Single(x => (Discount)x.Id == Discount.DiscountFixumBuilding).Coefficient;
             // The deductible reduction is added to the fixum coefficient, not multiplied with it.
             // For example, a fixum of 0.9 and a deductible of 0.95 give 1 + 0.9 - 0.95 = 0.95, so
             // a 5 % discount is taken from a premium that already carries the deductible.
@@ -230,7 +232,7 @@ namespace MisaDex.Modules.ContractualData.Preprocessors
             SetParameter("H_nDeductibleYearPremium", cyDeductibleYearPremium.ConvertToInt());
 
             float fDiscountFixumCoefficient =
-                context.CPP_Discounts.Single(x => (Preparation)x.Id == Preparation.DiscountFixumHome).Coefficient;
+                context.CPP_Discounts.Single(x => (Discount)x.Id == Discount.DiscountFixumHome).Coefficient;
             fDiscountFixumCoefficient = 2 + fDiscountFixumCoefficient - fDeductibleCoefficient - fSecurityLevelCoefficient;
             LogInfo(String.Format("Home-DiscountFixumCoefficient = {0}", fDiscountFixumCoefficient));
             SetParameter("H_DiscountFixumPercent", (int)Math.Round((1 - fDiscountFixumCoefficient) * 100));
@@ -253,21 +255,21 @@ namespace MisaDex.Modules.ContractualData.Preprocessors
             Currency cyHomeYearPremium = Currency.Zero;
             // The home liability premium is always charged. Single requires exactly one row for
             // the chosen liability level.
-            cyHomeYearPremium = context2.CPP_Liability_H_YearPremia.Single(x => (Constants.Liability.LevelRange)x.Id == Data.Liability.LiabilityLevel).Premium;
+            cyHomeYearPremium = context2.CPP_Liability_H_YearPremia.Single(x => (Constants.Liability.LiabilityLevel)x.Id == Data.Liability.LiabilityLevel).Premium;
             SetParameter("L_HomeYearPremium", cyHomeYearPremium.ConvertToInt());
             Currency cyBuildingYearPremium;
             if (IsBuildingInsured())
             {
                 cyBuildingYearPremium =
                     context2.CPP_Liability_B_YearPremia.Single(
-                        x => (Constants.Liability.LevelRange)x.Id == Data.Liability.LiabilityLevel).Premium;
+                        x => (Constants.Liability.LiabilityLevel)x.Id == Data.Liability.LiabilityLevel).Premium;
                 SetParameter("L_BuildingYearPremium", cyBuildingYearPremium.ConvertToInt());
                 // The building liability premium is added only when a building is insured.
                 // Liability gets no deductible and no minimum premium.
                 cyHomeYearPremium = cyHomeYearPremium + cyBuildingYearPremium;
             }
             float fDiscountFixumCoefficient =
-                context.CPP_Discounts.Single(x => (Preparation)x.Id == Preparation.DiscountFixumLiability).Coefficient;
+                context.CPP_Discounts.Single(x => (Discount)x.Id == Discount.DiscountFixumLiability).Coefficient;
             LogInfo(String.Format("Liability-DiscountFixumCoefficient = {0}", fDiscountFixumCoefficient));
             SetParameter("L_DiscountFixumPercent", (int)Math.Round((1 - fDiscountFixumCoefficient) * 100));
             Currency cyDiscountFixum =
@@ -298,11 +300,11 @@ namespace MisaDex.Modules.ContractualData.Preprocessors
                     break;
                 case 2: //В случае, когда выбраны два страхования, применяем скидку за два страхования
                     fProductCombinationDiscountFixum =
-                        context.CPP_Discounts.Single(x => (Preparation)x.Id == Preparation.ProductCombinationDoubleInsuarance).Coefficient;
+                        context.CPP_Discounts.Single(x => (Discount)x.Id == Discount.ProductCombinationDoubleInsuarance).Coefficient;
                     break;
                 case 3: //В случае, когда выбраны все три страхования, применяем скидку за три страхования
                     fProductCombinationDiscountFixum =
-                        context.CPP_Discounts.Single(x => (Preparation)x.Id == Preparation.ProductCombinationTripleInsurance).Coefficient;
+                        context.CPP_Discounts.Single(x => (Discount)x.Id == Discount.ProductCombinationTripleInsurance).Coefficient;
                     break;
             }
             LogInfo(String.Format("Summary-ProductCombinationCoefficient = {0}", fProductCombinationDiscountFixum));
@@ -335,7 +337,7 @@ namespace MisaDex.Modules.ContractualData.Preprocessors
             if (!fMinimalPremiumSumReached)
             {
                 fSummaryDiscountFixumCoefficient =
-                    context.CPP_Discounts.Single(x => (Preparation)x.Id == Preparation.DiscountFixumSummary).Coefficient;
+                    context.CPP_Discounts.Single(x => (Discount)x.Id == Discount.DiscountFixumSummary).Coefficient;
             }
             LogInfo(String.Format("Summary-DiscountFixumCoefficient = {0}", fSummaryDiscountFixumCoefficient));
             Currency cyDiscountFixum =
@@ -387,6 +389,25 @@ namespace MisaDex.Modules.ContractualData.Preprocessors
         }
 
         #region НЕТ В КЭШЕ
+        /// <summary>
+        /// The same lookup as the other-structures formula: the row whose range holds the sum
+        /// insured, the column of the flood zone (flood-excluded areas take TZ4).
+        /// </summary>
+        private float GetInsuranceRisk(TariffModel context, Currency cySumInsured, CPPFloodZone floodZone, Flooding flooding)
+        {
+            decimal sumInsured = cySumInsured;
+            var risk = context.CPP_CfBuilding_InsuranceRisks.Single(x => x.SumInsuredMin <= sumInsured && sumInsured <= x.SumInsuredMax);
+            if (flooding == Flooding.FloodedAreaExclude)
+                return risk.TZ4;
+            switch (floodZone)
+            {
+                case CPPFloodZone.TZ1: return risk.TZ1;
+                case CPPFloodZone.TZ2: return risk.TZ2;
+                case CPPFloodZone.TZ3: return risk.TZ3;
+                default: return 0f;
+            }
+        }
+
         /// <summary>
         /// Returns the home minimum only when the value is below it. It returns null for a null
         /// value, a missing minimum or a value at or above it.

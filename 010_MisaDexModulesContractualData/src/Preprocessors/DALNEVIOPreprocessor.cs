@@ -14,7 +14,7 @@ using MisaDex.Infrastructure.Interfaces;
 using MisaDex.Infrastructure.Services;
 using MisaDex.LocalData;
 using MisaDex.Modules.ContractualData.Processing;
-using Microsoft.Practices.ServiceLocation;
+using CommonServiceLocator;
 using Constants = MisaDex.Infrastructure.Constants;
 
 #endregion

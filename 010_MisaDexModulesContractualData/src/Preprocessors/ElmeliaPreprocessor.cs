@@ -6,6 +6,7 @@ using MisaDex.Infrastructure.ContractModule;
 using MisaDex.LocalData;
 using MisaDex.Modules.ContractualData.Processing;
 using System;
+using Constants = MisaDex.Infrastructure.Constants;
 
 namespace MisaDex.Modules.ContractualData.Preprocessors
 {
@@ -30,7 +31,7 @@ namespace MisaDex.Modules.ContractualData.Preprocessors
         private Currency _cyHomeFinalYearPremium = 0;
         private Currency _cyLiabilityFinalYearPremium = 0;
 
-        public ElmeliaPreprocessor() : base(Constants.Company.ElmeliaInsurance) { }
+        public ElmeliaPreprocessor() : base(Constants.Company.Elmelia) { }
 
         #region Override Methods
 

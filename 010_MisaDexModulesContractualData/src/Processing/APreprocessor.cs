@@ -5,7 +5,7 @@ using Spring.Aop;
 using Spring.Aop.Framework;
 using Spring.Aop.Support;
 using Telerik.Reporting;
-using Microsoft.Practices.ServiceLocation;
+using CommonServiceLocator;
 using MisaDex.DataSource;
 using MisaDex.DataSource.Model;
 using MisaDex.Infrastructure;
@@ -362,7 +362,7 @@ namespace MisaDex.Modules.ContractualData.Processing
                     }
                     catch ( Exception ex )
                     {
-                        ServiceLocator.Current.GetInstance<IErrorHandlingService>().Handle( ex, userFriendlyMessage: null, notify: true );
+                        ServiceLocator.Current.GetInstance<IErrorHandlingService>().Handle( ex );
                     }
                 }
                 return _cachedData;

@@ -1,6 +1,6 @@
 using System;
 using System.IO;
-using Microsoft.Practices.ServiceLocation;
+using CommonServiceLocator;
 using MisaDex.Infrastructure;
 using MisaDex.Infrastructure.Constants.ContractualData;
 using MisaDex.Infrastructure.Diagnostics;
@@ -79,7 +79,7 @@ namespace MisaDex.Modules.ContractualData.Processing
                 book.Reports.Add(Deserialize(node.InnerText) as Report);
             }
             // The bank's pledge form is appended after all merge templates, only for a contract,
-            // never for a calculation. A bank not listed below, NONE included, adds nothing.
+            // never for a calculation. A bank not listed below, None included, adds nothing.
             if (ServiceLocator.Current.GetInstance<IContractState>().Immobilisation && !_bIsCalculation)
             {
                 switch (ServiceLocator.Current.GetInstance<IContractState>().ImmobilisationBank)

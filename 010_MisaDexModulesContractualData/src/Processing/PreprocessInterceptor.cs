@@ -1,6 +1,6 @@
 using System;
 using AopAlliance.Intercept;
-using Microsoft.Practices.ServiceLocation;
+using CommonServiceLocator;
 using MisaDex.Infrastructure.Error;
 using MisaDex.Infrastructure.Services;
 

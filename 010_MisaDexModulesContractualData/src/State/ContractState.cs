@@ -31,9 +31,9 @@ namespace MisaDex.Modules.ContractualData.State
         [utDefault(false)]
         public virtual Boolean Immobilisation { get; set; }
         /// <summary>
-        /// NONE adds no pledge form even when Immobilisation is true.
+        /// None adds no pledge form even when Immobilisation is true.
         /// </summary>
-        [utDefault(ImmobilisationBank.NONE)]
+        [utDefault(ImmobilisationBank.None)]
         public virtual ImmobilisationBank ImmobilisationBank { get; set; }
         public virtual String ImmobilisationClientNumber { get; set; }
         /// <summary>

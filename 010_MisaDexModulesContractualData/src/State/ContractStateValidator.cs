@@ -18,7 +18,7 @@ namespace MisaDex.Modules.ContractualData.State
                 .SetMinValue(DateTime.Now.Date.AddDays(1)).SetMaxValue(DateTime.Now.Date.AddDays(60));
             Add<utRequiredRule>(x => x.ImmobilisationClientNumber, StringResources.ERROR_REQUIRED_NUMBER_OF_CLIENT);
             // The benefit must be greater than zero.
-            Add<GreaterCurrencyRule>(x => x.ImmobilisationBenefit, StringResources.ERROR_REQUIRED_BENEFIT).BoundaryValue = Currency.ZERO;
+            Add<GreaterCurrencyRule>(x => x.ImmobilisationBenefit, StringResources.ERROR_REQUIRED_BENEFIT).BoundaryValue = Currency.Zero;
         }
     }
 }

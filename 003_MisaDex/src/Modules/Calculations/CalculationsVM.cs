@@ -12,7 +12,7 @@ using Microsoft.Practices.Prism.Commands;
 using Microsoft.Practices.Prism.Events;
 using Microsoft.Practices.Prism.Regions;
 using Microsoft.Practices.Prism.ViewModel;
-using Microsoft.Practices.ServiceLocation;
+using CommonServiceLocator;
 
 namespace MisaDex.Modules.Calculations
 {
@@ -152,7 +152,7 @@ namespace MisaDex.Modules.Calculations
             {
                 // The path is opened through the shell's file association, so a PDF viewer must be
                 // registered.
-                Process.Start(path);
+                Process.Start(new ProcessStartInfo(path) { UseShellExecute = true });
             }
             catch (Exception ex)
             {

@@ -1,7 +1,8 @@
 using MisaDex.Infrastructure.Services;
 using Microsoft.Practices.Prism.Modularity;
-using Microsoft.Practices.ServiceLocation;
-using Microsoft.Practices.Unity;
+using CommonServiceLocator;
+using Unity;
+using Unity.Lifetime;
 
 namespace MisaDex.Modules.Calculations
 {

@@ -2,7 +2,7 @@ using System.Windows.Input;
 using MisaDex.Infrastructure.Constants;
 using MisaDex.Infrastructure.Interfaces;
 using Microsoft.Practices.Prism.Commands;
-using Microsoft.Practices.ServiceLocation;
+using CommonServiceLocator;
 using Telerik.Windows.Controls;
 
 namespace MisaDex.Modules.Calculations

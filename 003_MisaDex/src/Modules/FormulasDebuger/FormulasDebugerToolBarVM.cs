@@ -1,5 +1,5 @@
 using Microsoft.Practices.Prism.Commands;
-using Microsoft.Practices.ServiceLocation;
+using CommonServiceLocator;
 using System.Windows.Input;
 using MisaDex.Infrastructure.Interfaces;
 using MisaDex.Modules.Contract;

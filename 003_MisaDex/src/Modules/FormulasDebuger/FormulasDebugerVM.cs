@@ -9,7 +9,7 @@ using MisaDex.Infrastructure.Constants;
 using MisaDex.Infrastructure.Interfaces;
 using MisaDex.Infrastructure.Services;
 using Microsoft.Practices.Prism.Commands;
-using Microsoft.Practices.ServiceLocation;
+using CommonServiceLocator;
 using Microsoft.Win32;
 using Microsoft.Practices.Prism.ViewModel;
 using Microsoft.Practices.Prism.Logging;

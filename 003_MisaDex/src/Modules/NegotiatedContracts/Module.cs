@@ -1,8 +1,9 @@
 using MisaDex.Infrastructure.Constants;
 using MisaDex.Infrastructure.Interfaces;
 using Microsoft.Practices.Prism.Modularity;
-using Microsoft.Practices.ServiceLocation;
-using Microsoft.Practices.Unity;
+using CommonServiceLocator;
+using Unity;
+using Unity.Lifetime;
 
 namespace MisaDex.Modules.NegotiatedContracts
 {

@@ -13,7 +13,7 @@ using Microsoft.Practices.Prism.Events;
 using Microsoft.Practices.Prism.Modularity;
 using Microsoft.Practices.Prism.Regions;
 using Microsoft.Practices.Prism.ViewModel;
-using Microsoft.Practices.ServiceLocation;
+using CommonServiceLocator;
 using Telerik.Windows.Controls;
 
 namespace MisaDex.Modules.NegotiatedContracts
@@ -24,8 +24,8 @@ namespace MisaDex.Modules.NegotiatedContracts
     /// </summary>
     class NegotiatedContractsVM : NotificationObject, INavigationAware
     {
-        private IList<Contract> _contracts;
-        private Contract _selectedContract;
+        private IList<Vault.Contract> _contracts;
+        private Vault.Contract _selectedContract;
 
         public NegotiatedContractsVM()
         {
@@ -42,7 +42,7 @@ namespace MisaDex.Modules.NegotiatedContracts
             }
             catch (Exception ex)
             {
-                ServiceLocator.Current.GetInstance<IErrorHandlingService>().Handle(ex, showErrorPage: true);
+                ServiceLocator.Current.GetInstance<IErrorHandlingService>().Handle(ex, abort: false);
             }
         }
 
@@ -107,19 +107,19 @@ namespace MisaDex.Modules.NegotiatedContracts
         {
             // Acts only when the event comes from a RadGridView whose selected item is a Contract;
             // any other source is ignored.
-            if (args.Source is RadGridView && (args.Source as RadGridView).SelectedItem is Contract)
+            if (args.Source is RadGridView && (args.Source as RadGridView).SelectedItem is Vault.Contract)
             {
-                var contract = (args.Source as RadGridView).SelectedItem as Contract;
+                var contract = (args.Source as RadGridView).SelectedItem as Vault.Contract;
 
                 try
                 {
                     // The path is ContractRepositoryDir + file name + ".pdf". For example, "ABC"
                     // opens ContractRepositoryDir + "ABC.pdf" with the default program.
-                    Process.Start(ApplicationConstants.ContractRepositoryDir + contract.ContractFileName + ".pdf");
+                    Process.Start(new ProcessStartInfo(ApplicationConstants.ContractRepositoryDir + contract.ContractFileName + ".pdf") { UseShellExecute = true });
                 }
                 catch (Exception ex)
                 {
-                    ServiceLocator.Current.GetInstance<IErrorHandlingService>().Handle(ex, showErrorPage: true);
+                    ServiceLocator.Current.GetInstance<IErrorHandlingService>().Handle(ex, abort: false);
                 }
             }
         }
@@ -189,11 +189,11 @@ namespace MisaDex.Modules.NegotiatedContracts
             {
                 try
                 {
-                    Process.Start(ApplicationConstants.ContractRepositoryDir + SelectedContract.ContractFileName + ".pdf");
+                    Process.Start(new ProcessStartInfo(ApplicationConstants.ContractRepositoryDir + SelectedContract.ContractFileName + ".pdf") { UseShellExecute = true });
                 }
                 catch (Exception ex)
                 {
-                    ServiceLocator.Current.GetInstance<IErrorHandlingService>().Handle(ex, showErrorPage: true);
+                    ServiceLocator.Current.GetInstance<IErrorHandlingService>().Handle(ex, abort: false);
                 }
             }
         }
@@ -204,7 +204,7 @@ namespace MisaDex.Modules.NegotiatedContracts
 
         public ICommand PrintContractCommand { get; private set; }
 
-        public IList<Contract> Contracts
+        public IList<Vault.Contract> Contracts
         {
             get { return _contracts; }
             set
@@ -214,7 +214,7 @@ namespace MisaDex.Modules.NegotiatedContracts
             }
         }
 
-        public Contract SelectedContract
+        public Vault.Contract SelectedContract
         {
             get { return _selectedContract; }
             set

@@ -2,7 +2,7 @@ using MisaDex.Infrastructure.Diagnostics;
 using MisaDex.Infrastructure.Services;
 using System;
 using System.Threading.Tasks;
-using Microsoft.Practices.ServiceLocation;
+using CommonServiceLocator;
 using MisaDex.Infrastructure.Interfaces;
 
 namespace MisaDex.Startup.Tasks

@@ -34,10 +34,10 @@ namespace MisaDex.Startup.Tasks
                 {
                     string uri;
                     // Debug mode reads the version file from a different location.
-                    if (Microsoft.Practices.ServiceLocation.ServiceLocator.Current.GetInstance<IDebugConfigurationService>().DebugMode)
-                        uri = "http://updates.example/verze/version.txt";
+                    if (CommonServiceLocator.ServiceLocator.Current.GetInstance<IDebugConfigurationService>().DebugMode)
+                        uri = System.Configuration.ConfigurationManager.AppSettings["UpdateHost"] + "/verze/version.txt";
                     else
-                        uri = "http://updates.example/version.txt";
+                        uri = System.Configuration.ConfigurationManager.AppSettings["UpdateHost"] + "/version.txt";
 
                     var request = (HttpWebRequest)WebRequest.Create(uri);
                     var response = (HttpWebResponse)request.GetResponse();
@@ -56,26 +56,26 @@ namespace MisaDex.Startup.Tasks
                 {
                     // The error is reported and startup continues with 0.0 as the available
                     // version.
-                    Microsoft.Practices.ServiceLocation.ServiceLocator.Current.GetInstance<IErrorHandlingService>().Handle(ex, "Během ověřování dostupnosti nové verze došlo k chybě.");
+                    CommonServiceLocator.ServiceLocator.Current.GetInstance<IErrorHandlingService>().Handle(ex, "Během ověřování dostupnosti nové verze došlo k chybě.");
                 }
 
                 try
                 {
                     LoggingBase.Log(LoggingTag.Init, string.Format("Available update version '{0}'", availableVersion.ToString()));
 
-                    if (availableVersion > Microsoft.Practices.ServiceLocation.ServiceLocator.Current.GetInstance<IApplicationService>().ExecutableVersion)
+                    if (availableVersion > CommonServiceLocator.ServiceLocator.Current.GetInstance<IApplicationService>().ExecutableVersion)
                     {
                         DialogResult result = DialogResult.None;
                         // This task runs on a pool thread, so the dialog is shown through the
                         // shell dispatcher. Invoke blocks until the user answers, so result is set
                         // before it is read.
-                        Microsoft.Practices.ServiceLocation.ServiceLocator.Current.GetInstance<IShell>().GetDispatcher().Invoke(new System.Action(() => result = Microsoft.Practices.ServiceLocation.ServiceLocator.Current.GetInstance<IDialogService>().Show(string.Format("K dispozici je nová verze aplikace '{0}'. Přejete si aplikaci aktualizovat?", availableVersion.ToString(3)), "Dotupná nová verze", DialogButton.YesNo, DialogImage.Question)));
+                        CommonServiceLocator.ServiceLocator.Current.GetInstance<IShell>().GetDispatcher().Invoke(new System.Action(() => result = CommonServiceLocator.ServiceLocator.Current.GetInstance<IDialogService>().Show(string.Format("K dispozici je nová verze aplikace '{0}'. Přejete si aplikaci aktualizovat?", availableVersion.ToString(3)), "Dotupná nová verze", DialogButton.YesNo, DialogImage.Question)));
 
                         // Only Yes lets startup continue, after the updater window closes. Any
                         // other answer exits with code 0.
                         if (result == DialogResult.Yes)
                         {
-                            Microsoft.Practices.ServiceLocation.ServiceLocator.Current.GetInstance<IShell>().GetDispatcher().Invoke(new System.Action(() => 
+                            CommonServiceLocator.ServiceLocator.Current.GetInstance<IShell>().GetDispatcher().Invoke(new System.Action(() => 
                             {
                                 Utils.UpdaterV dlg = new Utils.UpdaterV();
                                 dlg.ShowDialog();
@@ -87,7 +87,7 @@ namespace MisaDex.Startup.Tasks
                 }
                 catch (Exception ex)
                 {
-                    Microsoft.Practices.ServiceLocation.ServiceLocator.Current.GetInstance<IErrorHandlingService>().Handle(ex, "Během aktualizace aplikace došlo k chybě.");
+                    CommonServiceLocator.ServiceLocator.Current.GetInstance<IErrorHandlingService>().Handle(ex, "Během aktualizace aplikace došlo k chybě.");
                 };
             });
         }

@@ -23,14 +23,14 @@ namespace MisaDex.Startup.Tasks
 
                 // Exceptions here are not caught in this task and surface through the returned
                 // Task.
-                var result = Microsoft.Practices.ServiceLocation.ServiceLocator.Current.GetInstance<IApplicationService>().VerifyCurrentLicense();
+                var result = CommonServiceLocator.ServiceLocator.Current.GetInstance<IApplicationService>().VerifyCurrentLicense();
 
                 if (result != LicenceValidationResult.Valid)
                 {
                     // The message text is the result's enum description. Invoke waits until the
                     // dialog is dismissed, so it is seen before the exit.
-                    Microsoft.Practices.ServiceLocation.ServiceLocator.Current.GetInstance<IShell>().GetDispatcher().Invoke(
-                        new Action(() => Microsoft.Practices.ServiceLocation.ServiceLocator.Current.GetInstance<IDialogService>().Show(result.EnumDescription(), "Ověření platnosti licence", DialogButton.OK, DialogImage.Exclamation)));
+                    CommonServiceLocator.ServiceLocator.Current.GetInstance<IShell>().GetDispatcher().Invoke(
+                        new Action(() => CommonServiceLocator.ServiceLocator.Current.GetInstance<IDialogService>().Show(result.EnumDescription(), "Ověření platnosti licence", DialogButton.OK, DialogImage.Exclamation)));
                     
                     LoggingBase.Log(LoggingTag.Init, "User license is not valid");                    
                     // Any result other than Valid ends the process with code 0, and no later

@@ -20,12 +20,12 @@ namespace MisaDex.Startup.Tasks
                 LoggingBase.Log(LoggingTag.Init, "Executing CheckVersionValidityStartupTask", ConsoleColor.White);
 
                 // A false result means the version has expired.
-                if (!Microsoft.Practices.ServiceLocation.ServiceLocator.Current.GetInstance<IApplicationService>().GetVersionValidity())
+                if (!CommonServiceLocator.ServiceLocator.Current.GetInstance<IApplicationService>().GetVersionValidity())
                 {
                     // Invoke blocks until the dialog is dismissed, so the message is seen before
                     // the process exits.
-                    Microsoft.Practices.ServiceLocation.ServiceLocator.Current.GetInstance<IShell>().GetDispatcher().Invoke(
-                        new Action(() => Microsoft.Practices.ServiceLocation.ServiceLocator.Current.GetInstance<IDialogService>().Show("Datum platnosti Vaší verze vypršelo.", "Datum platnosti", DialogButton.OK, DialogImage.Exclamation)));
+                    CommonServiceLocator.ServiceLocator.Current.GetInstance<IShell>().GetDispatcher().Invoke(
+                        new Action(() => CommonServiceLocator.ServiceLocator.Current.GetInstance<IDialogService>().Show("Datum platnosti Vaší verze vypršelo.", "Datum platnosti", DialogButton.OK, DialogImage.Exclamation)));
                     Environment.Exit(0);
                 }
 

@@ -6,7 +6,6 @@ using MisaDex.Infrastructure.ComponentModel;
 using MisaDex.Infrastructure.Constants;
 using MisaDex.Infrastructure.Diagnostics;
 using MisaDex.Infrastructure.Services;
-using Microsoft.Practices.ObjectBuilder2;
 
 namespace MisaDex.Startup.Tasks
 {
@@ -29,7 +28,7 @@ namespace MisaDex.Startup.Tasks
                     // process.
                     LoggingBase.Log(LoggingTag.Init, string.Format("Is x64 architecture: {0}", Environment.Is64BitOperatingSystem.ToString()));
                     LoggingBase.Log(LoggingTag.Init, string.Format("OS Version: {0}", Environment.OSVersion.ToString()));
-                    LoggingBase.Log(LoggingTag.Init, string.Format("Operating system: {0}", Microsoft.Practices.ServiceLocation.ServiceLocator.Current.GetInstance<IApplicationService>().GetOSName()));
+                    LoggingBase.Log(LoggingTag.Init, string.Format("Operating system: {0}", CommonServiceLocator.ServiceLocator.Current.GetInstance<IApplicationService>().GetOSName()));
                     LoggingBase.Log(LoggingTag.Init, string.Format("Service pack: {0}", Environment.OSVersion.ServicePack));
 
                     LoggingBase.Log(LoggingTag.Init, "Dependencies:");
@@ -55,7 +54,7 @@ namespace MisaDex.Startup.Tasks
                 catch (Exception ex)
                 {
                     // Reported without a custom message, unlike the other tasks.
-                    Microsoft.Practices.ServiceLocation.ServiceLocator.Current.GetInstance<IErrorHandlingService>().Handle(ex);
+                    CommonServiceLocator.ServiceLocator.Current.GetInstance<IErrorHandlingService>().Handle(ex);
                 }
             });
         }

@@ -16,7 +16,7 @@ namespace MisaDex.Startup.Tasks
 
                 // Exceptions from Discover are not caught here and surface through the returned
                 // Task.
-                Microsoft.Practices.ServiceLocation.ServiceLocator.Current.GetInstance<IFormulaService>().Discover();                
+                CommonServiceLocator.ServiceLocator.Current.GetInstance<IFormulaService>().Discover();                
             });
         }
     }

@@ -4,7 +4,7 @@ using MisaDex.Infrastructure;
 using MisaDex.Infrastructure.Diagnostics;
 using MisaDex.Infrastructure.Services;
 using MisaDex.Vault;
-using Microsoft.Practices.ServiceLocation;
+using CommonServiceLocator;
 using System.Threading.Tasks;
 
 namespace MisaDex.Startup.Tasks

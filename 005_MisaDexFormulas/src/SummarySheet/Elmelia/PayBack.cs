@@ -2,19 +2,10 @@ using MisaDex.Formulas;
 
 using MisaDex.Infrastructure;
 using MisaDex.Infrastructure.Formulas;
-using MisaDex.Infrastructure.App;
-using MisaDex.Infrastructure.App.Home.Risks.CPP;
-using MisaDex.Infrastructure.App.Home.Risks.DALNEVIO;
-using MisaDex.Infrastructure.App.Home.Calculating.CPP;
-using MisaDex.Infrastructure.App.Home.Calculating.DALNEVIO;
-using MisaDex.Infrastructure.App.Home.Calculating;
 using MisaDex.Infrastructure.CoefficientArithmetic;
-using MisaDex.Infrastructure.App.Home.AdditionalRisks;
-using MisaDex.Infrastructure.App.Tools;
-using MisaDex.Infrastructure.App.Header;
-using MisaDex.Infrastructure.App.Home.BasicInformation;
 
 using MisaDex.LocalData;
+using Constants = MisaDex.Infrastructure.Constants;
 
 
 namespace MisaDex.Formulas.SummarySheet.Elmelia

@@ -1,6 +1,6 @@
 using System.Windows.Controls;
 using MisaDex.Infrastructure.Interfaces;
-using Microsoft.Practices.ServiceLocation;
+using CommonServiceLocator;
 using Telerik.Windows.Controls;
 
 namespace MisaDex.Modules.Application.Settings

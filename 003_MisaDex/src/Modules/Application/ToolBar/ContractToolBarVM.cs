@@ -1,7 +1,7 @@
 using System;
 using Microsoft.Practices.Prism.Commands;
 using Microsoft.Practices.Prism.Regions;
-using Microsoft.Practices.ServiceLocation;
+using CommonServiceLocator;
 using System.Windows.Input;
 using MisaDex.Infrastructure.Services;
 

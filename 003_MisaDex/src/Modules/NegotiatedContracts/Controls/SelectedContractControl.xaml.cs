@@ -15,12 +15,12 @@ namespace MisaDex.Modules.NegotiatedContracts.Controls
 		/// Registered name must match the CLR property name for bindings to resolve.
 		/// </summary>
 		public static readonly DependencyProperty ContractProperty = DependencyProperty.Register(utReflection.MemberPropertyName<SelectedContractControl>(x => x.Contract)
-			, typeof(Contract)
+			, typeof(Vault.Contract)
 			, typeof(SelectedContractControl));
 		/// <summary>
 		/// Returns null until set; no default value is registered.
 		/// </summary>
-		public Contract Contract { get => GetValue(ContractProperty) as Contract; set => SetValue(ContractProperty, value); }
+		public Vault.Contract Contract { get => GetValue(ContractProperty) as Vault.Contract; set => SetValue(ContractProperty, value); }
 		#endregion
 		#region Constructors
 		public SelectedContractControl()

@@ -1,0 +1,9 @@
+namespace MisaDex.Infrastructure.Constants.Building
+{
+    /// <summary>
+    /// Key of the CPP building vandalism discount table.
+    /// </summary>
+    public enum CPPVandalismDiscount
+    {
+    }
+}

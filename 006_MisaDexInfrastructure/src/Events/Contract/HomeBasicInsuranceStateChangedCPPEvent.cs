@@ -1,0 +1,12 @@
+namespace MisaDex.Infrastructure.Events.Contract
+{
+    using MisaDex.Infrastructure.Interfaces;
+    using Microsoft.Practices.Prism.Events;
+
+    /// <summary>
+    /// The CPP household basic insurance was recalculated; carries the home state.
+    /// </summary>
+    public class HomeBasicInsuranceStateChangedCPPEvent : CompositePresentationEvent<IHomeState>
+    {
+    }
+}

@@ -1,0 +1,47 @@
+namespace MisaDex.Infrastructure.Validation
+{
+    using System;
+    using System.Collections.Generic;
+    using System.ComponentModel;
+    using System.Reflection;
+
+    /// <summary>
+    /// Base of the states checked by an ObjectValidator. The messages reach the bound views
+    /// through IDataErrorInfo.
+    /// </summary>
+    public class utValidationAware : IDataErrorInfo
+    {
+        public utIObjectValidator ObjectValidator { get; set; }
+
+        /// <summary>
+        /// Checks every property; true when no rule fails.
+        /// </summary>
+        public bool Validate()
+        {
+            bool isValid = true;
+            foreach (PropertyInfo property in this.GetType().GetProperties())
+            {
+                if (property.CanRead && property.GetIndexParameters().Length == 0 && this.GetErrors(property).Count > 0)
+                    isValid = false;
+            }
+            return isValid;
+        }
+
+        string IDataErrorInfo.this[string columnName]
+        {
+            get { return string.Join(Environment.NewLine, this.GetErrors(this.GetType().GetProperty(columnName))); }
+        }
+
+        string IDataErrorInfo.Error
+        {
+            get { return null; }
+        }
+
+        private IList<string> GetErrors(PropertyInfo property)
+        {
+            IList<string> errors;
+            this.ObjectValidator._Validate(property.Name, property.GetValue(this, null), out errors);
+            return errors;
+        }
+    }
+}

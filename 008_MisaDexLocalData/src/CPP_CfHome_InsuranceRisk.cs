@@ -1,0 +1,11 @@
+namespace MisaDex.LocalData
+{
+    /// <summary>
+    /// Insurance risk coefficient keyed by Id.
+    /// </summary>
+    public class CPP_CfHome_InsuranceRisk
+    {
+        public virtual int Id { get; set; }
+        public virtual float Coefficient { get; set; }
+    }
+}

@@ -27,7 +27,7 @@ namespace MisaDex.Modules.Contract {
 		/// Both flood zones start as contraindicated. A new contract therefore gets no DALNEVIO premium
 		/// until a zone is chosen or Flooding is ExaminedEvidence.
 		/// </summary>
-		[utDefault(ElmeliaFloodZone.TZContraindicated)]
+		[utDefault(ElmeliaFloodZone.Unknown)]
 		public virtual ElmeliaFloodZone ElmeliaFloodZone { get; set; }
 		[utDefault(CPPFloodZone.TZContraindicated)]
 		public virtual CPPFloodZone CPPFloodZone { get; set; }

@@ -9,11 +9,9 @@ using MisaDex.Infrastructure.Formulas;
 using MisaDex.Infrastructure.Services;
 using System.Windows.Threading;
 using Telerik.Windows;
-using MisaDex.Infrastructure.UI;
 using MisaDex.Vault;
 using System.Windows.Interop;
 using Telerik.Windows.Controls;
-using MisaDex.Infrastructure.Security;
 using MisaDex.LocalData;
 
 

@@ -44,9 +44,9 @@ namespace MisaDex.Modules.Contract
       }
     }
 
-    public static float GetDiscountCPP(Preparation discount)
+    public static float GetDiscountCPP(Discount discount)
     {
-      return new TariffModel().CPP_Discounts.Single(x => (Preparation)x.Id == discount).Coefficient;
+      return new TariffModel().CPP_Discounts.Single(x => x.Id == discount).Coefficient;
     }
 
     /// <summary>
@@ -72,8 +72,8 @@ namespace MisaDex.Modules.Contract
     {
       int nProducts = ServiceLocator.Current.GetInstance<ISummarySheetState>().InsuredProductCountCPP;
 
-      cache["discount"] = nProducts == 3 ? GetDiscountCPP(Preparation.ProductCombinationTripleInsurance) : nProducts == 2 ? GetDiscountCPP(Preparation.ProductCombinationDoubleInsuarance) : 1f;
-      cache["discount_overall"] = GetDiscountCPP(Preparation.DiscountFixumSummary);
+      cache["discount"] = nProducts == 3 ? GetDiscountCPP(Discount.ProductCombinationTripleInsurance) : nProducts == 2 ? GetDiscountCPP(Discount.ProductCombinationDoubleInsuarance) : 1f;
+      cache["discount_overall"] = GetDiscountCPP(Discount.DiscountFixumSummary);
       cache["discount_maturity"] = GetMaturityCPP(prerequisites.Maturity).Coefficient;
       cache["pay_back_count_coefficient"] = PayBackCountCoefficient(prerequisites.Maturity);
     }

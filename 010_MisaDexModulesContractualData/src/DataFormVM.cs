@@ -8,7 +8,6 @@ using MisaDex.Infrastructure.Constants.ContractualData;
 using MisaDex.Infrastructure.Data;
 using MisaDex.Infrastructure.Diagnostics;
 using MisaDex.Infrastructure.Events.ContractualData;
-using MisaDex.Infrastructure.Events.Main;
 using MisaDex.Infrastructure.Interfaces;
 using MisaDex.Infrastructure.Services;
 using MisaDex.Infrastructure.Validation;

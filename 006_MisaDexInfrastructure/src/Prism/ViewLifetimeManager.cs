@@ -12,14 +12,30 @@ namespace MisaDex.Infrastructure.Prism
     /// Keeps the one view registered under viewName until a RecreateViewInstanceEvent names it; the
     /// next resolve then builds a new view.
     /// </summary>
-    public class ViewLifetimeManager : ContainerControlledLifetimeManager
+    public class ViewLifetimeManager : LifetimeManager, ITypeLifetimeManager
     {
         private readonly string _viewName;
+        private object _view = NoValue;
 
         public ViewLifetimeManager(string viewName)
         {
             this._viewName = viewName;
             ServiceLocator.Current.GetInstance<IEventAggregator>().GetEvent<RecreateViewInstanceEvent>().Subscribe(this.RecreateViewInstanceHandler);
+        }
+
+        public override object GetValue(ILifetimeContainer container = null)
+        {
+            return this._view;
+        }
+
+        public override void RemoveValue(ILifetimeContainer container = null)
+        {
+            this._view = NoValue;
+        }
+
+        protected override LifetimeManager OnCreateLifetimeManager()
+        {
+            return new ViewLifetimeManager(this._viewName);
         }
 
         /// <summary>
@@ -28,10 +44,18 @@ namespace MisaDex.Infrastructure.Prism
         /// </summary>
         public override void SetValue(object newValue, ILifetimeContainer container = null)
         {
-            base.SetValue(newValue, container);
+            this._view = newValue;
             IProvideRegionScopeInfo scope = newValue.GetType().GetCustomAttributes(true).OfType<IProvideRegionScopeInfo>().FirstOrDefault();
             if (scope != null && scope.CreateRegionManagerScope)
-                RegionManager.SetRegionManager((DependencyObject)newValue, ServiceLocator.Current.GetInstance<IRegionManager>().CreateRegionManager());
+                CreateRegionScope(newValue);
+        }
+
+        /// <summary>
+        /// Kept apart from SetValue, so that views without a scope need no WPF assembly.
+        /// </summary>
+        private static void CreateRegionScope(object view)
+        {
+            RegionManager.SetRegionManager((DependencyObject)view, ServiceLocator.Current.GetInstance<IRegionManager>().CreateRegionManager());
         }
 
         private void RecreateViewInstanceHandler(string viewName)

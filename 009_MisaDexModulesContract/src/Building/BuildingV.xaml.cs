@@ -48,6 +48,13 @@ namespace MisaDex.Modules.Contract.Building
          // make an async (independent) call to the SetDateTimePickerReadOnly method
          this.Dispatcher.BeginInvoke(new InvokeDelegate(SetDateTimePickerReadOnly));
       }      
+
+      //----------------------------------------------------------------------------------
+      // A value the user changed in the view is passed on to the product state.
+      private void ProductStateUpdated(object sender, System.Windows.Data.DataTransferEventArgs e)
+      {
+         ((BuildingVM)DataContext).UpdateProductState();
+      }
       #endregion   
        
       //----------------------------------------------------------------------------------

@@ -36,7 +36,7 @@ namespace MisaDex.Modules.Contract.Building {
 			cache["vandalism_other"] = tariff.CPP_CfBuilding_Vandalisms.Single(x => x.Id == 2).Coefficient;
 			cache["vandalism_discount"] = tariff.CPP_CfBuilding_VandalDiscounts.Single(x => (int)x.Id == (int)prerequisites.Inhabitancy).Coefficient;
 			cache["deductible"] = tariff.CPP_CfBuilding_Deductibles.Single(x => x.Amount == (decimal)prerequisites.Deductible).Coefficient;
-			cache["discount_building"] = SummaryUtils.GetDiscountCPP(Preparation.DiscountFixumBuilding);
+			cache["discount_building"] = SummaryUtils.GetDiscountCPP(Discount.DiscountFixumBuilding);
 			SummaryUtils.UpdateDiscountsCPP(cache, prerequisites);
 		}
 		public override void Update(Currency cySumInsuredTotal, IBuildingState buildingState, IContractPrerequisites prerequisites) {

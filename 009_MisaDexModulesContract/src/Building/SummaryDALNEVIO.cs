@@ -27,7 +27,7 @@ namespace MisaDex.Modules.Contract.Building {
 		private bool IsInsurable() {
 			var prerequisites = ServiceLocator.Current.GetInstance<IContractPrerequisites>();
 			return prerequisites.CPPFloodZone != CPPFloodZone.TZContraindicated ||
-				prerequisites.ElmeliaFloodZone != ElmeliaFloodZone.TZContraindicated ||
+				prerequisites.ElmeliaFloodZone != ElmeliaFloodZone.Unknown ||
 				prerequisites.Flooding == Flooding.ExaminedEvidence;
 		}
 		public override void UpdateCache(CoefficientCacheWrapper cache, Currency cySumInsuredTotal, IBuildingState buildingState, IContractPrerequisites prerequisites) {
@@ -81,7 +81,7 @@ namespace MisaDex.Modules.Contract.Building {
 			// Single throws unless exactly one tariff row has this Id.
 			var dalnevio = tariff.DALNEVIO_CfBuilding_Floodings.Single(x => x.Id == (int)flooding);
 			// An Elmelia zone takes precedence over the CPP zone. Only Elmelia has TZ4.
-			if (elmeliaFloodZone != ElmeliaFloodZone.TZContraindicated) {
+			if (elmeliaFloodZone != ElmeliaFloodZone.Unknown) {
 				switch (elmeliaFloodZone) {
 					case ElmeliaFloodZone.TZ1: return dalnevio.TZ1;
 					case ElmeliaFloodZone.TZ2: return dalnevio.TZ2;

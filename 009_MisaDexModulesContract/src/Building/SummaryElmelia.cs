@@ -44,10 +44,10 @@ namespace MisaDex.Modules.Contract.Building {
 		private float GetRisk(RENDATRA_CfBuilding_InsuranceRisk risk, ElmeliaFloodZone floodZone, Location location) {
 			// The flood zone picks the column as for the household; an unknown zone gives 0.
 			switch (floodZone) {
-				case ElmeliaFloodZone.FloodedAreaExclude: return risk.A;
-				case ElmeliaFloodZone.Zone1StENExclude: return (location == Location.WithinExcludedArea) ? risk.A : risk.B1;
-				case ElmeliaFloodZone.Zone1StENInclude: return (location == Location.WithinExcludedArea) ? risk.A : risk.B2;
-				case ElmeliaFloodZone.Zone2ndEN: return risk.C;
+				case ElmeliaFloodZone.TZ1: return risk.A;
+				case ElmeliaFloodZone.TZ2: return (location == Location.WithinExcludedArea) ? risk.A : risk.B1;
+				case ElmeliaFloodZone.TZ3: return (location == Location.WithinExcludedArea) ? risk.A : risk.B2;
+				case ElmeliaFloodZone.TZ4: return risk.C;
 				default: return 0f;
 			}
 		}

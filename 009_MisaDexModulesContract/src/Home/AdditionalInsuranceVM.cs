@@ -14,12 +14,10 @@ using MisaDex.Infrastructure.Async;
 using MisaDex.Infrastructure.Diagnostics;
 using MisaDex.Infrastructure.Collections;
 using MisaDex.Infrastructure.Constants;
-using MisaDex.Infrastructure.Converters;
 using MisaDex.Infrastructure.Interfaces;
 using MisaDex.Infrastructure.Events.Contract;
 using MisaDex.LocalData;
 using MisaDex.Modules.Contract.Abstract;
-using MisaDex.Modules.Contract.Services;
 
 using Microsoft.Practices.Prism;
 using Microsoft.Practices.Prism.Events;

@@ -1,4 +1,3 @@
-using MisaDex.Infrastructure.Resources;
 using Microsoft.Practices.Prism.Interactivity.InteractionRequest;
 using CommonServiceLocator;
 using Unity;

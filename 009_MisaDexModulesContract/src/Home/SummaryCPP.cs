@@ -33,7 +33,7 @@ namespace MisaDex.Modules.Contract.Home
             cache["vandalism_discount"] = model.CPP_CfHome_VandalDiscounts.Single(x => (int)x.Id == (int)prerequisites.Inhabitancy).Coefficient;
             cache["security_discount"] = model.CPP_SecurityLevels.Single(x => x.LevelNumber == (int)state.SecurityLevel).Discount;
             cache["deductible"] = model.CPP_CfHome_Deductibles.Single(x => x.Amount == (decimal)prerequisites.Deductible).Coefficient;
-            cache["discount_home"] = SummaryUtils.GetDiscountCPP(Constants.Preparation.DiscountFixumHome);
+            cache["discount_home"] = SummaryUtils.GetDiscountCPP(Discount.DiscountFixumHome);
             SummaryUtils.UpdateDiscountsCPP(cache, prerequisites);
         }
 

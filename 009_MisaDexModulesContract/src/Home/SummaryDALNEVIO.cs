@@ -54,7 +54,7 @@ namespace MisaDex.Modules.Contract.Home
         {
             // The same choice of zone column as the building flooding.
             var dalnevio = tariff.DALNEVIO_CfHome_Floodings.Single(x => x.Id == (int)flooding);
-            if (elmeliaFloodZone != ElmeliaFloodZone.TZContraindicated)
+            if (elmeliaFloodZone != ElmeliaFloodZone.Unknown)
             {
                 switch (elmeliaFloodZone)
                 {

@@ -75,10 +75,10 @@ namespace MisaDex.Modules.Contract.Home
                 switch (floodZone)
                 {
                     case ElmeliaFloodZone.Unknown: return 0f;
-                    case ElmeliaFloodZone.FloodedAreaExclude: return house.A;
-                    case ElmeliaFloodZone.Zone1StENExclude: return (location == Location.WithinExcludedArea) ? house.A : house.B1;
-                    case ElmeliaFloodZone.Zone1StENInclude: return (location == Location.WithinExcludedArea) ? house.A : house.B2;
-                    case ElmeliaFloodZone.Zone2ndEN: return house.C;
+                    case ElmeliaFloodZone.TZ1: return house.A;
+                    case ElmeliaFloodZone.TZ2: return (location == Location.WithinExcludedArea) ? house.A : house.B1;
+                    case ElmeliaFloodZone.TZ3: return (location == Location.WithinExcludedArea) ? house.A : house.B2;
+                    case ElmeliaFloodZone.TZ4: return house.C;
                 }
             }
             else if (objectType == ObjectType.Apartment)
@@ -88,10 +88,10 @@ namespace MisaDex.Modules.Contract.Home
                 {
                     // For an apartment, Unknown falls through to the final return of 0.
                     case ElmeliaFloodZone.Unknown: break;
-                    case ElmeliaFloodZone.FloodedAreaExclude: return apartment.A;
-                    case ElmeliaFloodZone.Zone1StENExclude: return (location == Location.WithinExcludedArea) ? apartment.A : apartment.B1;
-                    case ElmeliaFloodZone.Zone1StENInclude: return (location == Location.WithinExcludedArea) ? apartment.A : apartment.B2;
-                    case ElmeliaFloodZone.Zone2ndEN: return apartment.C;
+                    case ElmeliaFloodZone.TZ1: return apartment.A;
+                    case ElmeliaFloodZone.TZ2: return (location == Location.WithinExcludedArea) ? apartment.A : apartment.B1;
+                    case ElmeliaFloodZone.TZ3: return (location == Location.WithinExcludedArea) ? apartment.A : apartment.B2;
+                    case ElmeliaFloodZone.TZ4: return apartment.C;
                 }
             }
 

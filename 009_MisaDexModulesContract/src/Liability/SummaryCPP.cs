@@ -19,7 +19,7 @@ namespace MisaDex.Modules.Contract.Liability
 
         public override void UpdateCache(CoefficientCacheWrapper cache, LiabilityLevel liabilityLevel, IContractPrerequisites prerequisites)
         {
-            cache["discount_liability"] = SummaryUtils.GetDiscountCPP(Preparation.DiscountFixumLiability);
+            cache["discount_liability"] = SummaryUtils.GetDiscountCPP(Discount.DiscountFixumLiability);
             SummaryUtils.UpdateDiscountsCPP(cache, prerequisites);
         }
 

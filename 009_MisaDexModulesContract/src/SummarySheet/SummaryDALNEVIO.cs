@@ -8,6 +8,7 @@ using MisaDex.Infrastructure.Interfaces;
 using SummaryFormulas = MisaDex.Formulas.SummarySheet;
 using MisaDex.Infrastructure.Formulas;
 using MisaDex.Modules.Contract.Interfaces;
+using Constants = MisaDex.Infrastructure.Constants;
 
 namespace MisaDex.Modules.Contract.SummarySheet
 {

@@ -12,7 +12,6 @@ using MisaDex.Infrastructure.Constants;
 using MisaDex.Infrastructure.Events.Contract;
 using MisaDex.Infrastructure.Diagnostics;
 using MisaDex.Infrastructure;
-using MisaDex.Infrastructure.Events.Tariffe;
 using System.Threading.Tasks;
 using MisaDex.Infrastructure.Services;
 using MisaDex.Infrastructure.Async;

@@ -1,7 +1,6 @@
 using System;
 using AopAlliance.Intercept;
 using CommonServiceLocator;
-using MisaDex.Infrastructure.Error;
 using MisaDex.Infrastructure.Services;
 
 namespace MisaDex.Modules.ContractualData.Processing

@@ -1,4 +1,5 @@
 using System.Windows.Controls;
+using System.Windows.Input;
 
 namespace MisaDex.Modules.NegotiatedContracts
 {
@@ -16,5 +17,10 @@ namespace MisaDex.Modules.NegotiatedContracts
 			InitializeComponent();
 		}
 		#endregion
+
+		private void OnContractsGridMouseDoubleClick(object sender, MouseButtonEventArgs e)
+		{
+			((NegotiatedContractsVM)this.DataContext).OpenDocumentCommand.Execute(e);
+		}
 	}
 }

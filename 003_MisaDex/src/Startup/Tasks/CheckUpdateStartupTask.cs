@@ -3,14 +3,11 @@ using MisaDex.Infrastructure.Constants;
 using MisaDex.Infrastructure.Diagnostics;
 using MisaDex.Infrastructure.Interfaces;
 using MisaDex.Infrastructure.Services;
-using MisaDex.Infrastructure.Utilities;
 using System;
 using System.IO;
 using System.Net;
 using System.Threading.Tasks;
 using System.Windows.Threading;
-using MisaDex.Infrastructure.ApplicationData;
-using MisaDex.Infrastructure.ComponentModel;
 
 namespace MisaDex.Startup.Tasks
 {

@@ -5,7 +5,6 @@ using MisaDex.Infrastructure.Interfaces;
 using MisaDex.Infrastructure.Services;
 using System;
 using System.Threading.Tasks;
-using MisaDex.Infrastructure.ComponentModel;
 using System.Windows.Threading;
 
 namespace MisaDex.Startup.Tasks

@@ -2,13 +2,10 @@ using System;
 using System.Linq;
 using System.Threading.Tasks;
 using MisaDex.Infrastructure;
-using MisaDex.Infrastructure.ApplicationData;
 using MisaDex.Infrastructure.Constants;
-using MisaDex.Infrastructure.ComponentModel;
 using MisaDex.Infrastructure.Diagnostics;
 using MisaDex.Infrastructure.Interfaces;
 using MisaDex.Infrastructure.Services;
-using MisaDex.Infrastructure.Utilities;
 using MisaDex.Vault;
 
 namespace MisaDex.Startup.Tasks

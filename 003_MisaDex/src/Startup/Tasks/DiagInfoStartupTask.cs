@@ -1,8 +1,6 @@
 using System;
 using System.Reflection;
 using System.Threading.Tasks;
-using MisaDex.Infrastructure.ApplicationData;
-using MisaDex.Infrastructure.ComponentModel;
 using MisaDex.Infrastructure.Constants;
 using MisaDex.Infrastructure.Diagnostics;
 using MisaDex.Infrastructure.Services;

@@ -23,7 +23,7 @@ namespace MisaDex.Formulas.Home.DALNEVIO
         {
             // For this flooding option the premium is zero, not null, so YearPremium still adds it
             // as a value.
-            if(flooding == Constants.Flooding.ZahrnoutPouzePovodeň) return (Currency)0f;
+            if(flooding == Constants.Flooding.Secured) return (Currency)0f;
 
             // A missing flood rate or flood coefficient yields null, which leaves the flood
             // premium undefined instead of throwing on the float unbox.

@@ -2,7 +2,7 @@ using System.Configuration;
 using System.Diagnostics;
 using System.Windows;
 
-namespace MisaDex.Utils
+namespace MisaDex.Startup.Utils
 {
     /// <summary>
     /// Interaction logic for UpdaterV.xaml: opens the update host, where the new version is downloaded.

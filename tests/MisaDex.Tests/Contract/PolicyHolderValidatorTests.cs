@@ -1,0 +1,50 @@
+using System.ComponentModel;
+using MisaDex.Modules.ContractualData.State;
+using MisaDex.Resources.Text;
+using Xunit;
+
+namespace MisaDex.Tests.Contract
+{
+    /// <summary>The policy holder's form is checked as DataFormVM checks it: the state with its validator.</summary>
+    public class PolicyHolderValidatorTests
+    {
+        private static PolicyHolderState FilledPolicyHolder()
+        {
+            return new PolicyHolderState
+            {
+                ObjectValidator = new PolicyHolderStateValidator(),
+                FirstName = "Jan",
+                LastName = "Novák",
+                PersonalId = "855512/1234",
+                Nationality = "CZE",
+                Street = "Dlouhá",
+                HouseNumber = "12",
+                City = "Praha",
+                PostCode = 11000,
+                PhoneNumber = 420603123456
+            };
+        }
+
+        [Fact]
+        public void WrongBirthNumberIsRefused()
+        {
+            var state = FilledPolicyHolder();
+            Assert.True(state.Validate());
+            state.PersonalId = "855512/1235";
+
+            Assert.False(state.Validate());
+            Assert.Equal(StringResources.ERROR_POLICY_HOLDER_PRS_ID_VALIDATE, ((IDataErrorInfo)state)["PersonalId"]);
+        }
+
+        [Fact]
+        public void EmptySurnameIsRefused()
+        {
+            var state = FilledPolicyHolder();
+            Assert.True(state.Validate());
+            state.LastName = string.Empty;
+
+            Assert.False(state.Validate());
+            Assert.Equal(StringResources.ERROR_REQUIRED_POLICY_HOLDER_LAST_NAME, ((IDataErrorInfo)state)["LastName"]);
+        }
+    }
+}

@@ -18,6 +18,9 @@ namespace MisaDex.Infrastructure.Diagnostics
         ModulesContract,
         Printing,
         ViewModelCtor,
-        WebService
+        WebService,
+        LIFECYCLE,
+        MANAGED,
+        INITIALIZE_APP
     }
 }

@@ -3,7 +3,7 @@ using MisaDex.Modules.ContractualData.State;
 using MisaDex.Resources.Text;
 using Xunit;
 
-namespace MisaDex.Tests.Contract
+namespace MisaDex.Tests.ContractualData
 {
     /// <summary>The policy holder's form is checked as DataFormVM checks it: the state with its validator.</summary>
     public class PolicyHolderValidatorTests

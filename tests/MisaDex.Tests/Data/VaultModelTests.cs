@@ -3,6 +3,7 @@ using System.IO;
 using System.Linq;
 using MisaDex.Infrastructure.Constants;
 using MisaDex.Vault;
+using Contract = MisaDex.Vault.Contract;
 using Xunit;
 
 namespace MisaDex.Tests.Data

@@ -15,6 +15,9 @@ namespace MisaDex.Infrastructure.Constants.Building
         Apartment = 1,
 
         [Description("Jiný")]
-        Other = 2
+        Other = 2,
+
+        [Description("Rodinný dům s budovou")]
+        HouseAndBuilding = 3
     }
 }

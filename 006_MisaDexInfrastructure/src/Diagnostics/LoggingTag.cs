@@ -21,6 +21,7 @@ namespace MisaDex.Infrastructure.Diagnostics
         WebService,
         LIFECYCLE,
         MANAGED,
-        INITIALIZE_APP
+        INITIALIZE_APP,
+        INFO
     }
 }

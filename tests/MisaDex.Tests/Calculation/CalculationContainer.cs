@@ -5,6 +5,7 @@ using Microsoft.Practices.Prism.Events;
 using Microsoft.Practices.Prism.UnityExtensions;
 using MisaDex.Infrastructure;
 using MisaDex.Infrastructure.Constants;
+using MisaDex.Infrastructure.Constants.Building;
 using MisaDex.Infrastructure.Interfaces;
 using MisaDex.Infrastructure.Services;
 using MisaDex.Modules.Contract;
@@ -37,7 +38,7 @@ namespace MisaDex.Tests.Calculation
                 Deductible = 1000,
                 Maturity = Maturity.SixMonths,
                 Flooding = Flooding.WithoutFlooding,
-                ObjectType = Infrastructure.Constants.Building.ObjectType.House,
+                ObjectType = ObjectType.House,
                 Bonus = Bonus.None,
                 Location = Location.LargeTerraceHouse,
                 ElmeliaFloodZone = ElmeliaFloodZone.TZ1,

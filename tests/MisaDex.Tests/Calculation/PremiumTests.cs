@@ -17,10 +17,8 @@ namespace MisaDex.Tests.Calculation
 {
     /// <summary>
     /// Quotes worked out by hand from the rows of 008's Tariff.sql (block "Premium calculation").
-    /// Half-yearly payment: the pay-back is half the year premium. In the server's collection because
-    /// that one also works on the program's service locator.
+    /// Half-yearly payment: the pay-back is half the year premium.
     /// </summary>
-    [Collection("ObcanVIPServer")]
     public class PremiumTests
     {
         private readonly CalculationContainer _quote = new CalculationContainer();

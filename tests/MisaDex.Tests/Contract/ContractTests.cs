@@ -1,21 +1,26 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Text;
+using System.Threading;
 using System.Threading.Tasks;
 using MisaDex.Infrastructure;
 using MisaDex.Infrastructure.CoefficientArithmetic;
 using MisaDex.Infrastructure.Constants;
+using MisaDex.Infrastructure.Events;
 using MisaDex.Infrastructure.Interfaces;
 using MisaDex.Infrastructure.Services;
 using MisaDex.Modules.Contract;
 using MisaDex.Modules.Contract.Abstract;
 using MisaDex.Modules.ContractualData;
+using MisaDex.Modules.ContractualData.ControlsVM;
 using MisaDex.Modules.ContractualData.Preprocessors;
 using MisaDex.Modules.ContractualData.Processing;
 using MisaDex.Tests.Start;
 using MisaDex.Vault;
+using Microsoft.Practices.Prism.Events;
 using Moq;
 using Unity;
 using Xunit;
@@ -27,8 +32,8 @@ namespace MisaDex.Tests.ContractualData
 {
     /// <summary>
     /// Contract data and the contract PDF (issue 7): the quote left as the quote screens leave it, the form's
-    /// states registered by DataFormVM and filled, then rendered and saved. The start-up is global (service
-    /// locator, vault) and GetContractID draws numbers from the server stand-in, hence the server's collection.
+    /// states registered by DataFormVM and filled, then rendered and saved. GetContractID draws numbers from the
+    /// server stand-in, hence the server's collection.
     /// </summary>
     [Collection("ObcanVIPServer")]
     public class ContractTests
@@ -56,6 +61,7 @@ namespace MisaDex.Tests.ContractualData
                 ElmeliaFloodZone = ElmeliaFloodZone.TZ1,
                 CPPFloodZone = CPPFloodZone.TZ1
             });
+            _container.RegisterInstance<IEventAggregator>(ScopedEventAggregators.ContractViewEventAggregator, new EventAggregator());
             _container.RegisterInstance<IHomeState>(ProductStateFactory.Create<Home.HomeState>() as IHomeState);
             _container.RegisterInstance<IBuildingState>(ProductStateFactory.Create<Building.BuildingState>() as IBuildingState);
             _container.RegisterInstance<ILiabilityState>(ProductStateFactory.Create<Modules.Contract.Liability.LiabilityState>() as ILiabilityState);
@@ -84,6 +90,9 @@ namespace MisaDex.Tests.ContractualData
             var home = _program.Resolve<IHomeState>();
             var prerequisites = _program.Resolve<IContractPrerequisites>();
             home.BaseSumInsured = sumInsured;
+            // No riders: the household screen starts the insurers' rider lists empty.
+            home.AdditionalInsurancesCPP = new Dictionary<string, Currency>();
+            home.AdditionalInsurancesDALNEVIO = new Dictionary<string, Currency>();
             SheetState.IsHomeSelected = true;
             SheetState.IsBuildingSelected = false;
             SheetState.IsLiabilitySelected = false;
@@ -140,6 +149,8 @@ namespace MisaDex.Tests.ContractualData
         {
             var contractState = _program.Resolve<IContractState>();
             contractState.ContractId = _program.Resolve<IContractService>().GetContractID(company);
+            // Reading the drive's serial number for the number request fails on Linux and is reported.
+            _program.Errors.Invocations.Clear();
             _program.Resolve<IContractualDataSummary>().Company = company;
 
             var renderer = new ContractRenderer(company, false);
@@ -219,10 +230,32 @@ namespace MisaDex.Tests.ContractualData
         }
 
         [Fact]
+        public void PolicyHolderOfAContractSentToTheServerIsLookedUpByBirthNumber()
+        {
+            QuoteHousehold(100000);
+            var fileName = RenderAndSave(Company.Elmelia, new ElmeliaPreprocessor());
+            Assert.True(_program.Resolve<IApplicationService>().SendContractToServer(Path.GetFileNameWithoutExtension(fileName)));
+
+            // The next visit of the form starts empty; its CIS3 button fills the policy holder in the background
+            // and clears the shell's busy state when done.
+            new DataFormVM(_container);
+            var policyHolder = new PolicyHolderControlVM();
+            var done = new ManualResetEventSlim();
+            _program.Resolve<IEventAggregator>().GetEvent<ChangeShellContentBusyEvent>().Subscribe(x => { if (!x.IsBusy) done.Set(); }, true);
+            policyHolder.State.PersonalId = "855512/1234";
+            policyHolder.CheckCIS3Command.Execute(null);
+
+            Assert.True(done.Wait(TimeSpan.FromSeconds(10)));
+            Assert.Equal("Novák", policyHolder.State.LastName);
+            Assert.Equal("Dlouhá", policyHolder.State.Street);
+            Assert.Equal("Praha", policyHolder.State.City);
+        }
+
+        [Fact]
         public async Task CalculationSavesOnePdfPerInsurerAndOneRow()
         {
-            // 500 000, so that CPP's household is over its minimum premium and every insurer is insurable.
-            QuoteHousehold(500000);
+            // 1 000 000, so that CPP's half-yearly pay-back is over its minimum and every insurer is insurable.
+            QuoteHousehold(1000000);
             SheetState.IsCalculation = true;
             Assert.True(SheetState.IsElmeliaInsurable && SheetState.IsCPPInsurable && SheetState.IsDALNEVIOInsurable);
 

@@ -82,11 +82,11 @@ INSERT INTO "CompanyData" ("Id", "CompanyName", "Address", "IdentificationNumber
 -- ===== Premium calculation (issue 5): one row per key the summaries look up. =====
 -- Coefficients are round so that tests work the premiums out by hand. Enum numbers: Inhabitancy 0 Investor,
 -- 1 No; Maturity 0 OneYear, 1 SixMonths, 2 ThreeMonths, 3 ZeroMaturity; Flooding 0..4; ObjectType 0 House,
--- 1 Apartment, 2 Other, 3 HouseAndBuilding; CPP zones 0 contraindicated, 1..3 (4 = flood-excluded area); Discount 1..6; levels 0, 1.
+-- 1 Apartment, 2 Other; CPP zones 0 contraindicated, 1..3 (4 = flood-excluded area); Discount 1..6; levels 0, 1.
 INSERT INTO "RENDATRA_Home_PostCode" ("PostCode", "RiskZone") VALUES (11000, 1), (60200, 1), (70200, 1), (30100, 1);
 INSERT INTO "RENDATRA_CfHome_Risk_House" ("Risk", "A", "B1", "B2", "C") VALUES (1, 0.001, 0.002, 0.003, 0.004);
 INSERT INTO "RENDATRA_CfHome_Risk_Apartment" ("Risk", "A", "B1", "B2", "C") VALUES (1, 0.0005, 0.001, 0.0015, 0.002);
-INSERT INTO "RENDATRA_CfBuilding_InsuranceRisk" ("ObjectType", "A", "B1", "B2", "C") VALUES (0, 0.001, 0.002, 0.003, 0.004), (1, 0.0005, 0.001, 0.0015, 0.002), (2, 0.002, 0.003, 0.004, 0.005), (3, 0.001, 0.002, 0.003, 0.004);
+INSERT INTO "RENDATRA_CfBuilding_InsuranceRisk" ("ObjectType", "A", "B1", "B2", "C") VALUES (0, 0.001, 0.002, 0.003, 0.004), (1, 0.0005, 0.001, 0.0015, 0.002), (2, 0.002, 0.003, 0.004, 0.005);
 INSERT INTO "RENDATRA_Cf_Bonus" ("Id", "Coefficient") VALUES (0, 0.9);
 INSERT INTO "RENDATRA_CfHome_Deductible" ("Amount", "Coefficient") VALUES (1000, 1.0), (5000, 0.9), (10000, NULL);
 INSERT INTO "RENDATRA_CfBuilding_Deductible" ("Amount", "Coefficient") VALUES (1000, 1.0), (5000, 0.9), (10000, 0.8);

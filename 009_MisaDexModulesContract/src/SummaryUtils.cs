@@ -57,7 +57,7 @@ namespace MisaDex.Modules.Contract
     {
       var tariff = new TariffModel();
       var fixum = tariff.RENDATRA_Discounts.Single(x => (int)x.Id == (int)Constants.Elmelia.Discount.Fixum);
-      bool bHouseAndBuilding = prerequisites.ObjectType == Constants.Building.ObjectType.HouseAndBuilding && ServiceLocator.Current.GetInstance<ISummarySheetState>().IsBuildingInsuredElmelia;
+      bool bHouseAndBuilding = prerequisites.ObjectType == Constants.Building.ObjectType.House && ServiceLocator.Current.GetInstance<ISummarySheetState>().IsBuildingInsuredElmelia;
 
       cache["discount"] = 1f;
       cache["discount_overall"] = bHouseAndBuilding ? fixum.CoefficientHouse ?? 0f : fixum.Coefficient;

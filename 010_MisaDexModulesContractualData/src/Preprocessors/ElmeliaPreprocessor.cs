@@ -191,7 +191,7 @@ namespace MisaDex.Modules.ContractualData.Preprocessors
             SetParameter("S_nYearPremium", cyHomePlusBuildingPlusLiabilityYearPremium.ConvertToInt());
 
             // --Fixum-Discount---
-            if (Data.ContractPrerequisites.ObjectType == Constants.Building.ObjectType.HouseAndBuilding && Data.SummarySheet.IsBuildingInsuredElmelia)
+            if (Data.ContractPrerequisites.ObjectType == Constants.Building.ObjectType.House && Data.SummarySheet.IsBuildingInsuredElmelia)
             {
                 // A null CoefficientHouse falls back to 0.
                 _fCfFixumDiscount = context.RENDATRA_Discounts.Single(x => (int)x.Id == (int)Constants.Elmelia.Discount.Fixum).CoefficientHouse ?? 0f;

@@ -30,22 +30,21 @@ namespace MisaDex.Startup.Tasks
                     LoggingBase.Log(LoggingTag.Init, string.Format("Service pack: {0}", Environment.OSVersion.ServicePack));
 
                     LoggingBase.Log(LoggingTag.Init, "Dependencies:");
-                    // ReflectionOnlyLoad reads metadata without running the assembly's code. It
-                    // throws when the assembly cannot be found, which ends the dependency list
-                    // here.
-                    var asm = Assembly.ReflectionOnlyLoad("Telerik.Reporting");
+                    // Load throws when the assembly cannot be found, which ends the dependency
+                    // list here.
+                    var asm = Assembly.Load("Telerik.Reporting");
                     if (asm != null)
                         LoggingBase.Log(LoggingTag.Init, string.Format("Telerik.Reporting Version: {0}", asm.GetName().Version.ToString()));
 
-                    asm = Assembly.ReflectionOnlyLoad("Telerik.Windows.Controls");
+                    asm = Assembly.Load("Telerik.Windows.Controls");
                     if (asm != null)
                         LoggingBase.Log(LoggingTag.Init, string.Format("Telerik.Windows.Controls Version: {0}", asm.GetName().Version.ToString()));
 
-                    asm = Assembly.ReflectionOnlyLoad("Telerik.OpenAccess");
+                    asm = Assembly.Load("Telerik.OpenAccess");
                     if (asm != null)
                         LoggingBase.Log(LoggingTag.Init, string.Format("Telerik.OpenAccess Version: {0}", asm.GetName().Version.ToString()));
 
-                    asm = Assembly.ReflectionOnlyLoad("Melririx.Utils");
+                    asm = Assembly.Load("Melririx.Utils");
                     if (asm != null)
                         LoggingBase.Log(LoggingTag.Init, string.Format("Melririx.Utils Version: {0}, {1}", asm.GetName().Version.ToString(), asm.GetName().ProcessorArchitecture.ToString()));
                 }

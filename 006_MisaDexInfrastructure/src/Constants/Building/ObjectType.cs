@@ -15,9 +15,6 @@ namespace MisaDex.Infrastructure.Constants.Building
         Apartment = 1,
 
         [Description("Jiný")]
-        Other = 2,
-
-        [Description("Rodinný dům s budovou")]
-        HouseAndBuilding = 3
+        Other = 2
     }
 }

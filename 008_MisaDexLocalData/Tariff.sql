@@ -82,7 +82,7 @@ INSERT INTO "CompanyData" ("Id", "CompanyName", "Address", "IdentificationNumber
 -- ===== Premium calculation (issue 5): one row per key the summaries look up. =====
 -- Coefficients are round so that tests work the premiums out by hand. Enum numbers: Inhabitancy 0 Investor,
 -- 1 No; Maturity 0 OneYear, 1 SixMonths, 2 ThreeMonths, 3 ZeroMaturity; Flooding 0..4; ObjectType 0 House,
--- 1 Apartment, 2 Other; CPP zones 0 contraindicated, 1..3 (4 = flood-excluded area); Discount 1..6; levels 0, 1.
+-- 1 Apartment, 2 Other; CPP zones 0 contraindicated, 1..3 (4 = flood-excluded area); Discount 1..6; levels 1, 2.
 INSERT INTO "RENDATRA_Home_PostCode" ("PostCode", "RiskZone") VALUES (11000, 1), (60200, 1), (70200, 1), (30100, 1);
 INSERT INTO "RENDATRA_CfHome_Risk_House" ("Risk", "A", "B1", "B2", "C") VALUES (1, 0.001, 0.002, 0.003, 0.004);
 INSERT INTO "RENDATRA_CfHome_Risk_Apartment" ("Risk", "A", "B1", "B2", "C") VALUES (1, 0.0005, 0.001, 0.0015, 0.002);
@@ -92,7 +92,7 @@ INSERT INTO "RENDATRA_CfHome_Deductible" ("Amount", "Coefficient") VALUES (1000,
 INSERT INTO "RENDATRA_CfBuilding_Deductible" ("Amount", "Coefficient") VALUES (1000, 1.0), (5000, 0.9), (10000, 0.8);
 INSERT INTO "RENDATRA_Cf_Maturity" ("Id", "Coefficient") VALUES (0, 1.0), (1, 1.0), (2, 1.0), (3, 1.0);
 INSERT INTO "RENDATRA_Discount" ("Id", "Coefficient", "CoefficientHouse") VALUES (3, 0.8, 0.75);
-INSERT INTO "RENDATRA_Liability_YearPremium" ("Id", "Premium") VALUES (0, 1000), (1, 2000);
+INSERT INTO "RENDATRA_Liability_YearPremium" ("Id", "Premium") VALUES (1, 1000), (2, 2000);
 
 INSERT INTO "CPP_CfHome_PostCode" ("PostCode", "TKey") VALUES (11000, 1), (60200, 1), (70200, 1), (30100, 1);
 INSERT INTO "CPP_CfHome_InsuranceRisk" ("Id", "Coefficient") VALUES (0, 0.001), (1, 0.001), (2, 0.0015), (3, 0.002), (4, 0.0005);
@@ -110,8 +110,8 @@ INSERT INTO "CPP_CfBuilding_VandalDiscount" ("Id", "Coefficient") VALUES (0, 1.0
 INSERT INTO "CPP_CfBuilding_Deductible" ("Amount", "Coefficient") VALUES (1000, 1.0), (5000, 0.9), (10000, 0.8);
 INSERT INTO "CPP_Discount" ("Id", "Coefficient") VALUES (1, 0.9), (2, 0.8), (3, 1.0), (4, 0.9), (5, 0.8), (6, 0.9);
 INSERT INTO "CPP_Cf_Maturity" ("Id", "Coefficient", "MinimumBuilding", "MinimumHome", "MinimumLiability", "MinimumApartment") VALUES (0, 1.0, 500, 400, 300, 200), (1, 1.0, 500, 400, 300, 200), (2, 1.0, 500, 400, 300, 200), (3, 1.0, 500, 400, 300, 200);
-INSERT INTO "CPP_Liability_H_YearPremium" ("Id", "Premium") VALUES (0, 800), (1, 1200);
-INSERT INTO "CPP_Liability_B_YearPremium" ("Id", "Premium") VALUES (0, 200), (1, 300);
+INSERT INTO "CPP_Liability_H_YearPremium" ("Id", "Premium") VALUES (1, 800), (2, 1200);
+INSERT INTO "CPP_Liability_B_YearPremium" ("Id", "Premium") VALUES (1, 200), (2, 300);
 
 INSERT INTO "DALNEVIO_CfHome_InsuranceRisk" ("Id", "Coefficient") VALUES (1, 0.001), (2, 0.0005), (3, 0.0002);
 INSERT INTO "DALNEVIO_CfHome_Inhabitancy" ("Id", "Coefficient") VALUES (0, 1.0), (1, 1.5);
@@ -125,7 +125,7 @@ INSERT INTO "DALNEVIO_CfBuilding_Flooding" ("Id", "TZ1", "Description", "TZ2", "
 INSERT INTO "DALNEVIO_AdditionalInsurance_B" ("Id", "Limit", "Tag", "Premium", "Description") VALUES (1, 0, 'Ztráta vody', 100, 'LeakingPrecipitation'), (2, 0, 'Poškození fasády', 50, 'DamagedFacades'), (3, 0, 'Zkrat a přepětí', 150, 'Overvoltage');
 INSERT INTO "DALNEVIO_Discount" ("Id", "Coefficient") VALUES (1, 0.9), (3, 0.9);
 INSERT INTO "DALNEVIO_Cf_Maturity" ("Id", "Coefficient", "Minimum") VALUES (0, 1.0, 100), (1, 0.5, 100), (2, 0.25, 100), (3, 1.0, 100);
-INSERT INTO "DALNEVIO_Liability_YearPremium" ("Id", "Premium") VALUES (0, 500), (1, 1000);
+INSERT INTO "DALNEVIO_Liability_YearPremium" ("Id", "Premium") VALUES (1, 500), (2, 1000);
 
 -- Household riders: limits covered by the basic insurance (a share of its sum insured when up to 1, -1 = the
 -- whole sum insured), and the overvoltage rider (Id 1 of the *_El tables, sums insured offered in _El_Index).

@@ -13,7 +13,8 @@ namespace MisaDex.Infrastructure
 
         public const string TestContractId = "0000000000";
 
-        public const string TestPersonalId = "0000000000";
+        // A valid birth number, so that the contract form lets a test contract through.
+        public const string TestPersonalId = "0001010009";
 
         public static readonly string ExecutableDir = AppDomain.CurrentDomain.BaseDirectory;
 

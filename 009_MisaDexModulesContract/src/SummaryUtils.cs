@@ -16,9 +16,13 @@ namespace MisaDex.Modules.Contract
   /// </summary>
   internal static class SummaryUtils
   {
+    /// <summary>
+    /// An apartment has a minimum of its own, as the contract's CPP preprocessor reckons it.
+    /// </summary>
     public static Currency GetMinimumBuildingPremiumCPP(Maturity maturity)
     {
-      return GetMaturityCPP(maturity).MinimumBuilding ?? 0;
+      var row = GetMaturityCPP(maturity);
+      return (ServiceLocator.Current.GetInstance<IContractPrerequisites>().ObjectType == Constants.Building.ObjectType.Apartment ? row.MinimumApartment : row.MinimumBuilding) ?? 0;
     }
 
     public static Currency GetMinimumHomePremiumCPP(Maturity maturity)

@@ -3,7 +3,10 @@ using System.Windows.Controls;
 
 using CommonServiceLocator;
 
+using MisaDex.Infrastructure.Interfaces;
 using MisaDex.Infrastructure.Services;
+using Microsoft.Practices.Prism.Interactivity.InteractionRequest;
+using Telerik.Windows.Controls;
 
 namespace MisaDex.Modules.ContractualData
 {
@@ -25,6 +28,7 @@ namespace MisaDex.Modules.ContractualData
                 // design-mode check is made. A null vm leaves the form without a data source.
                 DataContext = vm;
                 InitializeComponent();
+                vm.PdfViewerInteractionRequest.Raised += PdfViewerRequested;
 // ReSharper disable RedundantCatchClause
             } 
             catch(Exception ex) 
@@ -33,6 +37,15 @@ namespace MisaDex.Modules.ContractualData
                 ServiceLocator.Current.GetInstance<IErrorHandlingService>().Handle(ex, null, null, true); 
             }
 // ReSharper restore RedundantCatchClause
+        }
+
+        // The contract preview is shown in a window of its own; the request's callback runs once it is closed.
+        private void PdfViewerRequested(object sender, InteractionRequestedEventArgs e)
+        {
+            var window = new RadWindow { Header = e.Context.Title, Content = new PdfViewer.PdfViewerV { DataContext = e.Context } };
+            window.Owner = ServiceLocator.Current.GetInstance<IShell>() as ContentControl;
+            window.ShowDialog();
+            e.Callback();
         }
 	}
 }

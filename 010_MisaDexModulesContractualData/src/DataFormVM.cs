@@ -221,8 +221,8 @@ namespace MisaDex.Modules.ContractualData
                 contractState.Indexation = contract.CO_Indexation.HasValue && contract.CO_Indexation.Value;
                 contractState.Immobilisation = contract.CO_Immobilisation.HasValue && contract.CO_Immobilisation.Value;
                 // A null or empty bank maps to ImmobilisationBank.None. Any other value must be
-                // the name of an enum member.
-                contractState.ImmobilisationBank = string.IsNullOrEmpty(contract.CO_ImmobilisationBank) ? ImmobilisationBank.None : utReflection.EnumMemberFromString<ImmobilisationBank>(contract.CO_ImmobilisationBank);
+                // the description of an enum member, as the vault stores it.
+                contractState.ImmobilisationBank = string.IsNullOrEmpty(contract.CO_ImmobilisationBank) ? ImmobilisationBank.None : utReflection.EnumDescriptionToKeyValuePairs<ImmobilisationBank>().Single(x => x.Value == contract.CO_ImmobilisationBank).Key;
                 contractState.ImmobilisationClientNumber = contract.CO_ImmobilisationClientNumber;
                 // A missing benefit loads as a zero amount.
                 contractState.ImmobilisationBenefit = new Currency(contract.CO_ImmobilisationBenefit ?? 0);

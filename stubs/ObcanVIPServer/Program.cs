@@ -107,7 +107,7 @@ object Answer(string operation, XElement request)
     }
 }
 
-// The policy holder of the last contract data received with this birth number, or nil.
+// The policy holder of the last contract data received with this birth number, or nil; post codes go back as digits.
 object PolicyHolder(string personalId)
 {
     var found = Directory.GetFiles(Folder("contractdata"), "*.xml")
@@ -126,7 +126,7 @@ object PolicyHolder(string personalId)
         ("Address", Address(PH("Street"), PH("HouseNumber"))), ("City", PH("City")), ("Degree", PH("Degree")),
         ("Email", PH("Email")), ("FirstName", PH("FirstName")), ("Id", found.Id.ToString()), ("Mobil", PH("PhoneNumber")),
         ("PostalAddress", Address(PH("PostalStreet"), PH("PostalHouseNumber"))), ("PostalCity", PH("PostalCity")),
-        ("PostalCode", PH("PostCode")), ("PostalPostalCode", PH("PostalPostalCode")), ("SureName", PH("LastName"))
+        ("PostalCode", PH("PostCode")?.Replace(" ", string.Empty)), ("PostalPostalCode", PH("PostalPostalCode")?.Replace(" ", string.Empty)), ("SureName", PH("LastName"))
     }.Where(x => x.Item2 != null).Select(x => new XElement(models + x.Item1, x.Item2)).ToArray();
 }
 

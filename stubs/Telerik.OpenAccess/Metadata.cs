@@ -12,7 +12,7 @@ namespace Telerik.OpenAccess.Metadata
 {
     /// <summary>
     /// Where a context's mapping comes from. This stand-in maps by convention (table = class name,
-    /// column = public property name, enums as integers), so a source only carries its name.
+    /// column = public property name, enums as integers), so a source carries nothing.
     /// </summary>
     public abstract class MetadataSource
     {
@@ -20,16 +20,9 @@ namespace Telerik.OpenAccess.Metadata
 
     public class XmlMetadataSource : MetadataSource
     {
-        private XmlMetadataSource(string resourceName)
-        {
-            this.ResourceName = resourceName;
-        }
-
-        public string ResourceName { get; private set; }
-
         public static XmlMetadataSource FromAssemblyResource(string resourceName)
         {
-            return new XmlMetadataSource(resourceName);
+            return new XmlMetadataSource();
         }
     }
 }

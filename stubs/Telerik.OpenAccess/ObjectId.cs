@@ -14,7 +14,6 @@ namespace Telerik.OpenAccess
 
         public ObjectId(Type type, object[] keys)
         {
-            this.Type = type;
             this.keys = keys;
         }
 
@@ -23,8 +22,6 @@ namespace Telerik.OpenAccess
             : this(type, idString.Split('-'))
         {
         }
-
-        public Type Type { get; private set; }
 
         public object this[int index]
         {

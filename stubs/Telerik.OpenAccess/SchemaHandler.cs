@@ -10,12 +10,10 @@ namespace Telerik.OpenAccess
 {
     public interface ISchemaCreatorService
     {
-        string CreateDDLScript();
-        string CreateUpdateDDLScript(object properties);
     }
 
     /// <summary>DDL for the entity types a context exposes as IQueryable properties.</summary>
-    public class SchemaHandler : ISchemaCreatorService
+    public class SchemaHandler
     {
         private const string Separator = ";\n";
         private readonly OpenAccessContext context;

@@ -13,8 +13,6 @@ namespace MisaDex.Infrastructure.Interfaces
 
         bool IsDALNEVIOInsurable { get; set; }
 
-        bool IsCPPUnderLimit { get; set; }
-
         bool IsMainStructureInsured { get; set; }
 
         bool IsOtherStructureInsured { get; set; }

@@ -16,8 +16,6 @@ namespace MisaDex.Infrastructure.Interfaces
 
         DateTime ContractIncipience { get; set; }
 
-        DateTime ContractIncipienceHour { get; set; }
-
         Boolean Indexation { get; set; }
 
         Boolean IsImmobilisationEnabled { get; set; }

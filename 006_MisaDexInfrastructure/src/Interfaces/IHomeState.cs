@@ -12,8 +12,6 @@ namespace MisaDex.Infrastructure.Interfaces
 
         bool IsLiabilityInsurable { get; set; }
 
-        bool IsCPPUnderLimit { get; set; }
-
         Currency BaseSumInsured { get; set; }
 
         SecurityLevel SecurityLevel { get; set; }

@@ -28,6 +28,14 @@ namespace MisaDex.Modules.Contract.Building
     /// </summary>
     private bool _bIsInitialized = false;
 
+    /// <summary>
+    /// Accessor for the 'HeaderInfo' string.
+    /// </summary>
+    public static string HeaderInfo
+    {
+      get { return "Nemovitost"; }
+    }
+
     private IBuildingState _productState;
 
     /// <summary>

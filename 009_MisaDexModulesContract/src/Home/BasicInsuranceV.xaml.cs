@@ -3,6 +3,8 @@ using System.Windows;
 using System.Windows.Controls;
 using Unity;
 using CommonServiceLocator;
+using Microsoft.Practices.Prism.Interactivity.InteractionRequest;
+using MisaDex.Modules.Contract.Formulas.Home;
 
 namespace MisaDex.Modules.Contract.Home
 {
@@ -14,6 +16,14 @@ namespace MisaDex.Modules.Contract.Home
 			// against it as soon as they load.
 			this.DataContext = new BasicInsuranceVM(ServiceLocator.Current.GetInstance<IUnityContainer>());
 			InitializeComponent();
+			((BasicInsuranceVM)this.DataContext).CalculatorInteractionRequest.Raised += CalculatorRequested;
+		}
+
+		// The calculator is shown as a dialog; the request's callback reads its result once it is closed.
+		private void CalculatorRequested(object sender, InteractionRequestedEventArgs e)
+		{
+			new SICalculatorV((SICalculatorContext)e.Context).ShowDialog();
+			e.Callback();
 		}
 
 		// A value the user changed in the view is passed on to the product state.

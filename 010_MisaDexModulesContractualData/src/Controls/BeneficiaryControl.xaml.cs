@@ -27,5 +27,11 @@ namespace MisaDex.Modules.ContractualData.Controls
 				ServiceLocator.Current.GetInstance<IErrorHandlingService>().Handle(ex);
 			}
 		}
+
+		// A value the user changed in the view is passed on to the product state.
+		private void ProductStateUpdated(object sender, System.Windows.Data.DataTransferEventArgs e)
+		{
+			((BeneficiaryControlVM)DataContext).UpdateProductState();
+		}
 	}
 }

@@ -43,6 +43,12 @@ namespace MisaDex.Modules.ContractualData.Controls
 // ReSharper restore RedundantCatchClause
 		}
 
+		// A value the user changed in the view is passed on to the product state.
+		private void ProductStateUpdated(object sender, System.Windows.Data.DataTransferEventArgs e)
+		{
+			((ControlsVM.InsuredPersonControlVM)DataContext).UpdateProductState();
+		}
+
 // ReSharper restore EmptyConstructor
 	}
 }

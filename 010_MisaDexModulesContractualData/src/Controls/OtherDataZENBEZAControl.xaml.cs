@@ -25,7 +25,7 @@ namespace MisaDex.Modules.ContractualData.Controls
                 {
 
 	            // Resolve source for binding
-	            State = ServiceLocator.Current.GetInstance<IOtherDataDALNEVIOState>();
+	            State = ServiceLocator.Current.GetInstance<IOtherDataCPPState>();
                 // If this lookup throws, State is already set but DataContext is not, and
                 // InitializeComponent never runs.
                 SummarySheetState = ServiceLocator.Current.GetInstance<ISummarySheetState>();
@@ -54,7 +54,7 @@ namespace MisaDex.Modules.ContractualData.Controls
         //--------------------------------------------------------------------------
 
         public ISummarySheetState            SummarySheetState{get;set;}
-        public IOtherDataDALNEVIOState            State {get;set;}
+        public IOtherDataCPPState            State {get;set;}
 
 // ReSharper restore EmptyConstructor
 	}

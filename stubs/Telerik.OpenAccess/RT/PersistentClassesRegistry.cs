@@ -14,12 +14,10 @@ namespace Telerik.OpenAccess.RT
         {
             public RegistryFieldInfo(FieldInfo field, bool isPrimaryKey, bool isDefaultFetchGroup, bool isVersion, string propertyName)
             {
-                this.Field = field;
                 this.IsPrimaryKey = isPrimaryKey;
                 this.PropertyName = propertyName;
             }
 
-            public FieldInfo Field { get; private set; }
             public bool IsPrimaryKey { get; private set; }
             public string PropertyName { get; private set; }
         }

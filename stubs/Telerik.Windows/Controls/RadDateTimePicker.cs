@@ -1,6 +1,7 @@
 // Stand-in for Telerik UI for WPF (RadDateTimePicker, RadWatermarkTextBox): a WPF DatePicker and TextBox.
 using System;
 using System.Globalization;
+using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Markup;
 
@@ -9,6 +10,12 @@ namespace Telerik.Windows.Controls
     public class RadDateTimePicker : DatePicker
     {
         private CultureInfo _culture;
+
+        // Its template (Themes/Generic.xaml) holds a RadWatermarkTextBox.
+        static RadDateTimePicker()
+        {
+            DefaultStyleKeyProperty.OverrideMetadata(typeof(RadDateTimePicker), new FrameworkPropertyMetadata(typeof(RadDateTimePicker)));
+        }
 
         public CultureInfo Culture
         {

@@ -194,5 +194,22 @@ namespace MisaDex.Tests.Calculation
             Assert.Equal(shown, (int?)(decimal?)sheet.PayBack);
             Assert.Equal(shown == null, sheet.IsPayBackUnderLimit);
         }
+
+        [Fact]
+        public void CPPApartmentIsRaisedToTheApartmentMinimum()
+        {
+            // An apartment's building premium 120 is raised to CPP's apartment minimum 200, not to
+            // the building minimum 500.
+            _quote.Prerequisites.Maturity = Maturity.ZeroMaturity;
+            _quote.Prerequisites.ObjectType = MisaDex.Infrastructure.Constants.Building.ObjectType.Apartment;
+            _quote.Building.YearPremiumCPP = 120;
+            _quote.SummarySheet.IsHomeSelected = false;
+            _quote.SummarySheet.IsLiabilitySelected = false;
+
+            var sheet = SummaryFactory.Create<SummarySheet, Sheet.SummaryCPP>();
+            sheet.Update(_quote.Prerequisites);
+
+            Assert.Equal(200m, (decimal)sheet.YearPremium);
+        }
     }
 }

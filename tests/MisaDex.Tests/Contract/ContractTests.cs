@@ -9,6 +9,7 @@ using System.Threading.Tasks;
 using MisaDex.Infrastructure;
 using MisaDex.Infrastructure.CoefficientArithmetic;
 using MisaDex.Infrastructure.Constants;
+using MisaDex.Infrastructure.Constants.ContractualData;
 using MisaDex.Infrastructure.Events;
 using MisaDex.Infrastructure.Interfaces;
 using MisaDex.Infrastructure.Services;
@@ -21,6 +22,7 @@ using MisaDex.Modules.ContractualData.Processing;
 using MisaDex.Tests.Start;
 using MisaDex.Vault;
 using Microsoft.Practices.Prism.Events;
+using Microsoft.Practices.Prism.Regions;
 using Moq;
 using Unity;
 using Xunit;
@@ -215,6 +217,25 @@ namespace MisaDex.Tests.ContractualData
             Assert.Equal(1620m, (decimal)building.YearPremiumCPP);
             AssertSaved(fileName, "B_nFinalYearPremium", building.YearPremiumCPP, SheetState.YearPremiumCPP, SheetState.PayBackCPP);
             Assert.Contains("(B_nYearPremiumOtherBuildings = 200)", PdfText(ApplicationConstants.ContractRepositoryDir + fileName));
+        }
+
+        [Fact]
+        public void ContractPledgedToABankPrintsTheBankFormAndReopensWithTheBank()
+        {
+            QuoteCPPBuilding();
+            var contractState = _program.Resolve<IContractState>();
+            contractState.Immobilisation = true;
+            contractState.ImmobilisationBank = ImmobilisationBank.KOMERCNI_BANKA_A_S;
+
+            var fileName = RenderAndSave(Company.CPP, new CPPPreprocessor());
+
+            Assert.Contains("(Vinkulace - Komercni banka, a.s.)", PdfText(ApplicationConstants.ContractRepositoryDir + fileName));
+            // The saved row opened in the form again under the record id the summary sheet passes on; the module, whose
+            // view needs WPF, would register the form's aggregator.
+            _container.RegisterInstance<IEventAggregator>(ScopedEventAggregators.ContractualDataEventAggregator, new EventAggregator());
+            new DataFormVM(_container).OnNavigatedTo(new NavigationContext(new Uri("ContractualDataView?CompanyId=CPP&CalculationRecordId=" + VaultRow(fileName).Id, UriKind.Relative)));
+            Assert.Equal(ImmobilisationBank.KOMERCNI_BANKA_A_S, _program.Resolve<IContractState>().ImmobilisationBank);
+            Assert.Equal("Novák", _program.Resolve<IPolicyHolderState>().LastName);
         }
 
         [Fact]

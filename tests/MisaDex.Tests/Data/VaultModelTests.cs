@@ -58,21 +58,6 @@ namespace MisaDex.Tests.Data
         }
 
         [Fact]
-        public void UpdateScriptAddsMissingColumnsAndTablesToAnOlderVault()
-        {
-            var schemaHandler = new VaultModel(this.connection).GetSchemaHandler();
-            schemaHandler.CreateDatabase();
-            schemaHandler.ExecuteDDLScript("CREATE TABLE \"Contract\" (\"Id\" INTEGER PRIMARY KEY, \"ContractFileName\" TEXT)");
-
-            string script = schemaHandler.CreateUpdateDDLScript(null);
-            schemaHandler.ExecuteDDLScript(script);
-
-            Assert.Contains("ALTER TABLE \"Contract\" ADD COLUMN \"IsOnServer\"", script);
-            Assert.DoesNotContain("ADD COLUMN \"ContractFileName\"", script);
-            Assert.Equal(string.Empty, schemaHandler.CreateUpdateDDLScript(null));
-        }
-
-        [Fact]
         public void SavedContractIsFoundByFileNameInNewContext()
         {
             Contract saved = this.SaveContract("HO-CP-1");

@@ -1,20 +1,18 @@
 using System;
 using System.Collections.Concurrent;
 using System.Threading;
-using CommonServiceLocator;
 using Microsoft.Practices.Prism.Events;
 using Microsoft.Practices.Prism.Regions;
-using Microsoft.Practices.Prism.UnityExtensions;
 using MisaDex.Infrastructure;
 using MisaDex.Infrastructure.Constants;
 using MisaDex.Infrastructure.Constants.Building;
 using MisaDex.Infrastructure.Constants.Liability;
+using MisaDex.Infrastructure.Events;
 using MisaDex.Infrastructure.Events.Contract;
 using MisaDex.Infrastructure.Interfaces;
-using MisaDex.Infrastructure.Services;
-using MisaDex.Infrastructure.WebServices;
 using MisaDex.Modules.Contract;
 using MisaDex.Modules.Contract.SummarySheet;
+using MisaDex.Tests.Start;
 using MisaDex.Vault;
 using Unity;
 using Xunit;
@@ -22,23 +20,18 @@ using Xunit;
 namespace MisaDex.Tests.Quote
 {
     /// <summary>
-    /// The quote's view models (issue 6) over the tariff database and the vault; the flood-zone service answers fixed
-    /// zones. In the server's collection because that one also works on the program's vault and service locator.
+    /// The quote's view models (issue 6) in the program's container, over the tariff database, the vault and the
+    /// flood-zone service of the server stand-in (FloodZones.txt: 60200 is zone 2 for both insurers).
     /// </summary>
     [Collection("ObcanVIPServer")]
     public class QuoteTests
     {
-        private readonly UnityContainer container = new UnityContainer();
-        private readonly FloodZoneService floodZones = new FloodZoneService();
-        private readonly ErrorHandling errors = new ErrorHandling();
+        private readonly TestBootstrapper program = new TestBootstrapper().Start();
+        private readonly IUnityContainer container;
 
         public QuoteTests()
         {
-            this.container.RegisterInstance<IEventAggregator>(new EventAggregator());
-            this.container.RegisterInstance<IErrorHandlingService>(this.errors);
-            this.container.RegisterInstance<IToolBarService>(new ToolBar());
-            this.container.RegisterInstance<IWSFloodZone>(this.floodZones);
-            ServiceLocator.SetLocatorProvider(() => new UnityServiceLocatorAdapter(this.container));
+            this.container = this.program.Resolve<IUnityContainer>();
         }
 
         private ContractVM NewQuote()
@@ -50,33 +43,19 @@ namespace MisaDex.Tests.Quote
 
         private void WaitFor(Func<bool> condition)
         {
-            for (int i = 0; i < 500 && !condition() && this.errors.Handled.IsEmpty; i++)
+            for (int i = 0; i < 500 && !condition() && this.program.Errors.Invocations.Count == 0; i++)
                 Thread.Sleep(20);
-            Assert.Empty(this.errors.Handled);
+            Assert.Empty(this.program.Errors.Invocations);
             Assert.True(condition());
-        }
-
-        private static int AddToVault(Vault.Contract contract)
-        {
-            var schemaHandler = new VaultModel(ApplicationConstants.VaultConnectionString).GetSchemaHandler();
-            if (!schemaHandler.DatabaseExists())
-            {
-                schemaHandler.CreateDatabase();
-                schemaHandler.ExecuteDDLScript(schemaHandler.CreateDDLScript());
-            }
-
-            var vault = new VaultModel(ApplicationConstants.VaultConnectionString);
-            vault.Add(contract);
-            vault.SaveChanges();
-            return contract.Id;
         }
 
         [Fact]
         public void SavedCalculationIsLoadedIntoPrerequisitesAndProductStates()
         {
             ContractVM vm = this.NewQuote();
-            this.floodZones.Answer = new[] { 2, 1 };
-            int id = AddToVault(new Vault.Contract
+            int lookups = 0;
+            this.program.Resolve<IEventAggregator>().GetEvent<ChangeShellContentBusyEvent>().Subscribe(x => { if (x.IsBusy) Interlocked.Increment(ref lookups); }, true);
+            var contract = new Vault.Contract
             {
                 P_PostCode = "602 00", P_City = "Brno", P_Street = "Kounicova", P_HouseNumber = "10",
                 Internal_P_Inhabitancy = (int)Inhabitancy.No, P_Deductible = 5000m, Internal_P_Maturity = (int)Maturity.ThreeMonths,
@@ -84,16 +63,19 @@ namespace MisaDex.Tests.Quote
                 Internal_P_Location = (int)Location.WithinExcludedArea, P_SurfaceInMeters = 85,
                 B_MainStructure = 3000000m, B_BuildingDate = new DateTime(1998, 1, 1), B_Garage = 250000m, B_OtherName1 = "Altán",
                 H_BaseSumInsured = 500000m, H_Money = 1234.5m, Internal_L_LiabilityLevel = (int)LiabilityLevel.Level2
-            });
+            };
+            var vault = new VaultModel(ApplicationConstants.VaultConnectionString);
+            vault.Add(contract);
+            vault.SaveChanges();
 
-            vm.OnNavigatedTo(new NavigationContext(new Uri("ContractView?CalculationRecordId=" + id, UriKind.Relative)));
+            vm.OnNavigatedTo(new NavigationContext(new Uri("ContractView?CalculationRecordId=" + contract.Id, UriKind.Relative)));
 
             var prerequisites = this.container.Resolve<IContractPrerequisites>();
+            this.WaitFor(() => prerequisites.CPPFloodZone == CPPFloodZone.TZ2 && !vm.IsEnabledCPPFloodZoneSelect);
             // One lookup for the loaded address, not one per written field.
-            this.WaitFor(() => prerequisites.ElmeliaFloodZone == ElmeliaFloodZone.TZ2);
-            Assert.Equal(1, this.floodZones.Calls);
-            Assert.Equal(new object[] { 60200, "Brno", "Kounicova", "10", Inhabitancy.No, 5000m, Maturity.ThreeMonths, Flooding.Secured, ObjectType.Apartment, Location.WithinExcludedArea, 85u, CPPFloodZone.TZ1 },
-                new object[] { prerequisites.PostCode, prerequisites.City, prerequisites.Street, prerequisites.HouseNumber, prerequisites.Inhabitancy, (decimal)prerequisites.Deductible, prerequisites.Maturity, prerequisites.Flooding, prerequisites.ObjectType, prerequisites.Location, prerequisites.SurfaceInMeters, prerequisites.CPPFloodZone });
+            Assert.Equal(1, lookups);
+            Assert.Equal(new object[] { 60200, "Brno", "Kounicova", "10", Inhabitancy.No, 5000m, Maturity.ThreeMonths, Flooding.Secured, ObjectType.Apartment, Location.WithinExcludedArea, 85u, ElmeliaFloodZone.TZ2 },
+                new object[] { prerequisites.PostCode, prerequisites.City, prerequisites.Street, prerequisites.HouseNumber, prerequisites.Inhabitancy, (decimal)prerequisites.Deductible, prerequisites.Maturity, prerequisites.Flooding, prerequisites.ObjectType, prerequisites.Location, prerequisites.SurfaceInMeters, prerequisites.ElmeliaFloodZone });
             var building = this.container.Resolve<IBuildingState>();
             Assert.Equal(new object[] { 3000000m, new DateTime(1998, 1, 1), 250000m, 0m, "Altán" },
                 new object[] { (decimal)building.MainStructure, building.BuildingDate, (decimal)building.Garage, (decimal)building.Workshop, building.OtherName1 });
@@ -103,18 +85,17 @@ namespace MisaDex.Tests.Quote
         }
 
         [Fact]
-        public void ChangedStreetAsksForFloodZonesAndEnablesOnlyTheSelectorWithoutZone()
+        public void FloodZonesOfTheAddressAreSetAndTheirSelectorsDisabled()
         {
             ContractVM vm = this.NewQuote();
-            this.floodZones.Answer = new[] { 0, 3 };
+            Assert.Equal(60200, vm.ContractPrerequisites.PostCode);
 
             vm.ContractPrerequisites.Street = "Kounicova";
+            vm.ContractPrerequisites.HouseNumber = "10";
+            vm.ContractPrerequisites.Flooding = Flooding.Secured;
 
-            this.WaitFor(() => vm.IsEnabledElmeliaFloodZoneSelect);
-            Assert.Equal("Kounicova", this.floodZones.Street);
-            Assert.Equal(ElmeliaFloodZone.Unknown, vm.ContractPrerequisites.ElmeliaFloodZone);
-            Assert.Equal(CPPFloodZone.TZ3, vm.ContractPrerequisites.CPPFloodZone);
-            Assert.False(vm.IsEnabledCPPFloodZoneSelect);
+            this.WaitFor(() => vm.ContractPrerequisites.CPPFloodZone == CPPFloodZone.TZ2 && !vm.IsEnabledElmeliaFloodZoneSelect && !vm.IsEnabledCPPFloodZoneSelect);
+            Assert.Equal(ElmeliaFloodZone.TZ2, vm.ContractPrerequisites.ElmeliaFloodZone);
         }
 
         [Fact]
@@ -163,47 +144,6 @@ namespace MisaDex.Tests.Quote
             {
                 Assert.Equal("MainContentRegion", regionName);
                 this.Requests.Enqueue(source.OriginalString);
-            }
-        }
-
-        private class FloodZoneService : IWSFloodZone
-        {
-            public int[] Answer = new int[2];
-            public int Calls;
-            public string Street;
-
-            public void GetFloodZone(string houseNumber, string street, string city, string postCode, Flooding flooding, out int elmelia, out int cpp, out int dalnevio)
-            {
-                Interlocked.Increment(ref this.Calls);
-                this.Street = street;
-                elmelia = this.Answer[0];
-                cpp = this.Answer[1];
-                dalnevio = 0;
-            }
-        }
-
-        private class ErrorHandling : IErrorHandlingService
-        {
-            public readonly ConcurrentQueue<Exception> Handled = new ConcurrentQueue<Exception>();
-
-            public void Handle(Exception exception, string userMessage = null, string internalMessage = null, bool abort = true, bool suppressDialog = false)
-            {
-                this.Handled.Enqueue(exception);
-            }
-        }
-
-        private class ToolBar : IToolBarService
-        {
-            public void Register(string toolBarViewName, Type type)
-            {
-            }
-
-            public void Display(string toolBarViewName)
-            {
-            }
-
-            public void Remove(string toolBarViewName)
-            {
             }
         }
     }

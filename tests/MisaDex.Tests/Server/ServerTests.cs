@@ -38,7 +38,7 @@ namespace MisaDex.Tests.Server
             var contract = new Vault.Contract
             {
                 ContractFileName = "CPP_" + Guid.NewGuid().ToString("N"), ContractID = "1000000001", Company = Company.CPP, ContractDate = DateTime.Now,
-                PH_PersonalID = personalId, PH_FirstName = "Jan", PH_LastName = "Novák", PH_Street = "Dlouhá", PH_HouseNumber = "12", PH_City = "Praha", PH_PostCode = "11000"
+                PH_PersonalID = personalId, PH_FirstName = "Jan", PH_LastName = "Novák", PH_Street = "Dlouhá", PH_HouseNumber = "12", PH_City = "Praha", PH_PostCode = "110 00"
             };
             var vault = new VaultModel(ApplicationConstants.VaultConnectionString);
             vault.Add(contract);

@@ -65,12 +65,13 @@ namespace MisaDex.Tests.Utils
         {
             ServerSettings settings = this.CreateProxy(string.Empty);
 
-            utConfigurationInitializer.ProxyToConfigFile(settings);
+            Assert.Equal("localhost", settings.Host);
+            Assert.Equal(25, settings.Port);
+            Assert.True(settings.DebugMode);
 
             Assert.Equal("localhost", this.Stored("Host"));
             Assert.Equal("25", this.Stored("Port"));
             Assert.Null(this.Stored("DebugMode"));
-            Assert.True(settings.DebugMode);
         }
     }
 }

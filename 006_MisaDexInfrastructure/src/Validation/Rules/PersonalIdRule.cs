@@ -7,7 +7,7 @@ namespace MisaDex.Infrastructure.Validation.Rules
     /// Czech birth number (rodné číslo) YYMMDD/XXXX, the slash optional. Nine digits belong to people
     /// born before 1954 and carry no check digit; ten digits must be divisible by 11, except that a
     /// remainder of 10 of the first nine digits gives check digit 0. Women add 50 to the month, and
-    /// from 2004 the month may also carry 20. A missing number fails.
+    /// from 2004 the month may also carry 20; the day may carry 50. A missing number fails.
     /// </summary>
     public class PersonalIdRule : utValidationRule
     {
@@ -41,6 +41,8 @@ namespace MisaDex.Infrastructure.Validation.Rules
                 month -= 50;
             if (year > 2003 && month > 20)
                 month -= 20;
+            if (day > 50)
+                day -= 50;
             return month >= 1 && month <= 12 && day >= 1 && day <= DateTime.DaysInMonth(year, month);
         }
     }

@@ -14,7 +14,7 @@ using Microsoft.Extensions.Logging;
 
 XNamespace soap = "http://schemas.xmlsoap.org/soap/envelope/", tempuri = "http://tempuri.org/";
 XNamespace models = "http://schemas.datacontract.org/2004/07/Cysarex.Data.Models";
-XNamespace floodModels = "http://schemas.datacontract.org/2004/07/Cysarex.FloodZone.Models";
+XNamespace floodModels = "http://schemas.datacontract.org/2004/07/MisaDex.FloodZoneService";
 XNamespace arrays = "http://schemas.microsoft.com/2003/10/Serialization/Arrays";
 XNamespace xsi = "http://www.w3.org/2001/XMLSchema-instance";
 var dataDir = Path.GetFullPath(args.Length > 1 ? args[1] : "data");

@@ -5,7 +5,7 @@ namespace MisaDex.FloodZoneService {
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
-    [System.Runtime.Serialization.DataContractAttribute(Name="FloodZoneResult", Namespace="http://schemas.datacontract.org/2004/07/Cysarex.FloodZone.Models")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="FloodZoneResult", Namespace="http://schemas.datacontract.org/2004/07/MisaDex.FloodZoneService")]
     [System.SerializableAttribute()]
     internal class FloodZoneResult : object, System.Runtime.Serialization.IExtensibleDataObject, System.ComponentModel.INotifyPropertyChanged {
         

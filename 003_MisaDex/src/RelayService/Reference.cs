@@ -5,7 +5,7 @@ namespace MisaDex.RelayService {
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
-    [System.Runtime.Serialization.DataContractAttribute(Name="RelayMessage", Namespace="http://schemas.datacontract.org/2004/07/Cysarex.Relay.Models")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="RelayMessage", Namespace="http://schemas.datacontract.org/2004/07/MisaDex.RelayService")]
     [System.SerializableAttribute()]
     internal class RelayMessage : object, System.Runtime.Serialization.IExtensibleDataObject, System.ComponentModel.INotifyPropertyChanged {
         
@@ -146,7 +146,7 @@ namespace MisaDex.RelayService {
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
-    [System.Runtime.Serialization.DataContractAttribute(Name="RelayAddress", Namespace="http://schemas.datacontract.org/2004/07/Cysarex.Relay.Models")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="RelayAddress", Namespace="http://schemas.datacontract.org/2004/07/MisaDex.RelayService")]
     [System.SerializableAttribute()]
     internal class RelayAddress : object, System.Runtime.Serialization.IExtensibleDataObject, System.ComponentModel.INotifyPropertyChanged {
         
@@ -191,7 +191,7 @@ namespace MisaDex.RelayService {
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
-    [System.Runtime.Serialization.DataContractAttribute(Name="RelayAttachment", Namespace="http://schemas.datacontract.org/2004/07/Cysarex.Relay.Models")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="RelayAttachment", Namespace="http://schemas.datacontract.org/2004/07/MisaDex.RelayService")]
     [System.SerializableAttribute()]
     internal class RelayAttachment : object, System.Runtime.Serialization.IExtensibleDataObject, System.ComponentModel.INotifyPropertyChanged {
         

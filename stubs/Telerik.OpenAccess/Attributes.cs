@@ -14,10 +14,7 @@ namespace Telerik.OpenAccess
     {
         public FieldAliasAttribute(string name)
         {
-            this.Name = name;
         }
-
-        public string Name { get; private set; }
     }
 
     [AttributeUsage(AttributeTargets.Property)]
@@ -25,10 +22,7 @@ namespace Telerik.OpenAccess
     {
         public PersistentMemberAttribute(string fieldName)
         {
-            this.FieldName = fieldName;
         }
-
-        public string FieldName { get; private set; }
     }
 
     [AttributeUsage(AttributeTargets.Property)]

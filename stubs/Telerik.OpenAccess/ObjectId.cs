@@ -34,11 +34,9 @@ namespace Telerik.OpenAccess
     {
         public ObjectKey(string typeName, object id)
         {
-            this.TypeName = typeName;
             this.Id = id;
         }
 
-        public string TypeName { get; private set; }
         public object Id { get; private set; }
     }
 }

@@ -65,11 +65,7 @@ namespace Telerik.Reporting
         }
     }
 
-    public abstract class ReportSource
-    {
-    }
-
-    public class InstanceReportSource : ReportSource
+    public class InstanceReportSource
     {
         public IReportDocument ReportDocument { get; set; }
     }

@@ -66,7 +66,7 @@ namespace MisaDex.Core
                     Subject = string.Format("ObčanVIP.NET {0} (reg: {1}, evč: {2}) - Log - {3}", ExecutableVersion, this.GetUserRegistrationNumber(), ServiceLocator.Current.GetInstance<IUserRegistrationConfiguration>().AccountNumber, DateTime.Now.Date.ToShortDateString()),
                     IsBodyHtml = false,
                     From = new RelayAddress() { EmailAddress = "support@relay.example" },
-                    Attachments = new[] { new RelayAttachment() { Bytes = memoryStream.GetBuffer(), FileName = "ObčanVIP.NET-Log.zip" } }
+                    Attachments = new[] { new RelayAttachment() { Bytes = memoryStream.ToArray(), FileName = "ObčanVIP.NET-Log.zip" } }
                 });
 
                 if (result == false)
@@ -109,7 +109,7 @@ namespace MisaDex.Core
                     Subject = string.Format("ObčanVIP.NET {0} (reg: {1}, evč: {2}) - Database - {3}", ExecutableVersion, this.GetUserRegistrationNumber(), ServiceLocator.Current.GetInstance<IUserRegistrationConfiguration>().AccountNumber, DateTime.Now.Date.ToShortDateString()),
                     IsBodyHtml = false,
                     From = new RelayAddress() { EmailAddress = "support@relay.example" },
-                    Attachments = new[] { new RelayAttachment() { Bytes = memoryStream.GetBuffer(), FileName = "ObčanVIP.NET-Database.zip" } }
+                    Attachments = new[] { new RelayAttachment() { Bytes = memoryStream.ToArray(), FileName = "ObčanVIP.NET-Database.zip" } }
                 });
 
                 if (result == false)

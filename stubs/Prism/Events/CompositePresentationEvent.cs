@@ -1,5 +1,5 @@
 // Stand-in for Prism 4 (Microsoft.Practices.Prism.Events): Publish calls every live subscriber on the
-// publisher's thread; like Prism, a subscriber is held weakly unless keepSubscriberReferenceAlive is set.
+// publisher's thread; like Prism's default, a subscriber is held weakly.
 using System;
 using System.Collections.Generic;
 using System.Reflection;
@@ -12,13 +12,8 @@ namespace Microsoft.Practices.Prism.Events
 
         public void Subscribe(Action<TPayload> action)
         {
-            this.Subscribe(action, false);
-        }
-
-        public void Subscribe(Action<TPayload> action, bool keepSubscriberReferenceAlive)
-        {
             Func<Action<TPayload>> subscription;
-            if (keepSubscriberReferenceAlive || action.Target == null)
+            if (action.Target == null)
             {
                 subscription = () => action;
             }

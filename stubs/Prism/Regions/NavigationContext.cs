@@ -1,4 +1,4 @@
-// Stand-in for Prism 4 (Microsoft.Practices.Prism.Regions): the target of one navigation and its query parameters.
+// Stand-in for Prism 4 (Microsoft.Practices.Prism.Regions): the query parameters of one navigation.
 using System;
 
 namespace Microsoft.Practices.Prism.Regions
@@ -7,13 +7,10 @@ namespace Microsoft.Practices.Prism.Regions
     {
         public NavigationContext(Uri uri)
         {
-            this.Uri = uri;
             string text = uri.OriginalString;
             int query = text.IndexOf('?');
             this.Parameters = new UriQuery(query < 0 ? null : text.Substring(query));
         }
-
-        public Uri Uri { get; private set; }
 
         public UriQuery Parameters { get; private set; }
     }

@@ -15,17 +15,16 @@ namespace Microsoft.Practices.Prism.UnityExtensions
     {
         public IUnityContainer Container { get; protected set; }
 
-        protected IModuleCatalog ModuleCatalog { get; set; }
+        protected ModuleCatalog ModuleCatalog { get; } = new ModuleCatalog();
 
-        protected object Shell { get; set; }
+        protected object Shell { get; private set; }
 
         public void Run()
         {
-            this.ModuleCatalog = this.CreateModuleCatalog();
             this.ConfigureModuleCatalog();
-            this.Container = this.CreateContainer();
+            this.Container = new UnityContainer();
             this.ConfigureContainer();
-            this.ConfigureServiceLocator();
+            ServiceLocator.SetLocatorProvider(() => this.Container.Resolve<IServiceLocator>());
             this.Shell = this.CreateShell();
             if (this.Shell != null)
             {
@@ -33,34 +32,21 @@ namespace Microsoft.Practices.Prism.UnityExtensions
                 RegionManager.UpdateRegions();
                 this.InitializeShell();
             }
-            this.InitializeModules();
-        }
-
-        protected virtual IModuleCatalog CreateModuleCatalog()
-        {
-            return new ModuleCatalog();
+            foreach (ModuleInfo module in this.ModuleCatalog.Modules)
+            {
+                ((IModule)this.Container.Resolve(Type.GetType(module.ModuleType, true))).Initialize();
+            }
         }
 
         protected virtual void ConfigureModuleCatalog()
         {
         }
 
-        protected virtual IUnityContainer CreateContainer()
-        {
-            return new UnityContainer();
-        }
-
         protected virtual void ConfigureContainer()
         {
-            this.Container.RegisterInstance<IModuleCatalog>(this.ModuleCatalog);
             this.Container.RegisterType<IServiceLocator, UnityServiceLocatorAdapter>(new ContainerControlledLifetimeManager());
             this.Container.RegisterType<IEventAggregator, EventAggregator>(new ContainerControlledLifetimeManager());
             this.Container.RegisterType<IRegionManager, RegionManager>(new ContainerControlledLifetimeManager());
-        }
-
-        protected virtual void ConfigureServiceLocator()
-        {
-            ServiceLocator.SetLocatorProvider(() => this.Container.Resolve<IServiceLocator>());
         }
 
         /// <summary>
@@ -71,14 +57,6 @@ namespace Microsoft.Practices.Prism.UnityExtensions
 
         protected virtual void InitializeShell()
         {
-        }
-
-        protected virtual void InitializeModules()
-        {
-            foreach (ModuleInfo module in this.ModuleCatalog.Modules)
-            {
-                ((IModule)this.Container.Resolve(Type.GetType(module.ModuleType, true))).Initialize();
-            }
         }
     }
 }

@@ -42,7 +42,7 @@ namespace Telerik.OpenAccess.RT
         }
 
         /// <summary>The registered fields of a type, or null when the type registers none.</summary>
-        public static RegistryFieldInfo[] GetFields(Type type)
+        internal static RegistryFieldInfo[] GetFields(Type type)
         {
             System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(type.TypeHandle);
             lock (fields)

@@ -24,13 +24,13 @@ namespace Telerik.Reporting.Processing
         private const int LinesPerPage = 60;
 
         // Each report starts a page: its name, then one "Name = value" line per parameter.
-        public RenderingResult RenderReport(string format, ReportSource reportSource, Hashtable deviceInfo)
+        public RenderingResult RenderReport(string format, InstanceReportSource reportSource, Hashtable deviceInfo)
         {
             if (!string.Equals(format, "PDF", StringComparison.OrdinalIgnoreCase))
                 throw new NotSupportedException(format);
 
             var pages = new List<List<string>>();
-            foreach (var report in ((InstanceReportSource)reportSource).ReportDocument.Reports)
+            foreach (var report in reportSource.ReportDocument.Reports)
             {
                 var lines = new List<string> { report.Name };
                 lines.AddRange(report.ReportParameters.Select(x => x.Name + " = " + Convert.ToString(x.Value, CultureInfo.InvariantCulture)));

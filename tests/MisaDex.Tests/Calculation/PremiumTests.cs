@@ -1,12 +1,16 @@
+using System;
 using System.Linq;
+using System.Threading;
+using Melririx.Utils.Async;
 using MisaDex.Infrastructure;
 using MisaDex.Infrastructure.Constants;
 using MisaDex.Infrastructure.Constants.Liability;
+using MisaDex.Infrastructure.Interfaces;
 using MisaDex.Infrastructure.Services;
 using MisaDex.Modules.Contract;
 using MisaDex.Modules.Contract.Abstract;
 using MisaDex.Modules.Contract.Interfaces;
-using Unity;
+using MisaDex.Tests.Start;
 using Xunit;
 using Home = MisaDex.Modules.Contract.Home;
 using Building = MisaDex.Modules.Contract.Building;
@@ -21,43 +25,56 @@ namespace MisaDex.Tests.Calculation
     /// </summary>
     public class PremiumTests
     {
-        private readonly CalculationContainer _quote = new CalculationContainer();
+        private readonly TestBootstrapper _quote = new TestBootstrapper().StartQuote();
+
+        private IContractPrerequisites Prerequisites => _quote.Resolve<IContractPrerequisites>();
+
+        private IHomeState HomeState => _quote.Resolve<IHomeState>();
+
+        private IBuildingState BuildingState => _quote.Resolve<IBuildingState>();
+
+        private ISummarySheetState SheetState => _quote.Resolve<ISummarySheetState>();
 
         private void AssertQuote(decimal yearPremium, decimal payBack, ISummary summary)
         {
-            Assert.Empty(_quote.Errors);
+            Assert.Empty(_quote.Errors.Invocations);
             Assert.Equal(yearPremium, (decimal)summary.YearPremium);
             Assert.Equal(payBack, (decimal)summary.PayBack);
         }
 
         private SummaryHome QuoteHome<TSummary>(Currency cyAdditionalInsuranceSum) where TSummary : SummaryHome
         {
+            // As the household screen runs it: UpdateAsync on a pool thread calls the proxy's own Update.
             var summary = SummaryFactory.Create<SummaryHome, TSummary>();
-            summary.Update(_quote.Home, _quote.Prerequisites, cyAdditionalInsuranceSum, 0);
+            var done = new ManualResetEventSlim();
+            var countdown = new utCountdown(1);
+            countdown.Fire += done.Set;
+            summary.UpdateAsync(HomeState, Prerequisites, cyAdditionalInsuranceSum, 0, countdown);
+            Assert.True(done.Wait(TimeSpan.FromSeconds(10)));
             return summary;
         }
 
         private SummaryBuilding QuoteBuilding<TSummary>() where TSummary : SummaryBuilding
         {
             // Main structure 1 000 000 and a garage of 100 000.
-            _quote.Building.MainStructure = 1000000;
-            _quote.Building.Garage = 100000;
+            BuildingState.MainStructure = 1000000;
+            BuildingState.Garage = 100000;
             var summary = SummaryFactory.Create<SummaryBuilding, TSummary>();
-            summary.Update(1100000, _quote.Building, _quote.Prerequisites);
+            summary.Update(1100000, BuildingState, Prerequisites);
             return summary;
         }
 
         private SummaryLiability QuoteLiability<TSummary>() where TSummary : SummaryLiability
         {
             var summary = SummaryFactory.Create<SummaryLiability, TSummary>();
-            summary.Update(LiabilityLevel.Level1, _quote.Prerequisites);
+            summary.Update(LiabilityLevel.Level1, Prerequisites);
             return summary;
         }
 
         [Fact]
         public void DiscoverFindsAllFormulas()
         {
-            Assert.Equal(46, _quote.Container.Resolve<IFormulasDebugerService>().Formulas.Count);
+            Assert.Equal(46, _quote.Resolve<IFormulasDebugerService>().Formulas.Count);
         }
 
         [Fact]
@@ -75,7 +92,7 @@ namespace MisaDex.Tests.Calculation
         {
             // (100 000 * 0.001 + riders 10 000 * 0.002 + vandalism 100 000 * 0.0005 + 10 000 * 0.001)
             // * household discount 0.8, then 0.9 for two products and 0.8 for three.
-            _quote.SummarySheet.InsuredProductCountCPP = nInsuredProducts;
+            SheetState.InsuredProductCountCPP = nInsuredProducts;
             AssertQuote(yearPremium, payBack, QuoteHome<Home.SummaryCPP>(10000));
         }
 
@@ -91,9 +108,9 @@ namespace MisaDex.Tests.Calculation
         public void ElmeliaHouseholdInUnknownFloodZoneIsNotInsurable()
         {
             var summary = QuoteHome<Home.SummaryElmelia>(0);
-            _quote.Prerequisites.ElmeliaFloodZone = ElmeliaFloodZone.Unknown;
+            Prerequisites.ElmeliaFloodZone = ElmeliaFloodZone.Unknown;
 
-            summary.Update(_quote.Home, _quote.Prerequisites, 0, 0);
+            summary.Update(HomeState, Prerequisites, 0, 0);
 
             Assert.Null(summary.YearPremium);
             Assert.Null(summary.PayBack);
@@ -107,12 +124,12 @@ namespace MisaDex.Tests.Calculation
             // Rider 1: CPP covers 10 % of the household's 100 000, DALNEVIO the household's whole sum
             // insured; rider 2: CPP covers 20 000, DALNEVIO 30 000.
             var row = new LocalData.TariffModel().AdditionalInsurances.Single(x => x.Id == nRider);
-            var rider = Home.AdditionalInsurance.Create(row, _quote.Prerequisites, nSumInsured);
+            var rider = Home.AdditionalInsurance.Create(row, Prerequisites, nSumInsured);
 
-            rider.UpdateBasicInsuranceData(_quote.Home.BaseSumInsured, _quote.Home.SecurityLevel);
-            rider.UpdateData(_quote.Prerequisites, _quote.Home.SecurityLevel);
+            rider.UpdateBasicInsuranceData(HomeState.BaseSumInsured, HomeState.SecurityLevel);
+            rider.UpdateData(Prerequisites, HomeState.SecurityLevel);
 
-            Assert.Empty(_quote.Errors);
+            Assert.Empty(_quote.Errors.Invocations);
             Assert.Equal(nCPP, (decimal)rider.CPPAdditionalInsurance);
             Assert.Equal(nDALNEVIO, (decimal)rider.DALNEVIOAdditionalInsurance);
         }
@@ -148,7 +165,7 @@ namespace MisaDex.Tests.Calculation
         public void CPPLiabilityWithBuilding()
         {
             // (household 800 + building 200) * liability discount 0.9
-            _quote.Building.IsLiabilityInsurable = true;
+            BuildingState.IsLiabilityInsurable = true;
             AssertQuote(900m, 450m, QuoteLiability<Liability.SummaryCPP>());
         }
 
@@ -163,14 +180,14 @@ namespace MisaDex.Tests.Calculation
         {
             var home = QuoteHome<Home.SummaryElmelia>(0);
             var building = QuoteBuilding<Building.SummaryElmelia>();
-            _quote.Home.YearPremiumElmelia = home.YearPremium;
-            _quote.Home.PayBackElmelia = home.PayBack;
-            _quote.Building.YearPremiumElmelia = building.YearPremium;
-            _quote.Building.PayBackElmelia = building.PayBack;
-            _quote.SummarySheet.IsLiabilitySelected = false;
+            HomeState.YearPremiumElmelia = home.YearPremium;
+            HomeState.PayBackElmelia = home.PayBack;
+            BuildingState.YearPremiumElmelia = building.YearPremium;
+            BuildingState.PayBackElmelia = building.PayBack;
+            SheetState.IsLiabilitySelected = false;
 
             var sheet = SummaryFactory.Create<SummarySheet, Sheet.SummaryElmelia>();
-            sheet.Update(_quote.Prerequisites);
+            sheet.Update(Prerequisites);
 
             AssertQuote(936m, 468m, sheet);
         }
@@ -182,13 +199,13 @@ namespace MisaDex.Tests.Calculation
         {
             // The household premium 120 is under CPP's minimum of 400: a single payment is raised to
             // the minimum, instalments are not offered.
-            _quote.Prerequisites.Maturity = maturity;
-            _quote.Home.YearPremiumCPP = 120;
-            _quote.SummarySheet.IsBuildingSelected = false;
-            _quote.SummarySheet.IsLiabilitySelected = false;
+            Prerequisites.Maturity = maturity;
+            HomeState.YearPremiumCPP = 120;
+            SheetState.IsBuildingSelected = false;
+            SheetState.IsLiabilitySelected = false;
 
             var sheet = SummaryFactory.Create<SummarySheet, Sheet.SummaryCPP>();
-            sheet.Update(_quote.Prerequisites);
+            sheet.Update(Prerequisites);
 
             Assert.Equal(shown, (int?)(decimal?)sheet.YearPremium);
             Assert.Equal(shown, (int?)(decimal?)sheet.PayBack);
@@ -200,14 +217,14 @@ namespace MisaDex.Tests.Calculation
         {
             // An apartment's building premium 120 is raised to CPP's apartment minimum 200, not to
             // the building minimum 500.
-            _quote.Prerequisites.Maturity = Maturity.ZeroMaturity;
-            _quote.Prerequisites.ObjectType = MisaDex.Infrastructure.Constants.Building.ObjectType.Apartment;
-            _quote.Building.YearPremiumCPP = 120;
-            _quote.SummarySheet.IsHomeSelected = false;
-            _quote.SummarySheet.IsLiabilitySelected = false;
+            Prerequisites.Maturity = Maturity.ZeroMaturity;
+            Prerequisites.ObjectType = MisaDex.Infrastructure.Constants.Building.ObjectType.Apartment;
+            BuildingState.YearPremiumCPP = 120;
+            SheetState.IsHomeSelected = false;
+            SheetState.IsLiabilitySelected = false;
 
             var sheet = SummaryFactory.Create<SummarySheet, Sheet.SummaryCPP>();
-            sheet.Update(_quote.Prerequisites);
+            sheet.Update(Prerequisites);
 
             Assert.Equal(200m, (decimal)sheet.YearPremium);
         }

@@ -40,35 +40,15 @@ namespace MisaDex.Tests.ContractualData
     [Collection("ObcanVIPServer")]
     public class ContractTests
     {
-        private readonly TestBootstrapper _program = new TestBootstrapper().Start();
+        private readonly TestBootstrapper _program = new TestBootstrapper().StartQuote();
         private readonly IUnityContainer _container;
         private readonly DataFormVM _form;
+        private readonly ManualResetEventSlim _idle = new ManualResetEventSlim();
 
+        /// <summary>The quote of PremiumTests, and the form with its policy holder filled.</summary>
         public ContractTests()
         {
             _container = _program.Resolve<IUnityContainer>();
-            _program.Resolve<IFormulaService>().Discover();
-
-            // Praha, inhabited house, deductible 1 000, half-yearly payment, zone 1 (the quote of PremiumTests).
-            _container.RegisterInstance<IContractPrerequisites>(new ContractPrerequisites
-            {
-                PostCode = 11000,
-                Inhabitancy = Inhabitancy.Investor,
-                Deductible = 1000,
-                Maturity = Maturity.SixMonths,
-                Flooding = Flooding.WithoutFlooding,
-                ObjectType = MisaDex.Infrastructure.Constants.Building.ObjectType.House,
-                Bonus = Bonus.None,
-                Location = Location.LargeTerraceHouse,
-                ElmeliaFloodZone = ElmeliaFloodZone.TZ1,
-                CPPFloodZone = CPPFloodZone.TZ1
-            });
-            _container.RegisterInstance<IEventAggregator>(ScopedEventAggregators.ContractViewEventAggregator, new EventAggregator());
-            _container.RegisterInstance<IHomeState>(ProductStateFactory.Create<Home.HomeState>() as IHomeState);
-            _container.RegisterInstance<IBuildingState>(ProductStateFactory.Create<Building.BuildingState>() as IBuildingState);
-            _container.RegisterInstance<ILiabilityState>(ProductStateFactory.Create<Modules.Contract.Liability.LiabilityState>() as ILiabilityState);
-            _container.RegisterInstance<ISummarySheetState>(ProductStateFactory.Create<Sheet.SummarySheetState>() as ISummarySheetState);
-
             _form = new DataFormVM(_container);
             var policyHolder = _program.Resolve<IPolicyHolderState>();
             policyHolder.FirstName = "Jan";
@@ -261,12 +241,11 @@ namespace MisaDex.Tests.ContractualData
             // and clears the shell's busy state when done.
             new DataFormVM(_container);
             var policyHolder = new PolicyHolderControlVM();
-            var done = new ManualResetEventSlim();
-            _program.Resolve<IEventAggregator>().GetEvent<ChangeShellContentBusyEvent>().Subscribe(x => { if (!x.IsBusy) done.Set(); }, true);
+            _program.Resolve<IEventAggregator>().GetEvent<ChangeShellContentBusyEvent>().Subscribe(x => { if (!x.IsBusy) _idle.Set(); });
             policyHolder.State.PersonalId = "855512/1234";
             policyHolder.CheckCIS3Command.Execute(null);
 
-            Assert.True(done.Wait(TimeSpan.FromSeconds(10)));
+            Assert.True(_idle.Wait(TimeSpan.FromSeconds(10)));
             Assert.Equal("Novák", policyHolder.State.LastName);
             Assert.Equal("Dlouhá", policyHolder.State.Street);
             Assert.Equal("Praha", policyHolder.State.City);

@@ -13,7 +13,6 @@ using MisaDex.Infrastructure.Interfaces;
 using MisaDex.Modules.Contract;
 using MisaDex.Modules.Contract.SummarySheet;
 using MisaDex.Tests.Start;
-using MisaDex.Vault;
 using Unity;
 using Xunit;
 
@@ -28,6 +27,7 @@ namespace MisaDex.Tests.Quote
     {
         private readonly TestBootstrapper program = new TestBootstrapper().Start();
         private readonly IUnityContainer container;
+        private int lookups;
 
         public QuoteTests()
         {
@@ -53,8 +53,7 @@ namespace MisaDex.Tests.Quote
         public void SavedCalculationIsLoadedIntoPrerequisitesAndProductStates()
         {
             ContractVM vm = this.NewQuote();
-            int lookups = 0;
-            this.program.Resolve<IEventAggregator>().GetEvent<ChangeShellContentBusyEvent>().Subscribe(x => { if (x.IsBusy) Interlocked.Increment(ref lookups); }, true);
+            this.program.Resolve<IEventAggregator>().GetEvent<ChangeShellContentBusyEvent>().Subscribe(x => { if (x.IsBusy) Interlocked.Increment(ref this.lookups); });
             var contract = new Vault.Contract
             {
                 P_PostCode = "602 00", P_City = "Brno", P_Street = "Kounicova", P_HouseNumber = "10",
@@ -64,16 +63,14 @@ namespace MisaDex.Tests.Quote
                 B_MainStructure = 3000000m, B_BuildingDate = new DateTime(1998, 1, 1), B_Garage = 250000m, B_OtherName1 = "Altán",
                 H_BaseSumInsured = 500000m, H_Money = 1234.5m, Internal_L_LiabilityLevel = (int)LiabilityLevel.Level2
             };
-            var vault = new VaultModel(ApplicationConstants.VaultConnectionString);
-            vault.Add(contract);
-            vault.SaveChanges();
+            TestBootstrapper.AddToVault(contract);
 
             vm.OnNavigatedTo(new NavigationContext(new Uri("ContractView?CalculationRecordId=" + contract.Id, UriKind.Relative)));
 
             var prerequisites = this.container.Resolve<IContractPrerequisites>();
             this.WaitFor(() => prerequisites.CPPFloodZone == CPPFloodZone.TZ2 && !vm.IsEnabledCPPFloodZoneSelect);
             // One lookup for the loaded address, not one per written field.
-            Assert.Equal(1, lookups);
+            Assert.Equal(1, this.lookups);
             Assert.Equal(new object[] { 60200, "Brno", "Kounicova", "10", Inhabitancy.No, 5000m, Maturity.ThreeMonths, Flooding.Secured, ObjectType.Apartment, Location.WithinExcludedArea, 85u, ElmeliaFloodZone.TZ2 },
                 new object[] { prerequisites.PostCode, prerequisites.City, prerequisites.Street, prerequisites.HouseNumber, prerequisites.Inhabitancy, (decimal)prerequisites.Deductible, prerequisites.Maturity, prerequisites.Flooding, prerequisites.ObjectType, prerequisites.Location, prerequisites.SurfaceInMeters, prerequisites.ElmeliaFloodZone });
             var building = this.container.Resolve<IBuildingState>();

@@ -40,9 +40,7 @@ namespace MisaDex.Tests.Server
                 ContractFileName = "CPP_" + Guid.NewGuid().ToString("N"), ContractID = "1000000001", Company = Company.CPP, ContractDate = DateTime.Now,
                 PH_PersonalID = personalId, PH_FirstName = "Jan", PH_LastName = "Novák", PH_Street = "Dlouhá", PH_HouseNumber = "12", PH_City = "Praha", PH_PostCode = "110 00"
             };
-            var vault = new VaultModel(ApplicationConstants.VaultConnectionString);
-            vault.Add(contract);
-            vault.SaveChanges();
+            TestBootstrapper.AddToVault(contract);
             Directory.CreateDirectory(ApplicationConstants.ContractRepositoryDir);
             File.WriteAllBytes(ApplicationConstants.ContractRepositoryDir + contract.ContractFileName + ".pdf", new byte[] { 37, 80, 68, 70 });
             return contract;

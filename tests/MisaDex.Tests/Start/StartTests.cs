@@ -29,17 +29,6 @@ namespace MisaDex.Tests.Start
             this.server = server;
         }
 
-        private static void AddToVault(params Vault.Contract[] contracts)
-        {
-            var vault = new VaultModel(ApplicationConstants.VaultConnectionString);
-            foreach (var contract in contracts)
-            {
-                vault.Add(contract);
-            }
-
-            vault.SaveChanges();
-        }
-
         [Fact]
         public void EveryRegisteredServiceResolves()
         {
@@ -83,7 +72,7 @@ namespace MisaDex.Tests.Start
         public void CleanVaultStartupTaskRemovesOnlyContractsUpToTheCutoff()
         {
             new TestBootstrapper().Start();
-            AddToVault(
+            TestBootstrapper.AddToVault(
                 new Vault.Contract { ContractFileName = "old", ContractDate = new DateTime(2014, 10, 12, 23, 59, 59) },
                 new Vault.Contract { ContractFileName = "new", ContractDate = new DateTime(2014, 10, 13) });
 
@@ -107,7 +96,7 @@ namespace MisaDex.Tests.Start
         public void ArchiveContractRefusesContractNotMadeToday()
         {
             var program = new TestBootstrapper().Start();
-            AddToVault(
+            TestBootstrapper.AddToVault(
                 new Vault.Contract { ContractFileName = "yesterday", ContractID = "1", ContractDate = DateTime.Now.AddDays(-1), CompanyAbbreviation = "cpp" },
                 new Vault.Contract { ContractFileName = "today", ContractID = "2", ContractDate = DateTime.Now, CompanyAbbreviation = "cpp" });
 
@@ -127,7 +116,7 @@ namespace MisaDex.Tests.Start
             Directory.CreateDirectory(directory);
             File.WriteAllText(directory + "calc-elmelia.pdf", "%PDF");
             File.WriteAllText(directory + "calc-cpp.pdf", "%PDF");
-            AddToVault(new Vault.Contract { IsCalculation = true, ContractFileNameElmelia = "calc-elmelia", ContractFileNameCPP = "calc-cpp" });
+            TestBootstrapper.AddToVault(new Vault.Contract { IsCalculation = true, ContractFileNameElmelia = "calc-elmelia", ContractFileNameCPP = "calc-cpp" });
 
             program.Resolve<IContractService>().DeleteContractCalculation(new VaultModel(ApplicationConstants.VaultConnectionString).Contracts.Single().Id);
 

@@ -12,7 +12,6 @@ using Microsoft.Practices.Prism.Commands;
 using CommonServiceLocator;
 using Microsoft.Win32;
 using Microsoft.Practices.Prism.ViewModel;
-using Microsoft.Practices.Prism.Logging;
 using System.IO;
 using MisaDex.Infrastructure;
 using MisaDex.Vault;

@@ -55,23 +55,14 @@ namespace MisaDex
             this.Container.RegisterType<IErrorHandlingService, ErrorHandlingService>();
             this.Container.RegisterType<IWSFloodZone, WSFloodZone>();
             this.Container.RegisterType<IWSPolicyHolder, WSPolicyHolder>();
-            RegisterFormulaServices(this.Container);
+            this.Container.RegisterType<IFormulaService, FormulasManager>(new ContainerControlledLifetimeManager());
+            this.Container.RegisterType<IFormulasDebugerService, FormulasDebuger>(new ContainerControlledLifetimeManager());
+            this.Container.RegisterType<ICoefficientCacheService, Formulas.CoefficientCache>(new ContainerControlledLifetimeManager());
 
             // The configurations are proxies that keep their properties in the program's config file.
             var configurationFile = ConfigurationManager.OpenExeConfiguration(ConfigurationUserLevel.None).FilePath;
             this.Container.RegisterInstance<IDebugConfigurationService>((IDebugConfigurationService)this.CreateConfiguration(new DebugConfiguration(), configurationFile));
             this.Container.RegisterInstance<IUserRegistrationConfiguration>((IUserRegistrationConfiguration)this.CreateConfiguration(new UserRegistrationConfiguration(), configurationFile));
-        }
-
-        /// <summary>
-        /// The premium calculation's services, one instance each; the tests build their container
-        /// through this too.
-        /// </summary>
-        internal static void RegisterFormulaServices(IUnityContainer container)
-        {
-            container.RegisterType<IFormulaService, FormulasManager>(new ContainerControlledLifetimeManager());
-            container.RegisterType<IFormulasDebugerService, FormulasDebuger>(new ContainerControlledLifetimeManager());
-            container.RegisterType<ICoefficientCacheService, Formulas.CoefficientCache>(new ContainerControlledLifetimeManager());
         }
 
         private object CreateConfiguration(object configuration, string configurationFile)

@@ -169,10 +169,10 @@ namespace MisaDex.Modules.Contract
             Inhabitancies           = utReflection.EnumDescriptionToKeyValuePairs<Inhabitancy>() as IList<KeyValuePair<Inhabitancy, string>>;
             Maturities              = utReflection.EnumDescriptionToKeyValuePairs<Maturity>().ToList();
             Flooding                = utReflection.EnumDescriptionToKeyValuePairs<Flooding>().ToList();
-            ObjectTypes             = utReflection.EnumDescriptionToKeyValuePairs<ObjectType>(new[] { ObjectType.Other }).ToList();
+            ObjectTypes             = utReflection.EnumDescriptionToKeyValuePairs<ObjectType>(ObjectType.Other).ToList();
             Bonuses                 = utReflection.EnumDescriptionToKeyValuePairs<Bonus>().ToList();
 
-            LocationValues          = utReflection.EnumDescriptionToKeyValuePairs<MisaDex.Infrastructure.Constants.Location>(new[] { default(MisaDex.Infrastructure.Constants.Location) }).ToList();
+            LocationValues          = utReflection.EnumDescriptionToKeyValuePairs<MisaDex.Infrastructure.Constants.Location>(default(MisaDex.Infrastructure.Constants.Location)).ToList();
 
             ElmeliaFloodZones       = utReflection.EnumDescriptionToKeyValuePairs<ElmeliaFloodZone>().ToList();
             CPPFloodZones           = utReflection.EnumDescriptionToKeyValuePairs<CPPFloodZone>().ToList();

@@ -2,12 +2,11 @@ namespace MisaDex.Infrastructure.Collections
 {
     using System.Collections.ObjectModel;
     using System.Collections.Specialized;
-    using System.ComponentModel;
     using System.Threading;
 
     /// <summary>
-    /// Observable collection that may be changed from worker threads: its notifications are raised
-    /// on the synchronization context (the UI thread) it was created on.
+    /// Observable collection that may be changed from worker threads: its collection changes are
+    /// raised on the synchronization context (the UI thread) it was created on.
     /// </summary>
     public class ObservableCollectionSafe<T> : ObservableCollection<T>
     {
@@ -19,14 +18,6 @@ namespace MisaDex.Infrastructure.Collections
                 base.OnCollectionChanged(e);
             else
                 this._context.Send(_ => base.OnCollectionChanged(e), null);
-        }
-
-        protected override void OnPropertyChanged(PropertyChangedEventArgs e)
-        {
-            if (this._context == null || SynchronizationContext.Current == this._context)
-                base.OnPropertyChanged(e);
-            else
-                this._context.Send(_ => base.OnPropertyChanged(e), null);
         }
     }
 }

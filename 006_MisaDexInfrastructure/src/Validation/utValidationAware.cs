@@ -21,7 +21,8 @@ namespace MisaDex.Infrastructure.Validation
             bool isValid = true;
             foreach (PropertyInfo property in this.GetType().GetProperties())
             {
-                if (property.CanRead && property.GetIndexParameters().Length == 0 && this.GetErrors(property).Count > 0)
+                // A notifying proxy adds the set-only TargetProxy of its mixin.
+                if (property.CanRead && this.GetErrors(property).Count > 0)
                     isValid = false;
             }
             return isValid;

@@ -26,10 +26,10 @@ namespace MisaDex.Modules.Contract.Building {
 			// Apartments have their own risk table; the row is the one whose range holds the main structure.
 			if (prerequisites.ObjectType == ObjectType.Apartment) {
 				var risk = tariff.CPP_CfBuilding_InsuranceRisk_As.Single(x => x.SumInsuredMin <= mainStructure && mainStructure <= x.SumInsuredMax);
-				cache["risk"] = GetRisk(risk.TZ1, risk.TZ2, risk.TZ3, risk.TZ4, prerequisites.CPPFloodZone, prerequisites.Flooding);
+				cache["risk"] = OtherStructures.GetRisk(risk.TZ1, risk.TZ2, risk.TZ3, risk.TZ4, prerequisites.CPPFloodZone, prerequisites.Flooding);
 			} else {
 				var risk = tariff.CPP_CfBuilding_InsuranceRisk_Hs.Single(x => x.SumInsuredMin <= mainStructure && mainStructure <= x.SumInsuredMax);
-				cache["risk"] = GetRisk(risk.TZ1, risk.TZ2, risk.TZ3, risk.TZ4, prerequisites.CPPFloodZone, prerequisites.Flooding);
+				cache["risk"] = OtherStructures.GetRisk(risk.TZ1, risk.TZ2, risk.TZ3, risk.TZ4, prerequisites.CPPFloodZone, prerequisites.Flooding);
 			}
 			// Row 1 is the vandalism of the main structure, row 2 that of the other structures.
 			cache["vandalism"] = tariff.CPP_CfBuilding_Vandalisms.Single(x => x.Id == 1).Coefficient;
@@ -50,22 +50,11 @@ namespace MisaDex.Modules.Contract.Building {
 			// This must run after YearPremium is set because it reads the proxy's value.
 			Proxy.PayBack = formulaService.Resolve<PayBack>().Execute<Currency>(Proxy.YearPremium);
 		}
-		private float GetRisk(float tz1, float tz2, float tz3, float tz4, CPPFloodZone floodZone, Flooding flooding) {
-			// Flood-excluded areas take the TZ4 column; a contraindicated zone gives 0.
-			if (flooding == Flooding.FloodedAreaExclude) return tz4;
-			switch (floodZone) {
-				case CPPFloodZone.TZ1: return tz1;
-				case CPPFloodZone.TZ2: return tz2;
-				case CPPFloodZone.TZ3: return tz3;
-				default: return 0f;
-			}
-		}
 		/// <summary>
-		/// Takes the current combination discount and recalculates. This method is not
-		/// intercepted, so it refreshes those coefficients itself.
+		/// Takes the current combination discount and recalculates. Called on the proxy, Update is
+		/// intercepted, so UpdateCache reads it first.
 		/// </summary>
 		public void UpdateDiscounts(Currency cySumInsuredTotal, IBuildingState buildingState, IContractPrerequisites prerequisites) {
-			SummaryUtils.UpdateDiscountsCPP(new CoefficientCacheWrapper(CoefficientGroupKey), prerequisites);
 			Update(cySumInsuredTotal, buildingState, prerequisites);
 		}
 	}

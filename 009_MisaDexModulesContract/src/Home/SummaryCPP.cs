@@ -58,7 +58,7 @@ namespace MisaDex.Modules.Contract.Home
 
         /// <summary>
         /// Takes the current combination discount (the insured product count may have changed) and
-        /// recalculates. This method is not intercepted, so it refreshes those coefficients itself.
+        /// recalculates. Called on the proxy, Update is intercepted, so UpdateCache reads it first.
         /// </summary>
         public void UpdateDiscounts(IHomeState state, IContractPrerequisites prerequisites)
         {
@@ -67,7 +67,6 @@ namespace MisaDex.Modules.Contract.Home
 
         public void UpdateDiscounts(IHomeState state, IContractPrerequisites prerequisites, Currency cyAdditionalInsuranceSum, Currency cyAdditionalInsuranceOvervoltage)
         {
-            SummaryUtils.UpdateDiscountsCPP(new CoefficientCacheWrapper(CoefficientGroupKey), prerequisites);
             Update(state, prerequisites, cyAdditionalInsuranceSum, cyAdditionalInsuranceOvervoltage);
         }
 

@@ -36,12 +36,11 @@ namespace MisaDex.Modules.Contract.Liability
         }
 
         /// <summary>
-        /// Takes the current combination discount and recalculates. This method is not
-        /// intercepted, so it refreshes those coefficients itself.
+        /// Takes the current combination discount and recalculates. Called on the proxy, Update is
+        /// intercepted, so UpdateCache reads it first.
         /// </summary>
         public void UpdateDiscounts(LiabilityLevel liabilityLevel, IContractPrerequisites prerequisites)
         {
-            SummaryUtils.UpdateDiscountsCPP(new CoefficientCacheWrapper(CoefficientGroupKey), prerequisites);
             Update(liabilityLevel, prerequisites);
         }
 

@@ -10,6 +10,7 @@ using MisaDex.Infrastructure.Constants;
 using MisaDex.Infrastructure.Interfaces;
 using MisaDex.LocalData;
 using Constants = MisaDex.Infrastructure.Constants;
+using static MisaDex.Formulas.Building.CPP.OtherStructures;
 
 namespace MisaDex.Modules.ContractualData.Preprocessors
 {
@@ -389,25 +390,6 @@ namespace MisaDex.Modules.ContractualData.Preprocessors
         }
 
         #region НЕТ В КЭШЕ
-        /// <summary>
-        /// The same lookup as the other-structures formula: the row whose range holds the sum
-        /// insured, the column of the flood zone (flood-excluded areas take TZ4).
-        /// </summary>
-        private float GetInsuranceRisk(TariffModel context, Currency cySumInsured, CPPFloodZone floodZone, Flooding flooding)
-        {
-            decimal sumInsured = cySumInsured;
-            var risk = context.CPP_CfBuilding_InsuranceRisks.Single(x => x.SumInsuredMin <= sumInsured && sumInsured <= x.SumInsuredMax);
-            if (flooding == Flooding.FloodedAreaExclude)
-                return risk.TZ4;
-            switch (floodZone)
-            {
-                case CPPFloodZone.TZ1: return risk.TZ1;
-                case CPPFloodZone.TZ2: return risk.TZ2;
-                case CPPFloodZone.TZ3: return risk.TZ3;
-                default: return 0f;
-            }
-        }
-
         /// <summary>
         /// Returns the home minimum only when the value is below it. It returns null for a null
         /// value, a missing minimum or a value at or above it.

@@ -12,7 +12,6 @@ namespace MisaDex.Modules.ContractualData.Utils
     /// </summary>
     internal class ModalBusyIndicator : NotificationObject
     {
-        private string _title;
         private string _message;
         private int _progress;
 
@@ -42,11 +41,7 @@ namespace MisaDex.Modules.ContractualData.Utils
             window.ShowDialog();
         }
 
-        public string Title
-        {
-            get { return _title; }
-            set { _title = value; RaisePropertyChanged(() => Title); }
-        }
+        public string Title { get; set; }
 
         public string Message
         {

@@ -3,8 +3,6 @@ namespace Microsoft.Practices.Prism.Regions
 {
     public interface INavigationAware
     {
-        bool IsNavigationTarget(NavigationContext navigationContext);
-
         void OnNavigatedFrom(NavigationContext navigationContext);
 
         void OnNavigatedTo(NavigationContext navigationContext);

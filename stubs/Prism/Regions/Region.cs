@@ -90,8 +90,7 @@ namespace Microsoft.Practices.Prism.Regions
         }
 
         /// <summary>
-        /// The path of the target names the view: a view of that type name already here is reused when
-        /// it agrees to be the target, otherwise the view registered under that name is resolved.
+        /// The path of the target names the view registered under that name; it is resolved and shown.
         /// </summary>
         public void RequestNavigate(Uri target)
         {
@@ -101,13 +100,9 @@ namespace Microsoft.Practices.Prism.Regions
             foreach (object active in this._activeViews.ToList())
                 Notify(active, x => x.OnNavigatedFrom(context));
 
-            object view = this._views.FirstOrDefault(v => (v.GetType().Name == contract || v.GetType().FullName == contract) && IsNavigationTarget(v, context));
-            if (view == null)
-            {
-                view = ServiceLocator.Current.GetInstance<object>(contract);
-                if (!this._views.Contains(view))
-                    this.Add(view);
-            }
+            object view = ServiceLocator.Current.GetInstance<object>(contract);
+            if (!this._views.Contains(view))
+                this.Add(view);
             this.Activate(view);
             Notify(view, x => x.OnNavigatedTo(context));
         }
@@ -122,13 +117,6 @@ namespace Microsoft.Practices.Prism.Regions
         {
             IRegionMemberLifetime lifetime = (view as IRegionMemberLifetime) ?? (DataContextOf(view) as IRegionMemberLifetime);
             return lifetime == null || lifetime.KeepAlive;
-        }
-
-        private static bool IsNavigationTarget(object view, NavigationContext context)
-        {
-            bool accepted = true;
-            Notify(view, x => accepted &= x.IsNavigationTarget(context));
-            return accepted;
         }
 
         /// <summary>

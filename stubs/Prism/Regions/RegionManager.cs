@@ -100,7 +100,7 @@ namespace Microsoft.Practices.Prism.Regions
         /// <summary>
         /// Makes the regions whose host can now find its region manager.
         /// </summary>
-        public static void UpdateRegions()
+        private static void UpdateRegions()
         {
             foreach (DependencyObject host in PendingHosts.ToList())
                 TryCreateRegion(host);

@@ -29,7 +29,6 @@ namespace Microsoft.Practices.Prism.UnityExtensions
             if (this.Shell != null)
             {
                 RegionManager.SetRegionManager((DependencyObject)this.Shell, this.Container.Resolve<IRegionManager>());
-                RegionManager.UpdateRegions();
                 this.InitializeShell();
             }
             foreach (ModuleInfo module in this.ModuleCatalog.Modules)

@@ -6,8 +6,8 @@ namespace Telerik.Reporting.XmlSerialization
 {
     public class ReportXmlSerializer
     {
-        // <Report Name="..."><ReportParameters><ReportParameter Name="..."><Value>...</Value></ReportParameter>...
-        // (any XML namespace; Value is optional). A '\' in the path is a folder separator, as on Windows.
+        // <Report Name="..."><ReportParameters><ReportParameter Name="..." />... A '\' in the path is a folder
+        // separator, as on Windows.
         public object Deserialize(string fileName)
         {
             var xml = new XmlDocument();
@@ -15,9 +15,9 @@ namespace Telerik.Reporting.XmlSerialization
             xml.Load(fileName.Replace('\\', Path.DirectorySeparatorChar));
 
             var report = new Report { Name = xml.DocumentElement.GetAttribute("Name") };
-            foreach (XmlElement node in xml.DocumentElement.SelectNodes("*[local-name()='ReportParameters']/*[local-name()='ReportParameter']"))
+            foreach (XmlElement node in xml.DocumentElement.SelectNodes("ReportParameters/ReportParameter"))
             {
-                report.ReportParameters.Add(new ReportParameter { Name = node.GetAttribute("Name"), Value = node.SelectSingleNode("*[local-name()='Value']")?.InnerText });
+                report.ReportParameters.Add(new ReportParameter { Name = node.GetAttribute("Name") });
             }
             return report;
         }

@@ -37,7 +37,7 @@ namespace MisaDex.Tests.Infrastructure
         }
 
         /// <summary>
-        /// The settings store writes Currency.ToString and reads it back through the type's converter.
+        /// A text box bound to a Currency shows Currency.ToString and reads the edit back through the type's converter.
         /// </summary>
         [Fact]
         public void CurrencyTextGoesBackThroughItsConverter()

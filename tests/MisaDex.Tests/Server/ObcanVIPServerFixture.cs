@@ -20,6 +20,7 @@ namespace MisaDex.Tests.Server
     {
         private readonly string _root = Path.Combine(Path.GetTempPath(), "obcanvip-" + Guid.NewGuid().ToString("N"));
         private readonly Process _server;
+        private readonly string _baseAddress;
 
         public ObcanVIPServerFixture()
         {
@@ -31,7 +32,7 @@ namespace MisaDex.Tests.Server
             listener.Stop();
 
             DataDir = Path.Combine(_root, "data");
-            BaseAddress = "http://127.0.0.1:" + port;
+            _baseAddress = "http://127.0.0.1:" + port;
             _server = Run("\"" + Path.Combine(_root, "build/bin/ObcanVIPServer/debug/ObcanVIPServer.dll") + "\" " + port + " \"" + DataDir + "\"");
             using (var http = new HttpClient())
             {
@@ -43,7 +44,7 @@ namespace MisaDex.Tests.Server
             }
 
             var config = ConfigurationManager.OpenExeConfiguration(ConfigurationUserLevel.None);
-            foreach (var setting in new[] { "ObcanVIPService", "RelayService", "FloodZoneService" }.Select(x => (x + "Address", BaseAddress + "/" + x + ".svc")).Append(("UpdateHost", BaseAddress)))
+            foreach (var setting in new[] { "ObcanVIPService", "RelayService", "FloodZoneService" }.Select(x => (x + "Address", _baseAddress + "/" + x + ".svc")).Append(("UpdateHost", _baseAddress)))
             {
                 config.AppSettings.Settings.Remove(setting.Item1);
                 config.AppSettings.Settings.Add(setting.Item1, setting.Item2);
@@ -56,8 +57,6 @@ namespace MisaDex.Tests.Server
         /// <summary>The folder where the stand-in keeps what it receives.</summary>
         public string DataDir { get; }
 
-        public string BaseAddress { get; }
-
         public void Dispose()
         {
             _server.Kill(true);
@@ -69,7 +68,7 @@ namespace MisaDex.Tests.Server
         {
             try
             {
-                return http.GetAsync(BaseAddress + "/version.txt").Result.IsSuccessStatusCode;
+                return http.GetAsync(_baseAddress + "/version.txt").Result.IsSuccessStatusCode;
             }
             catch (AggregateException)
             {

@@ -18,10 +18,5 @@ namespace MisaDex.Startup.Utils
         {
             Process.Start(new ProcessStartInfo(ConfigurationManager.AppSettings["UpdateHost"]) { UseShellExecute = true });
         }
-
-        private void OnCloseClick(object sender, RoutedEventArgs e)
-        {
-            this.Close();
-        }
     }
 }

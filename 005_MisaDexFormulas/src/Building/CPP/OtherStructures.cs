@@ -23,7 +23,7 @@ namespace MisaDex.Formulas.Building.CPP
 
             foreach (Currency sumInsuredOther in otherStructures)
             {
-                var riskForOtherStructures = GetInsuranceRisk(sumInsuredOther, TZ, flooding);
+                var riskForOtherStructures = GetInsuranceRisk(Context, sumInsuredOther, TZ, flooding);
 
                 // The vandalism_other rate is added to the per-structure risk rate, and the sum
                 // insured is multiplied by the combined rate.

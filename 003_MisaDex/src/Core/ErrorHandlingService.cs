@@ -6,7 +6,8 @@ using MisaDex.Infrastructure.Services;
 namespace MisaDex.Core
 {
     /// <summary>
-    /// Logs the error, shows it to the user unless suppressed and ends the program when asked to abort.
+    /// Logs the error and shows it to the user unless suppressed. It never ends the program: every caller goes
+    /// on after Handle returns, abort or not, and the start-up checks that must stop it end it themselves.
     /// </summary>
     internal class ErrorHandlingService : IErrorHandlingService
     {
@@ -22,11 +23,6 @@ namespace MisaDex.Core
                 }
 
                 ServiceLocator.Current.GetInstance<IDialogService>().ShowError(message, "Chyba");
-            }
-
-            if (abort)
-            {
-                Environment.Exit(1);
             }
         }
     }

@@ -362,7 +362,7 @@ namespace MisaDex.Modules.ContractualData.Processing
                     }
                     catch ( Exception ex )
                     {
-                        ServiceLocator.Current.GetInstance<IErrorHandlingService>().Handle( ex );
+                        ServiceLocator.Current.GetInstance<IErrorHandlingService>().Handle( ex, userMessage: null, suppressDialog: false );
                     }
                 }
                 return _cachedData;

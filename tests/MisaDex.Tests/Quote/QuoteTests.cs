@@ -13,6 +13,7 @@ using MisaDex.Infrastructure.Interfaces;
 using MisaDex.Modules.Contract;
 using MisaDex.Modules.Contract.SummarySheet;
 using MisaDex.Tests.Start;
+using Moq;
 using Unity;
 using Xunit;
 
@@ -93,6 +94,24 @@ namespace MisaDex.Tests.Quote
 
             this.WaitFor(() => vm.ContractPrerequisites.CPPFloodZone == CPPFloodZone.TZ2 && !vm.IsEnabledElmeliaFloodZoneSelect && !vm.IsEnabledCPPFloodZoneSelect);
             Assert.Equal(ElmeliaFloodZone.TZ2, vm.ContractPrerequisites.ElmeliaFloodZone);
+        }
+
+        [Fact]
+        public void UnknownPostCodeIsReportedOnceAndTheQuoteGoesOn()
+        {
+            // The program's own error service: an Environment.Exit there would end this test host.
+            var program = new TestBootstrapper().Start(recordErrors: false);
+            var vm = new ContractVM(program.Resolve<IUnityContainer>());
+            var done = new ManualResetEventSlim();
+            program.Resolve<IEventAggregator>().GetEvent<ChangeShellContentBusyEvent>().Subscribe(x => { if (!x.IsBusy) done.Set(); });
+            for (int i = 0; i < 500 && vm.IsBusy; i++)
+                Thread.Sleep(20);
+
+            vm.ContractPrerequisites.PostCode = 99999;
+
+            Assert.True(done.Wait(TimeSpan.FromSeconds(10)));
+            program.Dialogs.Verify(x => x.ShowError(It.IsAny<string>(), "Chyba"), Times.Once);
+            Assert.Equal("Brno", vm.ContractPrerequisites.City);
         }
 
         [Fact]

@@ -16,7 +16,7 @@ namespace MisaDex.Tests.Start
 {
     /// <summary>
     /// The program's bootstrapper up to the shell (the shell and the modules need WPF). Started with recording,
-    /// dialogs and errors go to mocks instead of the screen and Environment.Exit, and the vault is new.
+    /// dialogs go to a mock instead of the screen, errors too unless recordErrors is false, and the vault is new.
     /// </summary>
     internal class TestBootstrapper : Bootstrapper
     {
@@ -24,7 +24,7 @@ namespace MisaDex.Tests.Start
 
         public Mock<IErrorHandlingService> Errors { get; } = new Mock<IErrorHandlingService>();
 
-        public TestBootstrapper Start(bool recording = true)
+        public TestBootstrapper Start(bool recording = true, bool recordErrors = true)
         {
             this.Container = new UnityContainer();
             this.ConfigureContainer();
@@ -32,7 +32,8 @@ namespace MisaDex.Tests.Start
             if (recording)
             {
                 this.Container.RegisterInstance(this.Dialogs.Object);
-                this.Container.RegisterInstance(this.Errors.Object);
+                if (recordErrors)
+                    this.Container.RegisterInstance(this.Errors.Object);
                 SqliteConnection.ClearAllPools();
                 File.Delete(ApplicationConstants.VaultPath);
                 new UpdateVaultStartupTask().Execute().Wait();

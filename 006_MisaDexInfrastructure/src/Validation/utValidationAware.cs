@@ -41,7 +41,7 @@ namespace MisaDex.Infrastructure.Validation
         private IList<string> GetErrors(PropertyInfo property)
         {
             IList<string> errors;
-            this.ObjectValidator._Validate(property.Name, property.GetValue(this, null), out errors);
+            ((utITargetValidator)this.ObjectValidator)._Validate(this, property.Name, property.GetValue(this, null), out errors);
             return errors;
         }
     }

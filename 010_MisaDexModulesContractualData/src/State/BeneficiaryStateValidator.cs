@@ -1,3 +1,4 @@
+using System;
 using MisaDex.Infrastructure.Constants.ContractualData;
 using MisaDex.Infrastructure.Interfaces;
 using MisaDex.Infrastructure.Validation;
@@ -14,13 +15,15 @@ namespace MisaDex.Modules.ContractualData.State
     {
         public BeneficiaryStateValidator()
         {
+            // Birth number and nationality are asked of a Czech citizen only.
+            Func<IBeneficiaryState, bool> czech = x => x.NationalityType == NationalityType.CzechRepublic;
             Add<utRequiredRule>(x => x.FirstName, StringResources.ERROR_REQUIRED_BENEFICIARY_FIRST_NAME);
             Add<utRequiredRule>(x => x.LastName, StringResources.ERROR_REQUIRED_BENEFICIARY_LAST_NAME);
             // Required runs before PersonalIdRule, so a missing ID and a malformed one get
             // separate messages.
-            Add<utRequiredRule>(x => x.PersonalId, StringResources.ERROR_BENEFICIARY_PERSONAL_ID_REQUIRED);
-            Add<PersonalIdRule>(x => x.PersonalId, StringResources.ERROR_BENEFICIARY_PRS_ID_VALIDATE);
-            Add<utRequiredRule>(x => x.Nationality, StringResources.ERROR_REQUIRED_BENEFICIARY_NATIONALITY);
+            Add<utRequiredRule>(x => x.PersonalId, StringResources.ERROR_BENEFICIARY_PERSONAL_ID_REQUIRED, czech);
+            Add<PersonalIdRule>(x => x.PersonalId, StringResources.ERROR_BENEFICIARY_PRS_ID_VALIDATE, czech);
+            Add<utRequiredRule>(x => x.Nationality, StringResources.ERROR_REQUIRED_BENEFICIARY_NATIONALITY, czech);
             Add<utRequiredRule>(x => x.Street, StringResources.ERROR_REQUIRED_BENEFICIARY_STREET);
             Add<utRequiredRule>(x => x.HouseNumber, StringResources.ERROR_REQUIRED_BENEFICIARY_HOUSE_NUMBER);
             Add<utRequiredRule>(x => x.City, StringResources.ERROR_REQUIRED_BENEFICIARY_CITY);

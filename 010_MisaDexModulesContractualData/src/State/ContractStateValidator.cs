@@ -16,9 +16,9 @@ namespace MisaDex.Modules.ContractualData.State
             // They do not move if the validator outlives that day.
             Add<DateInRangeRule>(x => x.ContractIncipience, "Datum neodpovídí povolenému rozsahu.")
                 .SetMinValue(DateTime.Now.Date.AddDays(1)).SetMaxValue(DateTime.Now.Date.AddDays(60));
-            Add<utRequiredRule>(x => x.ImmobilisationClientNumber, StringResources.ERROR_REQUIRED_NUMBER_OF_CLIENT);
+            Add<utRequiredRule>(x => x.ImmobilisationClientNumber, StringResources.ERROR_REQUIRED_NUMBER_OF_CLIENT, x => x.Immobilisation);
             // The benefit must be greater than zero.
-            Add<GreaterCurrencyRule>(x => x.ImmobilisationBenefit, StringResources.ERROR_REQUIRED_BENEFIT).BoundaryValue = Currency.Zero;
+            Add<GreaterCurrencyRule>(x => x.ImmobilisationBenefit, StringResources.ERROR_REQUIRED_BENEFIT, x => x.Immobilisation).BoundaryValue = Currency.Zero;
         }
     }
 }

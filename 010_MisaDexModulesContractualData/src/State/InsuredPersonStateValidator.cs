@@ -1,3 +1,4 @@
+using System;
 using MisaDex.Infrastructure.Constants.ContractualData;
 using MisaDex.Infrastructure.Interfaces;
 using MisaDex.Infrastructure.Validation;
@@ -14,12 +15,14 @@ namespace MisaDex.Modules.ContractualData.State
     {
         public InsuredPersonStateValidator()
         {
+            // Birth number and nationality are asked of a Czech citizen only.
+            Func<IInsuredPersonState, bool> czech = x => x.NationalityType == NationalityType.CzechRepublic;
             Add<utRequiredRule>(x => x.FirstName, StringResources.ERROR_REQUIRED_INSURED_PERSON_FIRST_NAME);
             Add<utRequiredRule>(x => x.LastName, StringResources.ERROR_REQUIRED_INSURED_PERSON_LAST_NAME);
             // A missing ID and an invalid one are reported separately, required first.
-            Add<utRequiredRule>(x => x.PersonalId, StringResources.ERROR_INSURED_PERSON_PERSONAL_ID_REQUIRED);
-            Add<PersonalIdRule>(x => x.PersonalId, StringResources.ERROR_INSURED_PERSON_PRS_ID_VALIDATE);
-            Add<utRequiredRule>(x => x.Nationality, StringResources.ERROR_REQUIRED_INSURED_PERSON_NATIONALITY);
+            Add<utRequiredRule>(x => x.PersonalId, StringResources.ERROR_INSURED_PERSON_PERSONAL_ID_REQUIRED, czech);
+            Add<PersonalIdRule>(x => x.PersonalId, StringResources.ERROR_INSURED_PERSON_PRS_ID_VALIDATE, czech);
+            Add<utRequiredRule>(x => x.Nationality, StringResources.ERROR_REQUIRED_INSURED_PERSON_NATIONALITY, czech);
             Add<utRequiredRule>(x => x.Street, StringResources.ERROR_REQUIRED_INSURED_PERSON_STREET);
             Add<utRequiredRule>(x => x.HouseNumber, StringResources.ERROR_REQUIRED_INSURED_PERSON_HOUSE_NUMBER);
             Add<utRequiredRule>(x => x.City, StringResources.ERROR_REQUIRED_INSURED_PERSON_CITY);

@@ -17,8 +17,6 @@ using MisaDex.Modules.Contract;
 using MisaDex.Modules.Contract.Abstract;
 using MisaDex.Modules.ContractualData;
 using MisaDex.Modules.ContractualData.ControlsVM;
-using MisaDex.Modules.ContractualData.Preprocessors;
-using MisaDex.Modules.ContractualData.Processing;
 using MisaDex.Tests.Start;
 using MisaDex.Vault;
 using Microsoft.Practices.Prism.Events;
@@ -33,81 +31,56 @@ using Sheet = MisaDex.Modules.Contract.SummarySheet;
 namespace MisaDex.Tests.ContractualData
 {
     /// <summary>
-    /// Contract data and the contract PDF (issue 7): the quote left as the quote screens leave it, the form's
-    /// states registered by DataFormVM and filled, then rendered and saved. GetContractID draws numbers from the
-    /// server stand-in, hence the server's collection.
+    /// Contract data and the contract PDF (issues 7 and 13): the quote left as the quote screens leave it, the form
+    /// opened as the summary sheet opens it, filled and saved with its own Save command. GetContractID draws numbers
+    /// from the server stand-in, hence the server's collection.
     /// </summary>
     [Collection("ObcanVIPServer")]
     public class ContractTests
     {
         private readonly TestBootstrapper _program = new TestBootstrapper().StartQuote();
         private readonly IUnityContainer _container;
-        private readonly DataFormVM _form;
+        private readonly Mock<IRegionManager> _regions = new Mock<IRegionManager>();
         private readonly ManualResetEventSlim _idle = new ManualResetEventSlim();
+        private DataFormVM _form;
+        // The tabs' view models, held as their views hold them: the form's events reach them weakly.
+        private object[] _tabs;
 
-        /// <summary>The quote of PremiumTests, and the form with its policy holder filled.</summary>
         public ContractTests()
         {
             _container = _program.Resolve<IUnityContainer>();
-            _form = new DataFormVM(_container);
-            var policyHolder = _program.Resolve<IPolicyHolderState>();
-            policyHolder.FirstName = "Jan";
-            policyHolder.LastName = "Novák";
-            policyHolder.PersonalId = "855512/1234";
-            policyHolder.Street = "Dlouhá";
-            policyHolder.HouseNumber = "12";
-            policyHolder.City = "Praha";
-            policyHolder.PostCode = 11000;
-            _program.Resolve<IContractState>().ContractDate = DateTime.Now;
+            _container.RegisterInstance(_regions.Object);
+            _program.Dialogs.Setup(x => x.Show(It.IsAny<string>(), It.IsAny<string>(), DialogButton.YesNo, DialogImage.Question)).Returns(DialogResult.Yes);
         }
 
         private ISummarySheetState SheetState => _program.Resolve<ISummarySheetState>();
 
+        private IPolicyHolderState PolicyHolder => _program.Resolve<IPolicyHolderState>();
+
+        private IContractPrerequisites Prerequisites => _program.Resolve<IContractPrerequisites>();
+
         /// <summary>
-        /// A household quoted for every insurer and totalled on the summary sheet; the summaries' results are
-        /// copied into the states and the insured flags set as SummarySheetVM does.
+        /// A household of 100 000 without riders, as the household screen leaves it for every insurer: its summaries and
+        /// CPP's summary sheet fill the coefficient cache that the preprocessors read; the sheet's results are plain values.
         /// </summary>
-        private void QuoteHousehold(Currency sumInsured)
+        private void QuoteHousehold()
         {
             var home = _program.Resolve<IHomeState>();
-            var prerequisites = _program.Resolve<IContractPrerequisites>();
-            home.BaseSumInsured = sumInsured;
-            // No riders: the household screen starts the insurers' rider lists empty.
+            home.BaseSumInsured = 100000;
             home.AdditionalInsurancesCPP = new Dictionary<string, Currency>();
             home.AdditionalInsurancesDALNEVIO = new Dictionary<string, Currency>();
-            SheetState.IsHomeSelected = true;
-            SheetState.IsBuildingSelected = false;
-            SheetState.IsLiabilitySelected = false;
-
-            var elmelia = SummaryFactory.Create<SummaryHome, Home.SummaryElmelia>();
-            var cpp = SummaryFactory.Create<SummaryHome, Home.SummaryCPP>();
-            var dalnevio = SummaryFactory.Create<SummaryHome, Home.SummaryDALNEVIO>();
-            foreach (var summary in new[] { elmelia, cpp, dalnevio })
-                summary.Update(home, prerequisites, 0, 0);
-            home.YearPremiumElmelia = elmelia.YearPremium;
-            home.PayBackElmelia = elmelia.PayBack;
-            home.YearPremiumCPP = cpp.YearPremium;
-            home.PayBackCPP = cpp.PayBack;
-            home.YearPremiumDALNEVIO = dalnevio.YearPremium;
-            home.PayBackDALNEVIO = dalnevio.PayBack;
-            SheetState.IsHomeInsuredElmelia = home.YearPremiumElmelia != null;
-            SheetState.IsHomeInsuredCPP = home.YearPremiumCPP != null;
-            SheetState.IsHomeInsuredDALNEVIO = home.YearPremiumDALNEVIO != null;
-            Total<Sheet.SummaryElmelia>(x => { SheetState.YearPremiumElmelia = x.YearPremium; SheetState.PayBackElmelia = x.PayBack; });
-            Total<Sheet.SummaryCPP>(x => { SheetState.YearPremiumCPP = x.YearPremium; SheetState.PayBackCPP = x.PayBack; });
-            Total<Sheet.SummaryDALNEVIO>(x => { SheetState.YearPremiumDALNEVIO = x.YearPremium; SheetState.PayBackDALNEVIO = x.PayBack; });
-            // Half-yearly payment: two pay-backs a year.
-            SheetState.YearPremiumAfterDiscountDALNEVIO = SheetState.PayBackDALNEVIO * (Currency)2;
-            SheetState.IsElmeliaInsurable = SheetState.YearPremiumElmelia != null;
-            SheetState.IsCPPInsurable = SheetState.YearPremiumCPP != null;
-            SheetState.IsDALNEVIOInsurable = SheetState.YearPremiumDALNEVIO != null;
-        }
-
-        private void Total<TSummary>(Action<SummarySheet> copy) where TSummary : SummarySheet
-        {
-            var sheet = SummaryFactory.Create<SummarySheet, TSummary>();
-            sheet.Update(_program.Resolve<IContractPrerequisites>());
-            copy(sheet);
+            SummaryFactory.Create<SummaryHome, Home.SummaryElmelia>().Update(home, Prerequisites, 0, 0);
+            SummaryFactory.Create<SummaryHome, Home.SummaryCPP>().Update(home, Prerequisites, 0, 0);
+            SummaryFactory.Create<SummaryHome, Home.SummaryDALNEVIO>().Update(home, Prerequisites, 0, 0);
+            SummaryFactory.Create<SummarySheet, Sheet.SummaryCPP>().Update(Prerequisites);
+            SheetState.IsHomeInsuredElmelia = SheetState.IsHomeInsuredCPP = SheetState.IsHomeInsuredDALNEVIO = true;
+            SheetState.IsElmeliaInsurable = SheetState.IsCPPInsurable = SheetState.IsDALNEVIOInsurable = true;
+            SheetState.YearPremiumElmelia = 72;
+            SheetState.PayBackElmelia = 36;
+            SheetState.YearPremiumCPP = SheetState.YearPremiumAfterDiscountCPP = 400;
+            SheetState.PayBackCPP = 200;
+            SheetState.YearPremiumDALNEVIO = SheetState.YearPremiumAfterDiscountDALNEVIO = 297;
+            SheetState.PayBackDALNEVIO = 148.5m;
         }
 
         /// <summary>The CPP building of PremiumTests: main structure 1 000 000 and a garage of 100 000.</summary>
@@ -118,54 +91,72 @@ namespace MisaDex.Tests.ContractualData
             building.Garage = 100000;
             building.OtherStructures = 100000;
             building.OtherStructuresCount = 1;
-            var summary = SummaryFactory.Create<SummaryBuilding, Building.SummaryCPP>();
-            summary.Update(1100000, building, _program.Resolve<IContractPrerequisites>());
-            building.YearPremiumCPP = summary.YearPremium;
-            building.PayBackCPP = summary.PayBack;
-            SheetState.IsBuildingSelected = SheetState.IsBuildingInsuredCPP = SheetState.IsCPPInsurable = true;
-            Total<Sheet.SummaryCPP>(x => { SheetState.YearPremiumCPP = x.YearPremium; SheetState.PayBackCPP = x.PayBack; });
+            SummaryFactory.Create<SummaryBuilding, Building.SummaryCPP>().Update(1100000, building, Prerequisites);
+            SummaryFactory.Create<SummarySheet, Sheet.SummaryCPP>().Update(Prerequisites);
+            SheetState.IsBuildingInsuredCPP = SheetState.IsCPPInsurable = true;
+            SheetState.YearPremiumCPP = SheetState.YearPremiumAfterDiscountCPP = 1620;
+            SheetState.PayBackCPP = 810;
         }
 
-        /// <summary>The contract's branch of DataFormVM.SaveContractExecuted after the checks and the question.</summary>
-        private string RenderAndSave(Company company, IPreprocessor preprocessor)
+        /// <summary>
+        /// The form as the summary sheet opens it, its tabs built first as its view builds them, then filled as an
+        /// agent fills it: the Czech policy holder Jan Novák of the quote's address (Praha, 110 00) is also the insured
+        /// person and the beneficiary.
+        /// </summary>
+        private void FillForm(string companyId)
         {
-            var contractState = _program.Resolve<IContractState>();
-            contractState.ContractId = _program.Resolve<IContractService>().GetContractID(company);
-            // Reading the drive's serial number for the number request fails on Linux and is reported.
-            _program.Errors.Invocations.Clear();
-            _program.Resolve<IContractualDataSummary>().Company = company;
+            _container.RegisterInstance<IEventAggregator>(ScopedEventAggregators.ContractualDataEventAggregator, new EventAggregator());
+            _form = new DataFormVM(_container);
+            var contract = new ContractControlVM();
+            var policyHolder = new PolicyHolderControlVM();
+            var insuredPerson = new InsuredPersonControlVM();
+            var beneficiary = new BeneficiaryControlVM();
+            _tabs = new object[] { contract, policyHolder, insuredPerson, beneficiary, new OtherDataControlVM(), new SummaryControlVM() };
+            _form.OnNavigatedTo(new NavigationContext(new Uri("ContractualDataView?CompanyId=" + companyId, UriKind.Relative)));
 
-            var renderer = new ContractRenderer(company, false);
-            APreprocessor.ConfigurePreprocessor(preprocessor, renderer.ReportDocument).Preprocess();
-            var fileName = _program.Resolve<IContractService>().SaveContract(renderer.RenderPDF(), contractState.ContractId, contractState.ContractDate, company);
+            contract.State.ContractPlace = "Praha";
+            policyHolder.State.FirstName = "Jan";
+            policyHolder.State.LastName = "Novák";
+            policyHolder.State.NationalityType = NationalityType.CzechRepublic;
+            policyHolder.State.PersonalId = "855512/1234";
+            policyHolder.State.Street = "Dlouhá";
+            policyHolder.State.HouseNumber = "12";
+            policyHolder.State.PhoneNumber = 420603123456;
+            policyHolder.UpdateProductState();
+            insuredPerson.State.DataState = DataState.PolicyHolderIsTheInsuredPerson;
+            insuredPerson.UpdateProductState();
+            beneficiary.State.DataState = DataState.PolicyHolderIsTheBeneficiary;
+            beneficiary.UpdateProductState();
+            _program.Resolve<IOtherDataElmeliaState>().GroundFloorMeters = 80;
+            _program.Resolve<IOtherDataElmeliaState>().HouseUnitNumber = 1;
+            _program.Resolve<IOtherDataCPPState>().TotalAreaMeters = 80;
+        }
+
+        /// <summary>The form's Save button; the contract's vault row once it has gone through.</summary>
+        private Vault.Contract Save()
+        {
+            _form.SaveContractCommand.Execute(null);
 
             NoErrors();
-            return fileName;
+            _regions.Verify(x => x.RequestNavigate("MainContentRegion", new Uri("NegotiatedContractsView", UriKind.Relative)));
+            return new VaultModel(ApplicationConstants.VaultConnectionString).Contracts.Single();
         }
 
         private void NoErrors()
         {
-            _program.Errors.Verify(x => x.Handle(It.IsAny<Exception>(), It.IsAny<string>(), It.IsAny<string>(), It.IsAny<bool>(), It.IsAny<bool>()), Times.Never);
+            // Reading the drive's serial number (WMI) for the number requests fails on Linux and is reported.
+            Assert.DoesNotContain(_program.Errors.Invocations, x => !(x.Arguments[0] is PlatformNotSupportedException));
         }
 
-        private static string PdfText(string path)
+        private static string PdfText(Vault.Contract row)
         {
-            return Encoding.ASCII.GetString(File.ReadAllBytes(path));
+            return Encoding.ASCII.GetString(File.ReadAllBytes(ApplicationConstants.ContractRepositoryDir + row.ContractFileName + ".pdf"));
         }
 
-        private static Vault.Contract VaultRow(string pdfFileName)
+        private void AssertSaved(Vault.Contract row, string parameter, int premium, Currency yearPremium, Currency payBack)
         {
-            var name = Path.GetFileNameWithoutExtension(pdfFileName);
-            return new VaultModel(ApplicationConstants.VaultConnectionString).Contracts.Single(x => x.ContractFileName == name);
-        }
-
-        private void AssertSaved(string fileName, string parameter, Currency premium, Currency yearPremium, Currency payBack)
-        {
-            var pdf = ApplicationConstants.ContractRepositoryDir + fileName;
-            Assert.StartsWith("%PDF", PdfText(pdf));
-            Assert.Contains("(" + parameter + " = " + premium.ConvertToInt() + ")", PdfText(pdf));
-
-            var row = VaultRow(fileName);
+            Assert.StartsWith("%PDF", PdfText(row));
+            Assert.Contains("(" + parameter + " = " + premium + ")", PdfText(row));
             Assert.False(row.IsCalculation);
             Assert.Equal("Novák", row.PH_LastName);
             Assert.Equal("855512/1234", row.PH_PersonalID);
@@ -176,66 +167,103 @@ namespace MisaDex.Tests.ContractualData
         [Fact]
         public void ElmeliaContractCarriesTheHouseholdPremium()
         {
-            QuoteHousehold(100000);
+            QuoteHousehold();
+            FillForm("Elmelia");
 
-            var fileName = RenderAndSave(Company.Elmelia, new ElmeliaPreprocessor());
+            var row = Save();
 
-            // 100 000 * risk 0.001 * bonus 0.9 = 90, less the overall discount of 20 %: the summaries' 72.
-            Assert.Equal(72m, (decimal)SheetState.YearPremiumElmelia);
-            AssertSaved(fileName, "S_nFinalYearPremium", SheetState.YearPremiumElmelia, SheetState.YearPremiumElmelia, SheetState.PayBackElmelia);
+            // 100 000 * risk 0.001 * bonus 0.9 = 90, less the overall discount of 20 %.
+            AssertSaved(row, "S_nFinalYearPremium", 72, SheetState.YearPremiumElmelia, SheetState.PayBackElmelia);
         }
 
         [Fact]
         public void CPPContractCarriesTheBuildingPremium()
         {
             QuoteCPPBuilding();
+            FillForm("CPP");
 
-            var fileName = RenderAndSave(Company.CPP, new CPPPreprocessor());
+            var row = Save();
 
             // (1 000 000 * (0.001 + 0.0005) + garage 100 000 * (0.002 + 0.001)) * building discount 0.9.
-            var building = _program.Resolve<IBuildingState>();
-            Assert.Equal(1620m, (decimal)building.YearPremiumCPP);
-            AssertSaved(fileName, "B_nFinalYearPremium", building.YearPremiumCPP, SheetState.YearPremiumCPP, SheetState.PayBackCPP);
-            Assert.Contains("(B_nYearPremiumOtherBuildings = 200)", PdfText(ApplicationConstants.ContractRepositoryDir + fileName));
+            AssertSaved(row, "B_nFinalYearPremium", 1620, SheetState.YearPremiumCPP, SheetState.PayBackCPP);
+            Assert.Contains("(B_nYearPremiumOtherBuildings = 200)", PdfText(row));
+        }
+
+        [Fact]
+        public void ForeignPolicyHolderWithoutPledgeIsSavedWithTheDateOfBirth()
+        {
+            QuoteCPPBuilding();
+            FillForm("CPP");
+            PolicyHolder.NationalityType = NationalityType.Foreigner;
+            PolicyHolder.PersonalId = null;
+            PolicyHolder.DateOfBirth = new DateTime(1980, 2, 3);
+            ((PolicyHolderControlVM)_tabs[1]).UpdateProductState();
+            ((InsuredPersonControlVM)_tabs[2]).UpdateProductState();
+            ((BeneficiaryControlVM)_tabs[3]).UpdateProductState();
+
+            var row = Save();
+
+            Assert.Null(row.PH_PersonalID);
+            Assert.Equal(new DateTime(1980, 2, 3), row.PH_DateOfBirth);
+            Assert.False(row.CO_Immobilisation);
+            Assert.StartsWith("%PDF", PdfText(row));
+        }
+
+        [Fact]
+        public void PledgeWithoutClientNumberIsRefusedOnTheContractTab()
+        {
+            QuoteCPPBuilding();
+            FillForm("CPP");
+            _program.Resolve<IContractState>().Immobilisation = true;
+            _program.Resolve<IContractState>().ImmobilisationBenefit = 1000000;
+
+            _form.SaveContractCommand.Execute(null);
+
+            _program.Dialogs.Verify(x => x.Show("Smlouvu se nepodařilo uložit.\n\nFormulář 'Smlouva' obsahuje chyby." + Environment.NewLine, "Uložení smlouvy", DialogButton.OK, DialogImage.Exclamation));
+            Assert.Equal(0, _form.SelectedIndexTab);
+            Assert.Empty(new VaultModel(ApplicationConstants.VaultConnectionString).Contracts);
         }
 
         [Fact]
         public void ContractPledgedToABankPrintsTheBankFormAndReopensWithTheBank()
         {
             QuoteCPPBuilding();
+            FillForm("CPP");
             var contractState = _program.Resolve<IContractState>();
             contractState.Immobilisation = true;
             contractState.ImmobilisationBank = ImmobilisationBank.KOMERCNI_BANKA_A_S;
+            contractState.ImmobilisationClientNumber = "123456";
+            contractState.ImmobilisationBenefit = 1000000;
 
-            var fileName = RenderAndSave(Company.CPP, new CPPPreprocessor());
+            var row = Save();
 
-            Assert.Contains("(Vinkulace - Komercni banka, a.s.)", PdfText(ApplicationConstants.ContractRepositoryDir + fileName));
-            // The saved row opened in the form again under the record id the summary sheet passes on; the module, whose
-            // view needs WPF, would register the form's aggregator.
+            Assert.Contains("(Vinkulace - Komercni banka, a.s.)", PdfText(row));
+            // The saved row opened in the form again under the record id the summary sheet passes on.
             _container.RegisterInstance<IEventAggregator>(ScopedEventAggregators.ContractualDataEventAggregator, new EventAggregator());
-            new DataFormVM(_container).OnNavigatedTo(new NavigationContext(new Uri("ContractualDataView?CompanyId=CPP&CalculationRecordId=" + VaultRow(fileName).Id, UriKind.Relative)));
+            new DataFormVM(_container).OnNavigatedTo(new NavigationContext(new Uri("ContractualDataView?CompanyId=CPP&CalculationRecordId=" + row.Id, UriKind.Relative)));
             Assert.Equal(ImmobilisationBank.KOMERCNI_BANKA_A_S, _program.Resolve<IContractState>().ImmobilisationBank);
-            Assert.Equal("Novák", _program.Resolve<IPolicyHolderState>().LastName);
+            Assert.Equal("Novák", PolicyHolder.LastName);
         }
 
         [Fact]
         public void DALNEVIOContractCarriesThePayBack()
         {
-            QuoteHousehold(100000);
+            QuoteHousehold();
+            FillForm("DALNEVIO");
 
-            var fileName = RenderAndSave(Company.DALNEVIO, new DALNEVIOPreprocessor());
+            var row = Save();
 
             // Basic 100 + flood 50 + vandalism 30 + water 50 + overvoltage 100 before the overall discount.
-            Assert.Contains("(H_nFinalYearPremium = 330)", PdfText(ApplicationConstants.ContractRepositoryDir + fileName));
-            AssertSaved(fileName, "S_nPayBack", SheetState.PayBackDALNEVIO, SheetState.YearPremiumDALNEVIO, SheetState.PayBackDALNEVIO);
+            Assert.Contains("(H_nFinalYearPremium = 330)", PdfText(row));
+            AssertSaved(row, "S_nPayBack", 149, SheetState.YearPremiumDALNEVIO, SheetState.PayBackDALNEVIO);
         }
 
         [Fact]
         public void PolicyHolderOfAContractSentToTheServerIsLookedUpByBirthNumber()
         {
-            QuoteHousehold(100000);
-            var fileName = RenderAndSave(Company.Elmelia, new ElmeliaPreprocessor());
-            Assert.True(_program.Resolve<IApplicationService>().SendContractToServer(Path.GetFileNameWithoutExtension(fileName)));
+            QuoteHousehold();
+            FillForm("Elmelia");
+            Assert.True(Save().IsOnServer);
 
             // The next visit of the form starts empty; its CIS3 button fills the policy holder in the background
             // and clears the shell's busy state when done.
@@ -252,12 +280,25 @@ namespace MisaDex.Tests.ContractualData
         }
 
         [Fact]
+        public void CalculationPassesTheFormAndAsksToBeSaved()
+        {
+            QuoteHousehold();
+            SheetState.IsCalculation = true;
+            FillForm("None");
+            _program.Dialogs.Setup(x => x.Show("Přejete si uložit kalkulaci smlouvy?", "Uložení kalkulace", DialogButton.YesNo, DialogImage.Question)).Returns(DialogResult.No);
+
+            _form.SaveContractCommand.Execute(null);
+
+            _program.Dialogs.Verify(x => x.Show("Přejete si uložit kalkulaci smlouvy?", "Uložení kalkulace", DialogButton.YesNo, DialogImage.Question));
+            Assert.Empty(new VaultModel(ApplicationConstants.VaultConnectionString).Contracts);
+        }
+
+        [Fact]
         public async Task CalculationSavesOnePdfPerInsurerAndOneRow()
         {
-            // 1 000 000, so that CPP's half-yearly pay-back is over its minimum and every insurer is insurable.
-            QuoteHousehold(1000000);
+            QuoteHousehold();
             SheetState.IsCalculation = true;
-            Assert.True(SheetState.IsElmeliaInsurable && SheetState.IsCPPInsurable && SheetState.IsDALNEVIOInsurable);
+            FillForm("None");
 
             // DataFormVM's own calculation routine, as its save command runs it behind the busy window.
             await (Task)typeof(DataFormVM).GetMethod("SaveContractCalculationAsync", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(_form, null);
@@ -266,12 +307,12 @@ namespace MisaDex.Tests.ContractualData
             var row = new VaultModel(ApplicationConstants.VaultConnectionString).Contracts.Single(x => x.IsCalculation);
             foreach (var (name, parameter, premium) in new[]
             {
-                (row.ContractFileNameElmelia, "S_nFinalYearPremium", SheetState.YearPremiumElmelia),
-                (row.ContractFileNameCPP, "S_nPayBack", SheetState.PayBackCPP),
-                (row.ContractFileNameDALNEVIO, "S_nPayBack", SheetState.PayBackDALNEVIO)
+                (row.ContractFileNameElmelia, "S_nFinalYearPremium", 72),
+                (row.ContractFileNameCPP, "S_nPayBack", 200),
+                (row.ContractFileNameDALNEVIO, "S_nPayBack", 149)
             })
             {
-                Assert.Contains("(" + parameter + " = " + premium.ConvertToInt() + ")", PdfText(ApplicationConstants.ContractCalculationRepositoryDir + name + ".pdf"));
+                Assert.Contains("(" + parameter + " = " + premium + ")", File.ReadAllText(ApplicationConstants.ContractCalculationRepositoryDir + name + ".pdf"));
             }
         }
     }

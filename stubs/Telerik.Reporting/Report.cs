@@ -1,4 +1,5 @@
-// Stand-in for Telerik Reporting (Telerik.Reporting): reports, report books and their parameters.
+// Stand-in for Telerik Reporting (Telerik.Reporting): reports with their data source, text boxes and parameters, and
+// report books.
 using System.Collections.Generic;
 using System.Linq;
 
@@ -25,9 +26,29 @@ namespace Telerik.Reporting
         public object Value { get; set; }
     }
 
+    // The object whose DataMember method gives the report's data; DataSource names its type ("Type, Assembly").
+    public class ObjectDataSource
+    {
+        public object DataSource { get; set; }
+
+        public string DataMember { get; set; }
+    }
+
+    // Value is a literal text or a report expression starting with '='.
+    public class TextBox
+    {
+        public string Name { get; set; }
+
+        public string Value { get; set; }
+    }
+
     public class Report : IReportDocument
     {
         public string Name { get; set; }
+
+        public ObjectDataSource DataSource { get; set; }
+
+        public List<TextBox> Items { get; } = new List<TextBox>();
 
         public List<ReportParameter> ReportParameters { get; } = new List<ReportParameter>();
 

@@ -1,4 +1,5 @@
-// Stand-in for Telerik Reporting (Telerik.Reporting.Processing): renders a PDF listing each report with its parameter values.
+// Stand-in for Telerik Reporting (Telerik.Reporting.Processing): not a renderer; it renders a PDF that lists each report
+// with the values of its text boxes and its parameters.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -23,7 +24,8 @@ namespace Telerik.Reporting.Processing
     {
         private const int LinesPerPage = 60;
 
-        // Each report starts a page: its name, then one "Name = value" line per parameter.
+        // Each report starts a page: its name, one "Name: value" line per text box, then one "Name = value" line per
+        // parameter.
         public RenderingResult RenderReport(string format, InstanceReportSource reportSource, Hashtable deviceInfo)
         {
             if (!string.Equals(format, "PDF", StringComparison.OrdinalIgnoreCase))
@@ -33,6 +35,8 @@ namespace Telerik.Reporting.Processing
             foreach (var report in reportSource.ReportDocument.Reports)
             {
                 var lines = new List<string> { report.Name };
+                var expression = new Expression(report);
+                lines.AddRange(report.Items.Select(x => string.Format(CultureInfo.InvariantCulture, "{0}: {1}", x.Name, expression.Evaluate(x.Value))));
                 lines.AddRange(report.ReportParameters.Select(x => x.Name + " = " + Convert.ToString(x.Value, CultureInfo.InvariantCulture)));
                 for (int i = 0; i < lines.Count; i += LinesPerPage)
                     pages.Add(lines.GetRange(i, Math.Min(LinesPerPage, lines.Count - i)));
@@ -73,7 +77,7 @@ namespace Telerik.Reporting.Processing
             return pdf.ToArray();
         }
 
-        // Diacritics are dropped (č -> c), other non-ASCII characters become '?', control characters spaces.
+        // Diacritics are dropped (č -> c), other non-ASCII characters become '?', control characters and white space spaces.
         private static string PdfText(string text)
         {
             var result = new StringBuilder();
@@ -83,7 +87,7 @@ namespace Telerik.Reporting.Processing
                     continue;
                 if (c == '\\' || c == '(' || c == ')')
                     result.Append('\\');
-                result.Append(c < ' ' ? ' ' : c < 128 ? c : '?');
+                result.Append(c < ' ' || char.IsWhiteSpace(c) ? ' ' : c < 128 ? c : '?');
             }
             return result.ToString();
         }

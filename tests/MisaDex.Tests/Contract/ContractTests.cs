@@ -31,7 +31,7 @@ using Sheet = MisaDex.Modules.Contract.SummarySheet;
 namespace MisaDex.Tests.ContractualData
 {
     /// <summary>
-    /// Contract data and the contract PDF (issues 7 and 13): the quote left as the quote screens leave it, the form
+    /// Contract data and the contract PDF (issues 7, 13 and 14): the quote left as the quote screens leave it, the form
     /// opened as the summary sheet opens it, filled and saved with its own Save command. GetContractID draws numbers
     /// from the server stand-in, hence the server's collection.
     /// </summary>
@@ -187,6 +187,11 @@ namespace MisaDex.Tests.ContractualData
             // (1 000 000 * (0.001 + 0.0005) + garage 100 000 * (0.002 + 0.001)) * building discount 0.9.
             AssertSaved(row, "B_nFinalYearPremium", 1620, SheetState.YearPremiumCPP, SheetState.PayBackCPP);
             Assert.Contains("(B_nYearPremiumOtherBuildings = 200)", PdfText(row));
+            // The contract's own data, through the template's data source and report functions.
+            Assert.Contains("(Cislo smlouvy: 00" + row.ContractID + ")", PdfText(row));
+            Assert.Contains("(Pojistnik - prijmeni: Novak)", PdfText(row));
+            Assert.Contains("(Pojistnik - rodne cislo / datum narozeni: 855512/1234)", PdfText(row));
+            Assert.Contains("(Pojistnik - PSC: 110 00)", PdfText(row));
         }
 
         [Fact]
@@ -206,7 +211,7 @@ namespace MisaDex.Tests.ContractualData
             Assert.Null(row.PH_PersonalID);
             Assert.Equal(new DateTime(1980, 2, 3), row.PH_DateOfBirth);
             Assert.False(row.CO_Immobilisation);
-            Assert.StartsWith("%PDF", PdfText(row));
+            Assert.Contains("(Pojistnik - rodne cislo / datum narozeni: 3. 2. 1980)", PdfText(row));
         }
 
         [Fact]

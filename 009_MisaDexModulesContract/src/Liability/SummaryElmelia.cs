@@ -1,6 +1,4 @@
-using System.Linq;
 using MisaDex.Infrastructure;
-using MisaDex.Infrastructure.Constants;
 using MisaDex.Infrastructure.Constants.Liability;
 using MisaDex.Infrastructure.Formulas;
 using MisaDex.Infrastructure.Interfaces;
@@ -12,49 +10,49 @@ using CommonServiceLocator;
 
 namespace MisaDex.Modules.Contract.Liability
 {
-    public class SummaryElmelia : SummaryLiability
+  public class SummaryElmelia : SummaryLiability
+  {
+    public SummaryElmelia()
+      : base("LI-AL") { }
+
+    public override void UpdateCache(CoefficientCacheWrapper cache, LiabilityLevel liabilityLevel, IContractPrerequisites prerequisites)
     {
-        public SummaryElmelia()
-            : base("LI-AL") { }
-
-        public override void UpdateCache(CoefficientCacheWrapper cache, LiabilityLevel liabilityLevel, IContractPrerequisites prerequisites)
-        {
-            cache["discount_liability"] = 1f;
-            SummaryUtils.UpdateDiscountsElmelia(cache, prerequisites);
-        }
-
-        public override void Update(LiabilityLevel liabilityLevel, IContractPrerequisites prerequisites)
-        {
-            var formulaService = ServiceLocator.Current.GetInstance<IFormulaService>();
-
-            Proxy.YearPremium = formulaService.Resolve<YearPremium>().Execute<Currency>(liabilityLevel);
-
-            // PayBack is derived from the premium just set, so this must run after the line above.
-            Proxy.PayBack = formulaService.Resolve<PayBack>().Execute<Currency>(Proxy.YearPremium);
-        }
-
-        public override Currency YearPremium
-        {
-            get;
-            set;
-        }
-
-        public override Currency PayBack
-        {
-            get;
-            set;
-        }
-
-        public override bool IsBusy
-        {
-            get;
-            set;
-        }
-
-        public override ISummary Proxy
-        {
-            get;
-            set;
-        }
+      cache["discount_liability"] = 1f;
+      SummaryUtils.UpdateDiscountsElmelia(cache, prerequisites);
     }
+
+    public override void Update(LiabilityLevel liabilityLevel, IContractPrerequisites prerequisites)
+    {
+      var formulaService = ServiceLocator.Current.GetInstance<IFormulaService>();
+
+      Proxy.YearPremium = formulaService.Resolve<YearPremium>().Execute<Currency>(liabilityLevel);
+
+      // PayBack is derived from the premium just set, so this must run after the line above.
+      Proxy.PayBack = formulaService.Resolve<PayBack>().Execute<Currency>(Proxy.YearPremium);
+    }
+
+    public override Currency YearPremium
+    {
+      get;
+      set;
+    }
+
+    public override Currency PayBack
+    {
+      get;
+      set;
+    }
+
+    public override bool IsBusy
+    {
+      get;
+      set;
+    }
+
+    public override ISummary Proxy
+    {
+      get;
+      set;
+    }
+  }
 }

@@ -72,12 +72,6 @@ namespace MisaDex.Tests.Calculation
         }
 
         [Fact]
-        public void DiscoverFindsAllFormulas()
-        {
-            Assert.Equal(46, _quote.Resolve<IFormulasDebugerService>().Formulas.Count);
-        }
-
-        [Fact]
         public void ElmeliaHousehold()
         {
             // 100 000 * risk 0.001 * bonus 0.9 * overall discount 0.8

@@ -1,4 +1,5 @@
 using System.ComponentModel;
+using MisaDex.Infrastructure.Constants.ContractualData;
 using MisaDex.Modules.ContractualData.State;
 using MisaDex.Resources.Text;
 using Xunit;
@@ -15,6 +16,7 @@ namespace MisaDex.Tests.ContractualData
                 ObjectValidator = new PolicyHolderStateValidator(),
                 FirstName = "Jan",
                 LastName = "Novák",
+                NationalityType = NationalityType.CzechRepublic,
                 PersonalId = "855512/1234",
                 Nationality = "CZE",
                 Street = "Dlouhá",
@@ -26,14 +28,17 @@ namespace MisaDex.Tests.ContractualData
         }
 
         [Fact]
-        public void WrongBirthNumberIsRefused()
+        public void BirthNumberAndNationalityAreAskedOfACzechCitizenOnly()
         {
             var state = FilledPolicyHolder();
-            Assert.True(state.Validate());
-            state.PersonalId = "855512/1235";
-
+            state.PersonalId = null;
+            state.Nationality = null;
             Assert.False(state.Validate());
-            Assert.Equal(StringResources.ERROR_POLICY_HOLDER_PRS_ID_VALIDATE, ((IDataErrorInfo)state)["PersonalId"]);
+            Assert.Equal(StringResources.ERROR_POLICY_HOLDER_PERSONAL_ID_REQUIRED, ((IDataErrorInfo)state)["PersonalId"]);
+
+            state.NationalityType = NationalityType.Foreigner;
+
+            Assert.True(state.Validate());
         }
 
         [Fact]

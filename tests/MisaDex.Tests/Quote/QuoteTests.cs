@@ -88,9 +88,9 @@ namespace MisaDex.Tests.Quote
             ContractVM vm = this.NewQuote();
             Assert.Equal(60200, vm.ContractPrerequisites.PostCode);
 
-            vm.ContractPrerequisites.Street = "Kounicova";
-            vm.ContractPrerequisites.HouseNumber = "10";
-            vm.ContractPrerequisites.Flooding = Flooding.Secured;
+            this.program.Type(() => vm.ContractPrerequisites.Street = "Kounicova");
+            this.program.Type(() => vm.ContractPrerequisites.HouseNumber = "10");
+            this.program.Type(() => vm.ContractPrerequisites.Flooding = Flooding.Secured);
 
             this.WaitFor(() => vm.ContractPrerequisites.CPPFloodZone == CPPFloodZone.TZ2 && !vm.IsEnabledElmeliaFloodZoneSelect && !vm.IsEnabledCPPFloodZoneSelect);
             Assert.Equal(ElmeliaFloodZone.TZ2, vm.ContractPrerequisites.ElmeliaFloodZone);
@@ -102,14 +102,11 @@ namespace MisaDex.Tests.Quote
             // The program's own error service: an Environment.Exit there would end this test host.
             var program = new TestBootstrapper().Start(recordErrors: false);
             var vm = new ContractVM(program.Resolve<IUnityContainer>());
-            var done = new ManualResetEventSlim();
-            program.Resolve<IEventAggregator>().GetEvent<ChangeShellContentBusyEvent>().Subscribe(x => { if (!x.IsBusy) done.Set(); });
             for (int i = 0; i < 500 && vm.IsBusy; i++)
                 Thread.Sleep(20);
 
-            vm.ContractPrerequisites.PostCode = 99999;
+            program.Type(() => vm.ContractPrerequisites.PostCode = 99999);
 
-            Assert.True(done.Wait(TimeSpan.FromSeconds(10)));
             program.Dialogs.Verify(x => x.ShowError(It.IsAny<string>(), "Chyba"), Times.Once);
             Assert.Equal("Brno", vm.ContractPrerequisites.City);
         }

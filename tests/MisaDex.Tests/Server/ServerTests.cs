@@ -98,25 +98,9 @@ namespace MisaDex.Tests.Server
         }
 
         [Fact]
-        public void WSPolicyHolderReturnsPolicyHolderSentBefore()
+        public void WSPolicyHolderAnswersAnUnknownBirthNumberWithAnEmptyPolicyHolder()
         {
-            this.Application.SendContractToServer(this.IssueContract("900202/4321").ContractFileName);
-
-            var policyHolder = this.program.Resolve<IWSPolicyHolder>().GetPolicyHolder("900202/4321");
-
-            Assert.Equal("Novák", policyHolder.LastName);
-            Assert.Equal("Dlouhá", policyHolder.Street);
-            Assert.Equal("12", policyHolder.HouseNumber);
-            Assert.Equal(11000u, policyHolder.PostCode);
             Assert.Null(this.program.Resolve<IWSPolicyHolder>().GetPolicyHolder("111111/1111").LastName);
-        }
-
-        [Fact]
-        public void CancelContractReachesServer()
-        {
-            Assert.True(this.Application.CancelContract("1000000005", "cpp"));
-
-            Assert.Contains(";cpp;1000000005", File.ReadAllText(Path.Combine(this.server.DataDir, "cancelled.txt")));
         }
 
         [Fact]

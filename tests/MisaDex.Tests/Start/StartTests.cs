@@ -90,6 +90,7 @@ namespace MisaDex.Tests.Start
 
             Assert.NotNull(program.Resolve<IFormulaService>().Resolve<MisaDex.Formulas.Home.CPP.YearPremium>());
             Assert.Contains(program.Resolve<IFormulasDebugerService>().Formulas, x => x.Id == "HO-CP-YP");
+            Assert.Equal(46, program.Resolve<IFormulasDebugerService>().Formulas.Count);
         }
 
         [Fact]
@@ -106,6 +107,7 @@ namespace MisaDex.Tests.Start
             program.Dialogs.Verify(x => x.Show("Smlouvu 'yesterday' nelze smazat.", "Mazání smlouvy", DialogButton.OK, DialogImage.Information));
             Assert.Equal(new[] { "today" }, new VaultModel(ApplicationConstants.VaultConnectionString).Contracts.Where(x => x.IsArchived).Select(x => x.ContractFileName).ToArray());
             Assert.DoesNotContain(";cpp;1" + Environment.NewLine, File.ReadAllText(Path.Combine(this.server.DataDir, "cancelled.txt")));
+            Assert.Contains(";cpp;2" + Environment.NewLine, File.ReadAllText(Path.Combine(this.server.DataDir, "cancelled.txt")));
         }
 
         [Fact]

@@ -1,6 +1,9 @@
+using System;
 using System.IO;
+using System.Threading;
 using CommonServiceLocator;
 using MisaDex.Infrastructure;
+using MisaDex.Infrastructure.Events.Contract;
 using MisaDex.Infrastructure.Constants;
 using MisaDex.Infrastructure.Interfaces;
 using MisaDex.Infrastructure.Services;
@@ -11,6 +14,7 @@ using Microsoft.Data.Sqlite;
 using Microsoft.Practices.Prism.Events;
 using Moq;
 using Unity;
+using Xunit;
 
 namespace MisaDex.Tests.Start
 {
@@ -43,32 +47,39 @@ namespace MisaDex.Tests.Start
         }
 
         /// <summary>
-        /// Started, the formulas discovered and one quote as the quote screen registers it: Praha, inhabited house,
-        /// deductible 1 000, half-yearly payment, flood zone 1 for both insurers.
+        /// Started, the formulas discovered and one quote built by the quote screen's view model, then set on its
+        /// prerequisites as an agent sets them: Praha, inhabited house, deductible 1 000, half-yearly payment and,
+        /// once the post code's flood-zone lookup at the server stand-in is done, flood zone 1 for both insurers.
         /// </summary>
         public TestBootstrapper StartQuote()
         {
             this.Start();
             this.Resolve<IFormulaService>().Discover();
-            this.Container.RegisterInstance<IContractPrerequisites>(new ContractPrerequisites
-            {
-                PostCode = 11000,
-                Inhabitancy = Inhabitancy.Investor,
-                Deductible = 1000,
-                Maturity = Maturity.SixMonths,
-                Flooding = Flooding.WithoutFlooding,
-                ObjectType = MisaDex.Infrastructure.Constants.Building.ObjectType.House,
-                Bonus = Bonus.None,
-                Location = Location.LargeTerraceHouse,
-                ElmeliaFloodZone = ElmeliaFloodZone.TZ1,
-                CPPFloodZone = CPPFloodZone.TZ1
-            });
-            this.Container.RegisterInstance<IEventAggregator>(ScopedEventAggregators.ContractViewEventAggregator, new EventAggregator());
-            this.Container.RegisterInstance<IHomeState>(ProductStateFactory.Create<Modules.Contract.Home.HomeState>() as IHomeState);
-            this.Container.RegisterInstance<IBuildingState>(ProductStateFactory.Create<Modules.Contract.Building.BuildingState>() as IBuildingState);
-            this.Container.RegisterInstance<ILiabilityState>(ProductStateFactory.Create<Modules.Contract.Liability.LiabilityState>() as ILiabilityState);
-            this.Container.RegisterInstance<ISummarySheetState>(ProductStateFactory.Create<Modules.Contract.SummarySheet.SummarySheetState>() as ISummarySheetState);
+            var quote = new ContractVM(this.Container);
+            for (int i = 0; i < 500 && quote.IsBusy; i++)
+                Thread.Sleep(20);
+            var prerequisites = this.Resolve<IContractPrerequisites>();
+            this.Type(() => prerequisites.PostCode = 11000);
+            prerequisites.Inhabitancy = Inhabitancy.Investor;
+            prerequisites.Deductible = 1000;
+            prerequisites.Maturity = Maturity.SixMonths;
+            prerequisites.ObjectType = MisaDex.Infrastructure.Constants.Building.ObjectType.House;
+            prerequisites.Location = Location.LargeTerraceHouse;
+            prerequisites.ElmeliaFloodZone = ElmeliaFloodZone.TZ1;
+            prerequisites.CPPFloodZone = CPPFloodZone.TZ1;
             return this;
+        }
+
+        /// <summary>
+        /// A field of the quote's address typed as an agent types it: this returns once the flood-zone lookup that
+        /// the change starts has written the zones.
+        /// </summary>
+        public void Type(Action change)
+        {
+            var written = new ManualResetEventSlim();
+            this.Container.Resolve<IEventAggregator>(ScopedEventAggregators.ContractViewEventAggregator).GetEvent<ContractPrerequisitesChangedEvent>().Subscribe(x => written.Set());
+            change();
+            Assert.True(written.Wait(TimeSpan.FromSeconds(10)));
         }
 
         public T Resolve<T>()

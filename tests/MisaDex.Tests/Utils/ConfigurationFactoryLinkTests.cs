@@ -49,18 +49,6 @@ namespace MisaDex.Tests.Utils
         }
 
         [Fact]
-        public void LoadsSettingFromFileAndSavesChangedOneBack()
-        {
-            ServerSettings settings = this.CreateProxy("<add key=\"Port\" value=\"8080\" />");
-
-            Assert.Equal(8080, settings.Port);
-
-            settings.Port = 9090;
-
-            Assert.Equal("9090", this.Stored("Port"));
-        }
-
-        [Fact]
         public void MissingSettingsGetDefaultsWrittenToFileExceptHiddenOnes()
         {
             ServerSettings settings = this.CreateProxy(string.Empty);

@@ -29,12 +29,12 @@ namespace Telerik.Reporting
     // The object whose DataMember method gives the report's data; DataSource names its type ("Type, Assembly").
     public class ObjectDataSource
     {
-        public object DataSource { get; set; }
+        public string DataSource { get; set; }
 
         public string DataMember { get; set; }
     }
 
-    // Value is a literal text or a report expression starting with '='.
+    // Value is a report expression starting with '='.
     public class TextBox
     {
         public string Name { get; set; }

@@ -1,7 +1,6 @@
 // Stand-in for Telerik Reporting (Telerik.Reporting.Processing): evaluates a text box's report expression.
 using System;
 using System.Collections.Generic;
-using System.Globalization;
 using System.Linq;
 using System.Reflection;
 using Telerik.Reporting.Expressions;
@@ -9,8 +8,8 @@ using Telerik.Reporting.Expressions;
 namespace Telerik.Reporting.Processing
 {
     // "=" followed by a term: a field of the data source's data (Fields.PolicyHolder.LastName), a parameter
-    // (Parameters.CompanyName.Value), a literal ('text', 12, True) or the call of a [Function] method of the data
-    // source's assembly with terms as arguments (PostCodeToStr(Fields.PolicyHolder.PostCode)). Other values are text.
+    // (Parameters.CompanyName.Value), a literal ('text', True) or the call of a [Function] method of the data source's
+    // assembly with terms as arguments (PostCodeToStr(Fields.PolicyHolder.PostCode)).
     internal class Expression
     {
         private readonly Report _report;
@@ -22,7 +21,7 @@ namespace Telerik.Reporting.Processing
         public Expression(Report report)
         {
             _report = report;
-            var source = Activator.CreateInstance(Type.GetType((string)report.DataSource.DataSource, true));
+            var source = Activator.CreateInstance(Type.GetType(report.DataSource.DataSource, true));
             _data = source.GetType().GetMethod(report.DataSource.DataMember).Invoke(source, null);
             _functions = source.GetType().Assembly.GetTypes()
                 .SelectMany(x => x.GetMethods(BindingFlags.Public | BindingFlags.Static))
@@ -32,9 +31,6 @@ namespace Telerik.Reporting.Processing
 
         public object Evaluate(string value)
         {
-            if (value == null || !value.StartsWith("="))
-                return value;
-
             _text = value;
             _position = 1;
             var result = this.Term();
@@ -75,9 +71,7 @@ namespace Telerik.Reporting.Processing
                 return word.Split('.').Skip(1).Aggregate(_data, (x, name) => x == null ? null : x.GetType().GetProperty(name).GetValue(x, null));
             if (word.StartsWith("Parameters.") && word.EndsWith(".Value"))
                 return _report.ReportParameters.Single(x => x.Name == word.Split('.')[1]).Value;
-            if (word == "True" || word == "False")
-                return word == "True";
-            return int.Parse(word, CultureInfo.InvariantCulture);
+            return bool.Parse(word);
         }
 
         // Skips white space; the next character, or '\0' at the end.

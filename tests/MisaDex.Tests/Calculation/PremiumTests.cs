@@ -6,7 +6,6 @@ using MisaDex.Infrastructure;
 using MisaDex.Infrastructure.Constants;
 using MisaDex.Infrastructure.Constants.Liability;
 using MisaDex.Infrastructure.Interfaces;
-using MisaDex.Infrastructure.Services;
 using MisaDex.Modules.Contract;
 using MisaDex.Modules.Contract.Abstract;
 using MisaDex.Modules.Contract.Interfaces;

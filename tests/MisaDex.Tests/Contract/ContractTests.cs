@@ -7,7 +7,6 @@ using System.Text;
 using System.Threading;
 using System.Threading.Tasks;
 using MisaDex.Infrastructure;
-using MisaDex.Infrastructure.CoefficientArithmetic;
 using MisaDex.Infrastructure.Constants;
 using MisaDex.Infrastructure.Constants.ContractualData;
 using MisaDex.Infrastructure.Events;

@@ -28,9 +28,9 @@ namespace MisaDex.Tests.Utils
     {
         private readonly string file = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".config");
 
-        private ServerSettings CreateProxy(string appSettings)
+        private ServerSettings CreateProxy()
         {
-            File.WriteAllText(this.file, "<?xml version=\"1.0\" encoding=\"utf-8\"?><configuration><appSettings>" + appSettings + "</appSettings></configuration>");
+            File.WriteAllText(this.file, "<?xml version=\"1.0\" encoding=\"utf-8\"?><configuration><appSettings></appSettings></configuration>");
             utProxyFactory factory = new utProxyFactory(new ServerSettings());
             factory.AttachLink(new utConfigurationFactoryLink(this.file));
             return (ServerSettings)factory.GetProxy();
@@ -51,7 +51,7 @@ namespace MisaDex.Tests.Utils
         [Fact]
         public void MissingSettingsGetDefaultsWrittenToFileExceptHiddenOnes()
         {
-            ServerSettings settings = this.CreateProxy(string.Empty);
+            ServerSettings settings = this.CreateProxy();
 
             Assert.Equal("localhost", settings.Host);
             Assert.Equal(25, settings.Port);

@@ -39,8 +39,11 @@ namespace Melririx.Utils.Async
     {
       Work = action;
 
-      // Each launch shares the one token source, so after Cancel every later launch starts already
-      // cancelled.
+      // A token source that was cancelled is replaced, so a launch after Cancel starts uncancelled.
+      if (_cancelation.IsCancellationRequested)
+      {
+        _cancelation = new System.Threading.CancellationTokenSource();
+      }
       _underlyingTask = new Task(Work, _cancelation.Token, Options);
 
       // The continuation runs whether the work completed, faulted or was cancelled, so the
@@ -70,6 +73,10 @@ namespace Melririx.Utils.Async
     {
       Work = action;
 
+      if (_cancelation.IsCancellationRequested)
+      {
+        _cancelation = new System.Threading.CancellationTokenSource();
+      }
       _underlyingTask = new Task(Work, state, _cancelation.Token, Options);
 
       _underlyingTask.ContinueWith(task =>

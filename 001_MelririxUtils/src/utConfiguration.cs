@@ -40,12 +40,12 @@ namespace Melririx.Utils
       {
         if (cfg.AppSettings.Settings[property.Name] != null)
         {
-          // A null property value throws here, since ToString is called on it.
-          cfg.AppSettings.Settings[property.Name].Value = property.GetValue(this, null).ToString();
+          // A null property value is stored as an empty string.
+          cfg.AppSettings.Settings[property.Name].Value = Convert.ToString(property.GetValue(this, null));
         }
         else
         {
-          cfg.AppSettings.Settings.Add(new KeyValueConfigurationElement(property.Name, property.GetValue(this, null).ToString()));
+          cfg.AppSettings.Settings.Add(new KeyValueConfigurationElement(property.Name, Convert.ToString(property.GetValue(this, null))));
         }
       }
       try

@@ -251,7 +251,7 @@ namespace Melririx.Utils
                 throw new InvalidOperationException("Attribute is not specified!");
             }
 
-            return (_TyAttr)Convert.ChangeType(attribute, typeof(_TyAttr));
+            return (_TyAttr)attribute;
         }
 
         /// <summary>
@@ -290,7 +290,7 @@ namespace Melririx.Utils
                 throw new InvalidOperationException("Attribute is not specified!");
             }
 
-            return (_TyAttr)Convert.ChangeType(attribute, typeof(_TyAttr));
+            return (_TyAttr)attribute;
         }
 
         /// <summary>

@@ -30,12 +30,12 @@ namespace Melririx.Utils.Aop.Configuration
 
             if (configuration.AppSettings.Settings[propertyName] != null)
             {
-                // A null value makes args[0].ToString() throw after the setter has already run.
-                configuration.AppSettings.Settings[propertyName].Value = args[0].ToString();
+                // A null value is written as an empty string.
+                configuration.AppSettings.Settings[propertyName].Value = System.Convert.ToString(args[0]);
             }
             else
             {
-                configuration.AppSettings.Settings.Add(new KeyValueConfigurationElement(propertyName, args[0].ToString()));
+                configuration.AppSettings.Settings.Add(new KeyValueConfigurationElement(propertyName, System.Convert.ToString(args[0])));
             }
 
             // The whole file is saved on every setter call.

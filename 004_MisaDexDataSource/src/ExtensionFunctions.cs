@@ -486,6 +486,8 @@ namespace MisaDex.DataSource
       // A tady následuje vlastní rutina programu
       int n = CurrencyExtension.ConvertToInt(value);
       string cislo = n.ToString();
+      if (n < 0 || n >= 1000000)
+        return cislo;
 
       for (int i = 0; i <= cislo.Length - 1; i++)
       {

@@ -29,14 +29,11 @@ namespace MisaDex.Infrastructure.Async
             UnderlyingTask = task;
             Completed = completed;
             Faulted = faulted;
-            // A task already finished at this point is never watched, so neither callback runs and
-            // no change notification is raised for it.
-            if (!task.IsCompleted)
-            {
-                // Not awaited. When constructed on the UI thread, the code after the await resumes
-                // there, so the callbacks run on that thread.
-                this.WatchAsync(task);
-            }
+            // Not awaited. When constructed on the UI thread, the code after the await resumes
+            // there, so the callbacks run on that thread. A task already finished is handled at
+            // once, so its callback runs and its change notification is raised before the
+            // constructor returns.
+            this.WatchAsync(task);
         }
 
         // async void is bad and should generally be avoided.

@@ -328,27 +328,32 @@ namespace MisaDex.Modules.Contract
             _bSuppressContractPrerequisitesUpdate = true;
 
             IContractPrerequisites      contractPrerequisites   = ServiceLocator.Current.GetInstance<IContractPrerequisites>();
-            // Saved post codes may contain whitespace, for example "110 00" becomes 11000. Any
-            // other non-digit makes int.Parse throw, and the caller's catch reports it.
-            contractPrerequisites.PostCode                      = int.Parse(Regex.Replace(contract.P_PostCode, @"\s+", ""));
-            contractPrerequisites.City                          = contract.P_City;
-            contractPrerequisites.Street                        = contract.P_Street;
-            contractPrerequisites.HouseNumber                   = contract.P_HouseNumber;
-            // These Internal_ fields are read with .Value, so a null throws
-            // InvalidOperationException, which the caller reports. Deductible, surface, security
-            // level and liability level fall back to defaults instead.
-            contractPrerequisites.Inhabitancy                   = (Inhabitancy)contract.Internal_P_Inhabitancy.Value;
-            // A contract without a deductible gets the first deductible from the tariff list.
-            contractPrerequisites.Deductible                    = (Currency)(contract.P_Deductible.HasValue ? contract.P_Deductible.GetValueOrDefault() : (decimal)Deductibles.First().Key);
-            contractPrerequisites.Maturity                      = (Maturity)contract.Internal_P_Maturity.Value;
-            contractPrerequisites.Flooding                      = (Flooding)contract.Internal_P_Flooding.Value;
-            contractPrerequisites.ObjectType                    = (ObjectType)contract.Internal_P_ObjectType.Value;
-            contractPrerequisites.Bonus                         = (Bonus)contract.Internal_P_Bonus.Value;
-            contractPrerequisites.Location                      = (MisaDex.Infrastructure.Constants.Location)contract.Internal_P_Location.Value;
-            // A missing surface is stored as 0.
-            contractPrerequisites.SurfaceInMeters               = (uint)(contract.P_SurfaceInMeters.HasValue ? contract.P_SurfaceInMeters.GetValueOrDefault() : 0);
-
-            _bSuppressContractPrerequisitesUpdate               = false;
+            try
+            {
+                // Saved post codes may contain whitespace, for example "110 00" becomes 11000. Any
+                // other non-digit makes int.Parse throw, and the caller's catch reports it.
+                contractPrerequisites.PostCode                      = int.Parse(Regex.Replace(contract.P_PostCode, @"\s+", ""));
+                contractPrerequisites.City                          = contract.P_City;
+                contractPrerequisites.Street                        = contract.P_Street;
+                contractPrerequisites.HouseNumber                   = contract.P_HouseNumber;
+                // These Internal_ fields are read with .Value, so a null throws
+                // InvalidOperationException, which the caller reports. Deductible, surface, security
+                // level and liability level fall back to defaults instead.
+                contractPrerequisites.Inhabitancy                   = (Inhabitancy)contract.Internal_P_Inhabitancy.Value;
+                // A contract without a deductible gets the first deductible from the tariff list.
+                contractPrerequisites.Deductible                    = (Currency)(contract.P_Deductible.HasValue ? contract.P_Deductible.GetValueOrDefault() : (decimal)Deductibles.First().Key);
+                contractPrerequisites.Maturity                      = (Maturity)contract.Internal_P_Maturity.Value;
+                contractPrerequisites.Flooding                      = (Flooding)contract.Internal_P_Flooding.Value;
+                contractPrerequisites.ObjectType                    = (ObjectType)contract.Internal_P_ObjectType.Value;
+                contractPrerequisites.Bonus                         = (Bonus)contract.Internal_P_Bonus.Value;
+                contractPrerequisites.Location                      = (MisaDex.Infrastructure.Constants.Location)contract.Internal_P_Location.Value;
+                // A missing surface is stored as 0.
+                contractPrerequisites.SurfaceInMeters               = (uint)(contract.P_SurfaceInMeters.HasValue ? contract.P_SurfaceInMeters.GetValueOrDefault() : 0);
+            }
+            finally
+            {
+                _bSuppressContractPrerequisitesUpdate           = false;
+            }
 
             // The lookup needs both street and house number. Without them, the zones and selector
             // states stay as they were. The lookup runs in the background while the states below

@@ -31,6 +31,8 @@ namespace MisaDex.Modules.Contract.Home.Converters
                 if ( f >= 0f && f <= 1f )
                 {
                     Currency SumInsured = values[1] as Currency;
+                    if (null == SumInsured)
+                        return "-";
                     Currency changedLimit = SumInsured * (Currency) f;
                     return changedLimit.ToString();
                 }

@@ -53,9 +53,10 @@ namespace MisaDex.Modules.Contract
                 }
             }
             // This runs even when the cache update failed.
+            object result = null;
             try
             {
-                invocation.Proceed();
+                result = invocation.Proceed();
             }
             catch (Exception e)
             {
@@ -63,8 +64,8 @@ namespace MisaDex.Modules.Contract
                 eh.Handle(e, null, "Summary update failed.", false, false);
             }      
 
-            // Always null, so any return value of the intercepted method is discarded.
-            return null;
+            // The intercepted method's return value, or null when it failed.
+            return result;
         }
     }
 }

@@ -164,6 +164,7 @@ namespace MisaDex.Modules.ContractualData.ControlsVM
                 State.NationalityType = NationalityType.CzechRepublic;
                 State.DateOfBirth = DateTime.MinValue;
                 State.PersonalId = null;
+                State.Nationality = null;
                 State.Street = null;
                 State.HouseNumber = null;
                 State.City = null;

@@ -84,9 +84,9 @@ namespace MisaDex.Modules.ContractualData.ControlsVM
             // Nationality is "CZE" only for CzechRepublic and is null for every other type.
             State.Nationality = State.NationalityType != NationalityType.CzechRepublic ? State.Nationality = null : State.Nationality = "CZE";
             
-            // A separate postal address is not kept; it is cleared so only the home address
-            // applies.
-            if (!State.IsSameAsPolicyHolder)
+            // When the postal address is marked the same as the home address, the postal fields
+            // are cleared so only the home address applies.
+            if (State.IsSameAsPolicyHolder)
             {
                 State.PostalStreet = null;
                 State.PostalHouseNumber = null;

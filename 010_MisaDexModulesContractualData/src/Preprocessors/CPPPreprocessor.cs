@@ -118,7 +118,9 @@ namespace MisaDex.Modules.ContractualData.Preprocessors
             LogInfo(String.Format("Building-VandalismCoefficient-MainBuilding = {0}", fVandalismCoefficientMain));
             LogInfo(String.Format("Building-VandalismDiscount-MainBuilding = {0}", fVandalismDiscountMain));
             LogInfo(String.Format("Building-VandalismCoefficient-OtherBuildings = {0}", fVandalismCoefficientOther));
-            Currency cyMainBuildingSumInsured = Data.Building.MainStructure.CoefficientMultiply(fVandalismDiscountMain);
+            Currency cyMainBuildingSumInsured = Data.Building.MainStructure != null
+                ? Data.Building.MainStructure.CoefficientMultiply(fVandalismDiscountMain)
+                : Currency.Zero;
             SetParameter("B_nMainStructureSumInsured", cyMainBuildingSumInsured.ConvertToInt());
             SetParameter("B_VandalismTarrifMainBuilding", (fVandalismCoefficientMain*1000).ToString());
             SetParameter("B_VandalismTarrifOtherBuildings", (fVandalismCoefficientOther*1000).ToString());
@@ -126,7 +128,9 @@ namespace MisaDex.Modules.ContractualData.Preprocessors
                 cyMainBuildingSumInsured.CoefficientMultiply(fVandalismCoefficientMain);
             SetParameter("B_nVandalsimYearPremiumMainBuilding", cyMainBuildingYearVandalismPremium.ConvertToInt());
             Currency cyOtherBuildingsYearVandalismPremium =
-                Data.Building.OtherStructures.CoefficientMultiply(fVandalismCoefficientOther);
+                Data.Building.OtherStructures != null
+                    ? Data.Building.OtherStructures.CoefficientMultiply(fVandalismCoefficientOther)
+                    : Currency.Zero;
             SetParameter("B_nVandalsimYearPremiumOtherBuildings", cyOtherBuildingsYearVandalismPremium.ConvertToInt());
 
             float fDeductibleCoefficient = (float) Cache["BU-CP", "deductible"];

@@ -280,10 +280,18 @@ namespace MisaDex.Modules.ContractualData.Preprocessors
         {
             if ((decimal) cySumInsured != 0m)
             {
-                // Add throws ArgumentException if a name is already present. This happens when
-                // OtherName1 and OtherName2 are equal, or match a fixed name. It throws
-                // ArgumentNullException when the name is null.
-                dictionary.Add(otherStructureName, cySumInsured);
+                // A name that is already present has its sum added to the existing entry. This
+                // happens when OtherName1 and OtherName2 are equal, or match a fixed name. A
+                // missing name is listed as an empty name.
+                var key = otherStructureName ?? string.Empty;
+                if (dictionary.ContainsKey(key))
+                {
+                    dictionary[key] = dictionary[key] + cySumInsured;
+                }
+                else
+                {
+                    dictionary.Add(key, cySumInsured);
+                }
             }
         }
 

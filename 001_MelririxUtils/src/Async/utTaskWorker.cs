@@ -27,6 +27,11 @@ namespace Melririx.Utils.Async
 
     public void Launch(Action action)
     {
+      // A token source that was cancelled is replaced, so a launch after Cancel starts uncancelled.
+      if (_cancelation.IsCancellationRequested)
+      {
+        _cancelation = new System.Threading.CancellationTokenSource();
+      }
       _underlyingTask = new Task(action, _cancelation.Token);
 
       // RunCompleted is read at launch time; setting it afterwards has no effect on that launch.
@@ -40,7 +45,10 @@ namespace Melririx.Utils.Async
 
     public void Launch(Action<object> action, object state)
     {
-      // Cancellation is shared across launches, so one Cancel affects all later ones.
+      if (_cancelation.IsCancellationRequested)
+      {
+        _cancelation = new System.Threading.CancellationTokenSource();
+      }
       _underlyingTask = new Task(action, state, _cancelation.Token);
 
       if (RunCompleted != null)

@@ -11,14 +11,14 @@ namespace MisaDex.Modules.ContractualData.Processing
 
         /// <summary>
         /// Exceptions from the intercepted call go to the error service with the target's type name
-        /// and are not rethrown. Always returns null, so any return value of the intercepted method
-        /// never reaches the caller.
+        /// and are not rethrown. Returns the intercepted method's return value, or null when it failed.
         /// </summary>
         public object Invoke(IMethodInvocation invocation)
         {
+            object result = null;
             try
             {
-                invocation.Proceed();
+                result = invocation.Proceed();
             }
             catch (Exception exc)
             {
@@ -27,7 +27,7 @@ namespace MisaDex.Modules.ContractualData.Processing
                     String.Format("Source preprocessor: '{0}'", invocation.Target.GetType().Name),
                     true, false);
             }
-            return null;
+            return result;
         }
 
         #endregion

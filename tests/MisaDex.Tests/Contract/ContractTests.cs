@@ -263,6 +263,38 @@ namespace MisaDex.Tests.ContractualData
         }
 
         [Fact]
+        public void DALNEVIOContractListsTwoOtherStructuresOfOneNameAsOne()
+        {
+            var building = _program.Resolve<IBuildingState>();
+            building.MainStructure = 1000000;
+            building.OtherName1 = building.OtherName2 = "Kůlna";
+            building.Other1 = building.Other2 = 50000;
+            building.OtherStructures = 100000;
+            SummaryFactory.Create<SummaryBuilding, Building.SummaryDALNEVIO>().Update(1100000, building, Prerequisites);
+            SheetState.IsBuildingInsuredDALNEVIO = SheetState.IsDALNEVIOInsurable = true;
+            SheetState.YearPremiumDALNEVIO = SheetState.YearPremiumAfterDiscountDALNEVIO = 1062;
+            SheetState.PayBackDALNEVIO = 531;
+            FillForm("DALNEVIO");
+
+            var row = Save();
+
+            Assert.Contains("(B_OtherName1 = Kulna)", PdfText(row));
+            Assert.Contains("(B_OtherSumInsured1 = 100000)", PdfText(row));
+        }
+
+        [Fact]
+        public void SeparateCorrespondenceAddressIsSaved()
+        {
+            QuoteHousehold();
+            FillForm("Elmelia");
+            PolicyHolder.IsSameAsPolicyHolder = false;
+            PolicyHolder.PostalStreet = "Krátká";
+            ((PolicyHolderControlVM)_tabs[1]).UpdateProductState();
+
+            Assert.Equal("Krátká", Save().PH_PostalStreet);
+        }
+
+        [Fact]
         public void PolicyHolderOfAContractSentToTheServerIsLookedUpByBirthNumber()
         {
             QuoteHousehold();

@@ -23,5 +23,15 @@ namespace MisaDex.Tests.Utils
             Assert.True(faulted.Wait(TimeSpan.FromSeconds(5)));
             Assert.Equal(new[] { "IsFaulted", "Exception" }, raised);
         }
+
+        [Fact]
+        public void FinishedTaskCallsCompletedBeforeTheConstructorReturns()
+        {
+            bool completed = false;
+
+            new NotifyTaskCompletition(Task.CompletedTask, t => completed = true);
+
+            Assert.True(completed);
+        }
     }
 }

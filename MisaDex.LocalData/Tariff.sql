@@ -79,7 +79,7 @@ INSERT INTO "CompanyData" ("Id", "CompanyName", "Address", "IdentificationNumber
 INSERT INTO "CompanyData" ("Id", "CompanyName", "Address", "IdentificationNumber", "Contact", "BusinessRegister", "Section", "Insertion") VALUES (2, 'CPP pojišťovna, a.s.', 'Náměstí 2, 110 00 Praha 1', '00000002', 'tel. 800 100 002', 'Městský soud v Praze', 'B', '1002');
 INSERT INTO "CompanyData" ("Id", "CompanyName", "Address", "IdentificationNumber", "Contact", "BusinessRegister", "Section", "Insertion") VALUES (3, 'DALNEVIO pojišťovna, a.s.', 'Náměstí 3, 110 00 Praha 1', '00000003', 'tel. 800 100 003', 'Městský soud v Praze', 'B', '1003');
 
--- ===== Premium calculation (issue 5): one row per key the summaries look up. =====
+-- ===== Premium calculation: one row per key the summaries look up. =====
 -- Coefficients are round so that tests work the premiums out by hand. Enum numbers: Inhabitancy 0 Investor,
 -- 1 No; Maturity 0 OneYear, 1 SixMonths, 2 ThreeMonths, 3 ZeroMaturity; Flooding 0..4; ObjectType 0 House,
 -- 1 Apartment, 2 Other; CPP zones 0 contraindicated, 1..3 (4 = flood-excluded area); Discount 1..6; levels 1, 2.

@@ -30,7 +30,7 @@ using Sheet = MisaDex.Modules.Contract.SummarySheet;
 namespace MisaDex.Tests.ContractualData
 {
     /// <summary>
-    /// Contract data and the contract PDF (issues 7, 13 and 14): the quote left as the quote screens leave it, the form
+    /// Contract data and the contract PDF: the quote left as the quote screens leave it, the form
     /// opened as the summary sheet opens it, filled and saved with its own Save command. GetContractID draws numbers
     /// from the server stand-in, hence the server's collection.
     /// </summary>

@@ -20,7 +20,7 @@ using Xunit;
 namespace MisaDex.Tests.Quote
 {
     /// <summary>
-    /// The quote's view models (issue 6) in the program's container, over the tariff database, the vault and the
+    /// The quote's view models in the program's container, over the tariff database, the vault and the
     /// flood-zone service of the server stand-in (FloodZones.txt: 60200 is zone 2 for both insurers).
     /// </summary>
     [Collection("ObcanVIPServer")]

@@ -15,7 +15,7 @@ using Xunit;
 
 namespace MisaDex.Tests.Server
 {
-    /// <summary>The jobs that talk to the company's server (issue 9), against the stand-in.</summary>
+    /// <summary>The jobs that talk to the company's server, against the stand-in.</summary>
     [Collection("ObcanVIPServer")]
     public class ServerTests
     {

@@ -18,7 +18,7 @@ using Xunit;
 
 namespace MisaDex.Tests.Start
 {
-    /// <summary>The start (issue 8); ArchiveContract checks the date against the server stand-in.</summary>
+    /// <summary>The start; ArchiveContract checks the date against the server stand-in.</summary>
     [Collection("ObcanVIPServer")]
     public class StartTests
     {

@@ -118,7 +118,7 @@ namespace Melririx.Utils
             // ToArray takes a snapshot before the loop; a null exclude throws here.
             foreach (var item in values.Cast<T>().Except(exclude).ToArray())
             {
-                pairs.Add(new KeyValuePair<T, string>((T)item, EnumDescription(item as Enum)));
+                pairs.Add(new KeyValuePair<T, string>(item, EnumDescription(item as Enum)));
             }
             
             return pairs;
@@ -243,7 +243,7 @@ namespace Melririx.Utils
             }
 
             Attribute[] attributes = methodInfo.GetCustomAttributes(typeof(_TyAttr), inherit) as Attribute[];
-            Attribute attribute = attributes.FirstOrDefault() as Attribute;
+            Attribute attribute = attributes.FirstOrDefault();
 
             // Throws instead of returning null when the method carries no such attribute.
             if (attribute == null || !(attribute is _TyAttr))
@@ -283,7 +283,7 @@ namespace Melririx.Utils
             }
 
             Attribute[] attributes = methodInfo.GetCustomAttributes(typeof(_TyAttr), inherit) as Attribute[];
-            Attribute attribute = attributes.FirstOrDefault() as Attribute;
+            Attribute attribute = attributes.FirstOrDefault();
 
             if (attribute == null || !(attribute is _TyAttr))
             {

@@ -243,26 +243,25 @@ namespace MisaDex.DataSource
     [Function(Category = "MisaDex", Namespace = "", IsVisible = true, Description = "Součet dvou hodnot typu Currency.")]
     public static Currency Add(Currency x, Currency y)
     {
-      // The cast turns the operator result back into Currency for the report.
-      return (Currency)(x + y);
+      return x + y;
     }
 
     [Function(Category = "MisaDex", Namespace = "", IsVisible = true, Description = "Rozdíl dvou hodnot typu Currency.")]
     public static Currency Sub(Currency x, Currency y)
     {
-      return (Currency)(x - y);
+      return x - y;
     }
 
     [Function(Category = "MisaDex", Namespace = "", IsVisible = true, Description = "Součin dvou hodnot typu Currency.")]
     public static Currency Mul(Currency x, Currency y)
     {
-      return (Currency)(x * y);
+      return x * y;
     }
 
     [Function(Category = "MisaDex", Namespace = "", IsVisible = true, Description = "Dělení dvou hodnot typu Currency (x / y).")]
     public static Currency Div(Currency x, Currency y)
     {
-      return (Currency)(x / y);
+      return x / y;
     }
 
     [Function(Category = "MisaDex", Namespace = "", IsVisible = true, Description = "Konverze typu Currency na String bez postfixu 'Kč'.")]

@@ -10,7 +10,7 @@ namespace MisaDex.Infrastructure.Prism
     {
         public event PropertyChangedEventHandler PropertyChanged;
 
-        protected virtual void RaisePropertyChaged(string propertyName)
+        protected virtual void RaisePropertyChanged(string propertyName)
         {
             if (this.PropertyChanged != null)
                 this.PropertyChanged(this, new PropertyChangedEventArgs(propertyName));
@@ -20,9 +20,9 @@ namespace MisaDex.Infrastructure.Prism
         /// Takes the name from a lambda such as () =&gt; Title, so renaming the property keeps the
         /// notification in step.
         /// </summary>
-        protected void RaisePropertyChaged<_Ty>(Expression<Func<_Ty>> propertyExpression)
+        protected void RaisePropertyChanged<_Ty>(Expression<Func<_Ty>> propertyExpression)
         {
-            this.RaisePropertyChaged(utReflection.MemberPropertyName<_Ty>(propertyExpression));
+            this.RaisePropertyChanged(utReflection.MemberPropertyName<_Ty>(propertyExpression));
         }
     }
 }

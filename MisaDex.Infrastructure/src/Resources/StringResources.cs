@@ -7,7 +7,7 @@ namespace MisaDex.Resources.Text
     {
         public const string CONTRACTUAL_DATA_PROBLEM_CPP_COMMERCIAL_AREA = "Komerční část smí tvořit nejvýše 50 % plochy.";
         public const string CONTRACTUAL_DATA_PROBLEM_CPP_TOTAL_SQUARE = "Zadejte celkovou plochu nemovitosti.";
-        public const string CONTRACTUAL_DATA_PROBLEM_ELMELIA_COMMERCIAL_LOCATIONS = "Zadejte počet bytových jednotek.";
+        public const string CONTRACTUAL_DATA_PROBLEM_ELMELIA_HOUSE_UNIT_NUMBER = "Zadejte počet bytových jednotek.";
         public const string CONTRACTUAL_DATA_PROBLEM_EMAIL_ADDRESS = "E-mailová adresa není platná.";
         public const string ERROR_REQUIRED_BENEFIT = "Plnění musí být větší než nula.";
         public const string ERROR_REQUIRED_CONTRACT_PLACE = "Zadejte místo uzavření smlouvy.";

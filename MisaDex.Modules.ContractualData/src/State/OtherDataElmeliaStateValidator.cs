@@ -11,7 +11,7 @@ namespace MisaDex.Modules.ContractualData.State
         public OtherDataElmeliaStateValidator()
         {
             // Both must be at least 1; zero, the default, fails.
-            Add<utGreaterRule<UInt32>>(x => x.HouseUnitNumber, StringResources.CONTRACTUAL_DATA_PROBLEM_ELMELIA_COMMERCIAL_LOCATIONS).BoundaryValue = 0;
+            Add<utGreaterRule<UInt32>>(x => x.HouseUnitNumber, StringResources.CONTRACTUAL_DATA_PROBLEM_ELMELIA_HOUSE_UNIT_NUMBER).BoundaryValue = 0;
             Add<utGreaterRule<UInt32>>(x => x.TotalMeters, String.Empty).BoundaryValue = 0;
         }
     }

@@ -244,9 +244,9 @@ namespace MisaDex.Modules.Contract
 
             int elmeliaFloodZone = 0;
             int cppFloodZone     = 0;
-            int riskPriceFaktor  = 0;
+            int dalnevioFloodZone = 0;
             ServiceLocator.Current.GetInstance<IWSFloodZone>().GetFloodZone(ContractPrerequisites.HouseNumber, ContractPrerequisites.Street, ContractPrerequisites.City, ContractPrerequisites.PostCode.ToString(), ContractPrerequisites.Flooding,
-                                                                            out elmeliaFloodZone, out cppFloodZone, out riskPriceFaktor);
+                                                                            out elmeliaFloodZone, out cppFloodZone, out dalnevioFloodZone);
 
             _bSuppressContractPrerequisitesUpdate = true;
             ContractPrerequisites.ElmeliaFloodZone  = (ElmeliaFloodZone)elmeliaFloodZone;
@@ -259,10 +259,10 @@ namespace MisaDex.Modules.Contract
             // A zone selector is enabled only when the service assigned no zone and Flooding is
             // not Zone1. For example, elmelia 0, cpp 3 and Flooding Zone2 give an enabled Elmelia
             // selector and a disabled CPP selector.
-            bool bFloodZoneAssigned = elmeliaFloodZone != 0;
-            bool bCPPZoneAssigned   = cppFloodZone != 0;
-            IsEnabledElmeliaFloodZoneSelect = !bFloodZoneAssigned && ContractPrerequisites.Flooding != MisaDex.Infrastructure.Constants.Flooding.Zone1;
-            IsEnabledCPPFloodZoneSelect     = !bCPPZoneAssigned    && ContractPrerequisites.Flooding != MisaDex.Infrastructure.Constants.Flooding.Zone1;
+            bool bElmeliaZoneAssigned = elmeliaFloodZone != 0;
+            bool bCPPZoneAssigned     = cppFloodZone != 0;
+            IsEnabledElmeliaFloodZoneSelect = !bElmeliaZoneAssigned && ContractPrerequisites.Flooding != MisaDex.Infrastructure.Constants.Flooding.Zone1;
+            IsEnabledCPPFloodZoneSelect     = !bCPPZoneAssigned      && ContractPrerequisites.Flooding != MisaDex.Infrastructure.Constants.Flooding.Zone1;
         }
 
         #endregion
@@ -385,8 +385,8 @@ namespace MisaDex.Modules.Contract
             // home
             var homeState = ServiceLocator.Current.GetInstance<IHomeState>();
             homeState.BaseSumInsured             = contract.H_BaseSumInsured.HasValue            ? (Currency)contract.H_BaseSumInsured.GetValueOrDefault()            : Currency.Zero;
-            // A missing security level becomes the enum value 0.
-            homeState.SecurityLevel              = (SecurityLevel)(contract.Internal_H_SecurityLevel ?? 0); 
+            // A missing security level becomes SecurityLevel.None.
+            homeState.SecurityLevel              = (SecurityLevel)(contract.Internal_H_SecurityLevel ?? (int)SecurityLevel.None); 
             homeState.Overvoltage                = contract.H_Overvoltage.HasValue               ? (Currency)contract.H_Overvoltage.GetValueOrDefault()               : Currency.Zero;
             homeState.BuildingComponents         = contract.H_BuildingComponents.HasValue        ? (Currency)contract.H_BuildingComponents.GetValueOrDefault()        : Currency.Zero;
             homeState.Electonics                 = contract.H_Electonics.HasValue                ? (Currency)contract.H_Electonics.GetValueOrDefault()                : Currency.Zero;
@@ -405,7 +405,7 @@ namespace MisaDex.Modules.Contract
             // liability
             var liabilityState = ServiceLocator.Current.GetInstance<ILiabilityState>();
             // A missing liability level becomes level 1.
-            liabilityState.LiabilityLevel        = (LiabilityLevel)(contract.Internal_L_LiabilityLevel.HasValue ? contract.Internal_L_LiabilityLevel.Value : 1);
+            liabilityState.LiabilityLevel        = (LiabilityLevel)(contract.Internal_L_LiabilityLevel.HasValue ? contract.Internal_L_LiabilityLevel.Value : (int)LiabilityLevel.Level1);
         }
 
         #region INavigationAware

@@ -24,7 +24,7 @@ namespace MisaDex.Modules.Contract
             where TTarget : ISummary
     {
       // TTarget needs a public parameterless constructor.
-      TTarget target = (TTarget)Activator.CreateInstance<TTarget>();
+      TTarget target = Activator.CreateInstance<TTarget>();
       utProxyFactory factory = new utProxyFactory(target);
         
       factory.AttachLink(new utNotifyPropertyChangedFactoryLink());

@@ -92,8 +92,8 @@ namespace MisaDex.Modules.Contract
       int nProducts = ServiceLocator.Current.GetInstance<ISummarySheetState>().InsuredProductCountDALNEVIO;
       float fMaturityCoefficient = tariff.DALNEVIO_Cf_Maturities.Single(x => x.Id == prerequisites.Maturity).Coefficient;
 
-      cache["discount"] = nProducts == 2 ? tariff.DALNEVIO_Discounts.Single(x => (int)x.Id == 1).Coefficient : 1f;
-      cache["discount_overall"] = tariff.DALNEVIO_Discounts.Single(x => (int)x.Id == 3).Coefficient;
+      cache["discount"] = nProducts == 2 ? tariff.DALNEVIO_Discounts.Single(x => x.Id == Discount.ProductCombinationDoubleInsuarance).Coefficient : 1f;
+      cache["discount_overall"] = tariff.DALNEVIO_Discounts.Single(x => x.Id == Discount.DiscountFixumSummary).Coefficient;
       cache["discount_maturity"] = 1f - (PayBackCountCoefficient(prerequisites.Maturity) - fMaturityCoefficient);
       cache["pay_back_count_coefficient"] = PayBackCountCoefficient(prerequisites.Maturity);
     }

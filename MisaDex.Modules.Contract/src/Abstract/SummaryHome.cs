@@ -45,11 +45,11 @@ namespace MisaDex.Modules.Contract.Abstract
                               var pre = localData[1] as IContractPrerequisites;
                               // The "as" cast turns a null amount, or any object that is not a
                               // Currency, into null. Update then receives null.
-                              var cyZvysene = localData[2] as Currency;
-                              var cyPrepetovaine = localData[3] as Currency;
+                              var cyAdditionalSum = localData[2] as Currency;
+                              var cyOvervoltage = localData[3] as Currency;
 
                               // Runs on a TaskScheduler.Default thread, not the UI thread.
-                              Update(st, pre, cyZvysene, cyPrepetovaine);
+                              Update(st, pre, cyAdditionalSum, cyOvervoltage);
                            },
                            Finally = () =>
                            {

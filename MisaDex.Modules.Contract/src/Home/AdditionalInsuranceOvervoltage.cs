@@ -125,16 +125,16 @@ namespace MisaDex.Modules.Contract.Home
         {
             // The chosen limit is taken off the additional sum insured. For example, 50 000 with a
             // limit of 20 000 passes 30 000 to both formulas.
-            Currency cyX1 = cyAdditionalSumInsured - cyLimit;
+            Currency cyAmountOverLimit = cyAdditionalSumInsured - cyLimit;
 
 
-            Currency cyFormula = ServiceLocator.Current.GetInstance<IFormulaService>().Resolve<OvervoltageBasicRisksTZ>().Execute<Currency>(cyX1);
+            Currency cyBasicRisksTZ = ServiceLocator.Current.GetInstance<IFormulaService>().Resolve<OvervoltageBasicRisksTZ>().Execute<Currency>(cyAmountOverLimit);
 
-            Currency cyFormula1 =
-                ServiceLocator.Current.GetInstance<IFormulaService>().Resolve<OvervoltageVandalismRP>().Execute<Currency>(cyX1);
+            Currency cyVandalismRP =
+                ServiceLocator.Current.GetInstance<IFormulaService>().Resolve<OvervoltageVandalismRP>().Execute<Currency>(cyAmountOverLimit);
 
             // The basic-risk result and the vandalism result are combined into one premium.
-            return  ServiceLocator.Current.GetInstance<IFormulaService>().Resolve<OvervoltageAdditionalInsurance>().Execute<Currency>(cyFormula, cyFormula1);
+            return  ServiceLocator.Current.GetInstance<IFormulaService>().Resolve<OvervoltageAdditionalInsurance>().Execute<Currency>(cyBasicRisksTZ, cyVandalismRP);
         }
 
         /// <summary>

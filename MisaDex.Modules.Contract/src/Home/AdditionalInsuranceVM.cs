@@ -55,13 +55,13 @@ namespace MisaDex.Modules.Contract.Home
 
             // The same named aggregator is resolved again in UpdateSummaryFinallize to publish
             // RequestUpdateLiabilityEvent, so both must stay in the same scope.
-            var pubSubEvent = container.Resolve<IEventAggregator>(ScopedEventAggregators.ContractViewEventAggregator);
-            pubSubEvent.GetEvent<ContractInitializedEvent>().Subscribe(ContractInitializedHandler);
-            pubSubEvent.GetEvent<ContractPrerequisitesChangedEvent>().Subscribe(ContractPrerequisitesChangedHandler);
-            pubSubEvent.GetEvent<HomeBasicInsuranceStateChangedEvent>().Subscribe(HomeBasicInsuranceStateChangedHandler);
-            pubSubEvent.GetEvent<HomeBasicInsuranceStateChangedCPPEvent>().Subscribe(HomeBasicInsuranceStateChangedCPPHandler);
-            pubSubEvent.GetEvent<MinimalHomePremiumCPPEvent>().Subscribe(MinimalHomePremiumCPPHandler);
-            pubSubEvent.GetEvent<UpdateDiscountsHomeAdditionalInsuranceCPPEvent>().Subscribe(UpdateDiscountsHomeAdditionalInsuranceCPPHandler);
+            var eventAggregator = container.Resolve<IEventAggregator>(ScopedEventAggregators.ContractViewEventAggregator);
+            eventAggregator.GetEvent<ContractInitializedEvent>().Subscribe(ContractInitializedHandler);
+            eventAggregator.GetEvent<ContractPrerequisitesChangedEvent>().Subscribe(ContractPrerequisitesChangedHandler);
+            eventAggregator.GetEvent<HomeBasicInsuranceStateChangedEvent>().Subscribe(HomeBasicInsuranceStateChangedHandler);
+            eventAggregator.GetEvent<HomeBasicInsuranceStateChangedCPPEvent>().Subscribe(HomeBasicInsuranceStateChangedCPPHandler);
+            eventAggregator.GetEvent<MinimalHomePremiumCPPEvent>().Subscribe(MinimalHomePremiumCPPHandler);
+            eventAggregator.GetEvent<UpdateDiscountsHomeAdditionalInsuranceCPPEvent>().Subscribe(UpdateDiscountsHomeAdditionalInsuranceCPPHandler);
 
             code.EndMeasure();
         }
@@ -736,7 +736,7 @@ namespace MisaDex.Modules.Contract.Home
             // premium times coefficient: a premium of 1200 with a coefficient of 3 gives 3600. The
             // coefficient passes through float, so it carries only float precision.
             ProductState.YearPremiumCPP = SummaryUtils.GetMinimumHomePremiumCPP(maturity);
-            ProductState.PayBackCPP = ProductState.YearPremiumCPP * (Currency)((float)SummaryUtils.PayBackCountCoefficient(maturity));
+            ProductState.PayBackCPP = ProductState.YearPremiumCPP * (Currency)SummaryUtils.PayBackCountCoefficient(maturity);
             // Keeps the summary in step with the state. No liability event is published on this
             // path.
             CPPSummary.YearPremium = ProductState.YearPremiumCPP;

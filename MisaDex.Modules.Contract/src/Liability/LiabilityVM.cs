@@ -459,7 +459,7 @@ namespace MisaDex.Modules.Contract.Liability
         ProductState.YearPremiumCPP = SummaryUtils.GetMinimumLiabilityPremiumCPP(maturity);
         // Payback is the premium times the payback coefficient. For example, 1200 × 2.5 gives
         // 3000. A null premium keeps the payback null.
-        ProductState.PayBackCPP = ProductState.YearPremiumCPP * (float)(SummaryUtils.PayBackCountCoefficient(maturity));
+        ProductState.PayBackCPP = ProductState.YearPremiumCPP * SummaryUtils.PayBackCountCoefficient(maturity);
 
         // Mirrored into the summary so the CPP summary and the product state show the same values.
         CPPSummary.YearPremium = ProductState.YearPremiumCPP;

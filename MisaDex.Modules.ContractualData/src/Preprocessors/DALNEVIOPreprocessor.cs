@@ -217,7 +217,7 @@ namespace MisaDex.Modules.ContractualData.Preprocessors
             SetParameter("S_MaturityDiscountPercent", iMaturityDiscountPercent);
 
             //Fixed discount coefficient
-            _fCfFixumDiscount = context.DALNEVIO_Discounts.Single(x => (int)x.Id == 3).Coefficient;
+            _fCfFixumDiscount = context.DALNEVIO_Discounts.Single(x => x.Id == Discount.DiscountFixumSummary).Coefficient;
             LogInfo($"Summary-DiscountCoefficient = {_fCfFixumDiscount}");
             // A coefficient of 0.9 gives a 10 % overall discount.
             var iOverallDiscountPercent = Convert.ToInt32(Math.Round((1f - _fCfFixumDiscount) * 100));
@@ -234,7 +234,7 @@ namespace MisaDex.Modules.ContractualData.Preprocessors
                     _fCfProductCombinationDiscount = 1f;
                     break;
                 case 2:
-                    _fCfProductCombinationDiscount = context.DALNEVIO_Discounts.Single(x => (int)x.Id == 1).Coefficient;
+                    _fCfProductCombinationDiscount = context.DALNEVIO_Discounts.Single(x => x.Id == Discount.ProductCombinationDoubleInsuarance).Coefficient;
                     break;
             }
             var iProductCombinationDiscountPercent = Convert.ToInt32(Math.Round((1f - _fCfProductCombinationDiscount) * 100));

@@ -3,7 +3,7 @@ namespace MisaDex.Formulas.Home.CPP
     using MisaDex.Infrastructure;
     using MisaDex.Infrastructure.Formulas;
 
-    [Group("Pojištění domácností - ČPP", 10)]
+    [Group("Pojištění domácností - ČPP", (int)Infrastructure.Constants.FormulaGroups.Home_CPP)]
     [FormulaId("HO-CP-BI")]
     [Formula("Základní pojištění", "([základní rizika TZ] + [odcizení a vandalismus RP]) [<cyMultiplier>] * koef. Spoluúčast [{deductible}]")]
     class BasicInsurance : BaseFormula

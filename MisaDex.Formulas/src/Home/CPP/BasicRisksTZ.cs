@@ -3,7 +3,7 @@ namespace MisaDex.Formulas.Home.CPP
     using MisaDex.Infrastructure;
     using MisaDex.Infrastructure.Formulas;
 
-    [Group("Pojištění domácností - ČPP", 10)]
+    [Group("Pojištění domácností - ČPP", (int)Infrastructure.Constants.FormulaGroups.Home_CPP)]
     [FormulaId("HO-CP-BR")]
     [Formula("Základní rizika TZ", "PČ základní [<cySumInsured>] * koef. Riziko pojištění [{risk}]")]
     class BasicRisksTZ : BaseFormula

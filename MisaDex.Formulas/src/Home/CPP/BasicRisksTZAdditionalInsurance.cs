@@ -3,7 +3,7 @@ namespace MisaDex.Formulas.Home.CPP
     using MisaDex.Infrastructure;
     using MisaDex.Infrastructure.Formulas;
 
-    [Group("Pojištění domácností - ČPP", 10)]
+    [Group("Pojištění domácností - ČPP", (int)Infrastructure.Constants.FormulaGroups.Home_CPP)]
     [FormulaId("HO-CP-BRA")]
     [Formula("Základní rizika TZ - Připojištění", "SUM(PČ) připojištění [<cyAdditionalInsuranceSum>] * koef. Riziko pojištění [{risk_additional}]")]
     class BasicRisksTZAdditionalInsurance : BaseFormula

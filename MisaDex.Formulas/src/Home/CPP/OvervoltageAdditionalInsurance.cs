@@ -3,7 +3,7 @@ namespace MisaDex.Formulas.Home.CPP
     using MisaDex.Infrastructure;
     using MisaDex.Infrastructure.Formulas;
 
-    [Group("Pojištění domácností - ČPP", 10)]
+    [Group("Pojištění domácností - ČPP", (int)Infrastructure.Constants.FormulaGroups.Home_CPP)]
     [FormulaId("HO-CP-OA")]
     [Formula("Připojištění (+x) - Zkrat přepětí", "([základní rizika TZ] [<cyBasicRisksTZ>] + [odcizení a vandalismus RP] [<cyVandalismRP>]) * koef. Spoluúčast [{add_deductible}]")]
     class OvervoltageAdditionalInsurance : BaseFormula

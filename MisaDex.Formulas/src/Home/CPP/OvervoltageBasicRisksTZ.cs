@@ -7,7 +7,7 @@ namespace MisaDex.Formulas.Home.CPP
     /// Represents a basic risks for additional insurance of overvoltage
     /// </summary>
     [FormulaId("HO-CP-OB")]
-    [Group("Pojištění domácností - ČPP", 10)]
+    [Group("Pojištění domácností - ČPP", (int)Infrastructure.Constants.FormulaGroups.Home_CPP)]
     [Formula("Připojištění (+x) - Základní rizika TZ", "(PČ) zkrat přepětí [<cySumInsured>] * koef. Riziko pojištění [{add_risk}]")]
     class OvervoltageBasicRisksTZ : BaseFormula
     {

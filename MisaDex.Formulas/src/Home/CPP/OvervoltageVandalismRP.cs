@@ -3,7 +3,7 @@ namespace MisaDex.Formulas.Home.CPP
     using MisaDex.Infrastructure;
     using MisaDex.Infrastructure.Formulas;
 
-    [Group("Pojištění domácností - ČPP", 10)]
+    [Group("Pojištění domácností - ČPP", (int)Infrastructure.Constants.FormulaGroups.Home_CPP)]
     [FormulaId("HO-CP-OV")]
     [Formula("Připojištění (+x) - Odcizení a vandalismus RP", "(PČ) zkrat přepětí [<cySumInsured>] * koef. Odcizení vandalismus [{add_vandalism}] * koef. Zabezpečení [{add_security_level}]")]
     class OvervoltageVandalismRP : BaseFormula

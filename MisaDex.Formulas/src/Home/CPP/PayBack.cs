@@ -3,7 +3,7 @@ namespace MisaDex.Formulas.Home.CPP
     using Infrastructure;
     using Infrastructure.Formulas;
 
-    [Group("Pojištění domácností - ČPP", 10)]
+    [Group("Pojištění domácností - ČPP", (int)Infrastructure.Constants.FormulaGroups.Home_CPP)]
     [FormulaId("HO-CP-PB")]
     [Formula("Splátka", "[Roční pojistné] [<cyYearPremium>] * počet splátek [{pay_back_count_coefficient}]")]
     internal class PayBack : BaseFormula

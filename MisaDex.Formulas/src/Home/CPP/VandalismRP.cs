@@ -3,7 +3,7 @@ namespace MisaDex.Formulas.Home.CPP
     using MisaDex.Infrastructure;
     using MisaDex.Infrastructure.Formulas;
 
-    [Group("Pojištění domácností - ČPP", 10)]
+    [Group("Pojištění domácností - ČPP", (int)Infrastructure.Constants.FormulaGroups.Home_CPP)]
     [FormulaId("HO-CP-VA")]
     [Formula("Odcizení a vandalismus RP", "PČ základní [<cySumInsured>] * koef. Sleva za Odcizení a vandalismus [{vandalism_discount}] * koef. Odcizení vandalismus [{vandalism}] * koef. Zabezpečení [{security_discount}]")]
     class VandalismRP : BaseFormula

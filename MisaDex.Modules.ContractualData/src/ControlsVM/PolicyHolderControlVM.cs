@@ -75,7 +75,7 @@ namespace MisaDex.Modules.ContractualData.ControlsVM
                     });
             // The registry lookup runs on a thread-pool thread, and ConfigureAwait(false) keeps
             // the continuation off the UI thread, so State is written from a background thread.
-            await Task.Factory.StartNew(NewCodeToGetNewTask).ConfigureAwait(false);
+            await Task.Factory.StartNew(GetPolicyHolderFromCIS3).ConfigureAwait(false);
         }
         
         public void UpdateProductState()
@@ -172,7 +172,7 @@ namespace MisaDex.Modules.ContractualData.ControlsVM
                                         });
         }
 
-        private void NewCodeToGetNewTask()
+        private void GetPolicyHolderFromCIS3()
         {
             var cisResult = ServiceLocator.Current.GetInstance<IWSPolicyHolder>().GetPolicyHolder(State.PersonalId);
             // A null result leaves State unchanged and shows no message.

@@ -57,7 +57,7 @@ namespace MisaDex.Modules.ContractualData.ControlsVM
 
 			Summary.Company = company;
 			// In calculation mode a fixed label replaces the company name.
-			Summary.CompanyString = summaryState.IsCalculation ? "KALKULACE" : ((Company)company).EnumDescription();
+			Summary.CompanyString = summaryState.IsCalculation ? "KALKULACE" : company.EnumDescription();
 			Summary.Inhabitancy = prerequisites.Inhabitancy;
 			Summary.Maturity = prerequisites.Maturity;
 			Summary.Deductible = prerequisites.Deductible;

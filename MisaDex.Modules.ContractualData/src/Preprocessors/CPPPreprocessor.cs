@@ -145,7 +145,7 @@ namespace MisaDex.Modules.ContractualData.Preprocessors
             // Single throws unless exactly one discount row has this id. The same holds for every
             // CPP_Discounts and CPP_Cf_Maturities lookup here.
             float fDiscountFixumCoefficient =
-                context.CPP_Discounts.Single(x => (Discount)x.Id == Discount.DiscountFixumBuilding).Coefficient;
+                context.CPP_Discounts.Single(x => x.Id == Discount.DiscountFixumBuilding).Coefficient;
             // The deductible reduction is added to the fixum coefficient, not multiplied with it.
             // For example, a fixum of 0.9 and a deductible of 0.95 give 1 + 0.9 - 0.95 = 0.95, so
             // a 5 % discount is taken from a premium that already carries the deductible.
@@ -237,7 +237,7 @@ namespace MisaDex.Modules.ContractualData.Preprocessors
             SetParameter("H_nDeductibleYearPremium", cyDeductibleYearPremium.ConvertToInt());
 
             float fDiscountFixumCoefficient =
-                context.CPP_Discounts.Single(x => (Discount)x.Id == Discount.DiscountFixumHome).Coefficient;
+                context.CPP_Discounts.Single(x => x.Id == Discount.DiscountFixumHome).Coefficient;
             fDiscountFixumCoefficient = 2 + fDiscountFixumCoefficient - fDeductibleCoefficient - fSecurityLevelCoefficient;
             LogInfo(String.Format("Home-DiscountFixumCoefficient = {0}", fDiscountFixumCoefficient));
             SetParameter("H_DiscountFixumPercent", (int)Math.Round((1 - fDiscountFixumCoefficient) * 100));
@@ -260,21 +260,21 @@ namespace MisaDex.Modules.ContractualData.Preprocessors
             Currency cyHomeYearPremium = Currency.Zero;
             // The home liability premium is always charged. Single requires exactly one row for
             // the chosen liability level.
-            cyHomeYearPremium = context2.CPP_Liability_H_YearPremia.Single(x => (Constants.Liability.LiabilityLevel)x.Id == Data.Liability.LiabilityLevel).Premium;
+            cyHomeYearPremium = context2.CPP_Liability_H_YearPremia.Single(x => x.Id == Data.Liability.LiabilityLevel).Premium;
             SetParameter("L_HomeYearPremium", cyHomeYearPremium.ConvertToInt());
             Currency cyBuildingYearPremium;
             if (IsBuildingInsured())
             {
                 cyBuildingYearPremium =
                     context2.CPP_Liability_B_YearPremia.Single(
-                        x => (Constants.Liability.LiabilityLevel)x.Id == Data.Liability.LiabilityLevel).Premium;
+                        x => x.Id == Data.Liability.LiabilityLevel).Premium;
                 SetParameter("L_BuildingYearPremium", cyBuildingYearPremium.ConvertToInt());
                 // The building liability premium is added only when a building is insured.
                 // Liability gets no deductible and no minimum premium.
                 cyHomeYearPremium = cyHomeYearPremium + cyBuildingYearPremium;
             }
             float fDiscountFixumCoefficient =
-                context.CPP_Discounts.Single(x => (Discount)x.Id == Discount.DiscountFixumLiability).Coefficient;
+                context.CPP_Discounts.Single(x => x.Id == Discount.DiscountFixumLiability).Coefficient;
             LogInfo(String.Format("Liability-DiscountFixumCoefficient = {0}", fDiscountFixumCoefficient));
             SetParameter("L_DiscountFixumPercent", (int)Math.Round((1 - fDiscountFixumCoefficient) * 100));
             Currency cyDiscountFixum =
@@ -296,7 +296,7 @@ namespace MisaDex.Modules.ContractualData.Preprocessors
             if (IsBuildingInsured()) ++iProductCombination;
             if (IsHomeInsured()) ++iProductCombination;
             if (IsLiabilityInsured()) ++iProductCombination;
-            bool fMinimalPremiumSumReached = false;
+            bool bMinimalPremiumSumReached = false;
             float fProductCombinationDiscountFixum = 0;
             switch (iProductCombination)
             {
@@ -305,11 +305,11 @@ namespace MisaDex.Modules.ContractualData.Preprocessors
                     break;
                 case 2: //В случае, когда выбраны два страхования, применяем скидку за два страхования
                     fProductCombinationDiscountFixum =
-                        context.CPP_Discounts.Single(x => (Discount)x.Id == Discount.ProductCombinationDoubleInsuarance).Coefficient;
+                        context.CPP_Discounts.Single(x => x.Id == Discount.ProductCombinationDoubleInsuarance).Coefficient;
                     break;
                 case 3: //В случае, когда выбраны все три страхования, применяем скидку за три страхования
                     fProductCombinationDiscountFixum =
-                        context.CPP_Discounts.Single(x => (Discount)x.Id == Discount.ProductCombinationTripleInsurance).Coefficient;
+                        context.CPP_Discounts.Single(x => x.Id == Discount.ProductCombinationTripleInsurance).Coefficient;
                     break;
             }
             LogInfo(String.Format("Summary-ProductCombinationCoefficient = {0}", fProductCombinationDiscountFixum));
@@ -336,13 +336,13 @@ namespace MisaDex.Modules.ContractualData.Preprocessors
             if (cyProductCombinationDiscountYearPremium <= Data.SummarySheet.MinimalPremiumSumCPP)
             {
                     cyProductCombinationDiscountYearPremium = Data.SummarySheet.MinimalPremiumSumCPP;
-                fMinimalPremiumSumReached = true;
+                bMinimalPremiumSumReached = true;
             }
             float fSummaryDiscountFixumCoefficient = 1;
-            if (!fMinimalPremiumSumReached)
+            if (!bMinimalPremiumSumReached)
             {
                 fSummaryDiscountFixumCoefficient =
-                    context.CPP_Discounts.Single(x => (Discount)x.Id == Discount.DiscountFixumSummary).Coefficient;
+                    context.CPP_Discounts.Single(x => x.Id == Discount.DiscountFixumSummary).Coefficient;
             }
             LogInfo(String.Format("Summary-DiscountFixumCoefficient = {0}", fSummaryDiscountFixumCoefficient));
             Currency cyDiscountFixum =
@@ -403,9 +403,9 @@ namespace MisaDex.Modules.ContractualData.Preprocessors
             if (cyValue == null)
                 return null;
             var context = new TariffModel();
-            Currency cyMinimumBuilding = (decimal?)context.CPP_Cf_Maturities.Single(x => (Constants.Maturity)x.Id == maturity).MinimumHome;
-            if (cyMinimumBuilding != null && (decimal)cyValue < (decimal)cyMinimumBuilding)
-                return cyMinimumBuilding;
+            Currency cyMinimumHome = context.CPP_Cf_Maturities.Single(x => x.Id == maturity).MinimumHome;
+            if (cyMinimumHome != null && (decimal)cyValue < (decimal)cyMinimumHome)
+                return cyMinimumHome;
             return null;
         }
 
@@ -421,9 +421,9 @@ namespace MisaDex.Modules.ContractualData.Preprocessors
             Currency cyMinimumBuilding =
                 (decimal?)
                     (Data.ContractPrerequisites.ObjectType == Constants.Building.ObjectType.Apartment
-                    ? context.CPP_Cf_Maturities.Single(x => (Constants.Maturity)x.Id == maturity)
+                    ? context.CPP_Cf_Maturities.Single(x => x.Id == maturity)
                         .MinimumApartment
-                    : context.CPP_Cf_Maturities.Single(x => (Constants.Maturity)x.Id == maturity)
+                    : context.CPP_Cf_Maturities.Single(x => x.Id == maturity)
                         .MinimumBuilding);
             if (cyMinimumBuilding != null && (decimal)cyValue < (decimal)cyMinimumBuilding)
                 return cyMinimumBuilding;

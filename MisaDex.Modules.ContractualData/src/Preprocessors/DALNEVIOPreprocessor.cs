@@ -32,8 +32,8 @@ namespace MisaDex.Modules.ContractualData.Preprocessors
         /// Yearly totals kept by PreprocessBuilding and PreprocessHome so that PreprocessSummary
         /// can add them up. Each is a sum of rounded whole amounts.
         /// </summary>
-        private int _cyBuildingFinalYearPremium;
-        private int _cyHomeFinalYearPremium;
+        private int _iBuildingFinalYearPremium;
+        private int _iHomeFinalYearPremium;
         private float _fMaturityDiscount;
         private float _fCfFixumDiscount;
         private float _fCfProductCombinationDiscount;
@@ -60,29 +60,29 @@ namespace MisaDex.Modules.ContractualData.Preprocessors
 
             // This deductible coefficient scales only the additional risks below; the basic,
             // vandalism and flood premiums come from the formulas without it.
-            var dtDeductibleCoefficient = (float) Cache["BU-CS", "deductible"];
-            LogInfo($"Building-DeductibleCoefficient = {dtDeductibleCoefficient}");
+            var fDeductibleCoefficient = (float) Cache["BU-CS", "deductible"];
+            LogInfo($"Building-DeductibleCoefficient = {fDeductibleCoefficient}");
 
-            var building = ServiceLocator.Current.GetInstance<IFormulaService>();
+            var formulaService = ServiceLocator.Current.GetInstance<IFormulaService>();
             //1
-            var cyBasicInsuranceYearPremium = building.Resolve<Formulas.Building.DALNEVIO.BasicInsurance>().Execute<Currency>(Data.Building.MainStructure + Data.Building.OtherStructures);
+            var cyBasicInsuranceYearPremium = formulaService.Resolve<Formulas.Building.DALNEVIO.BasicInsurance>().Execute<Currency>(Data.Building.MainStructure + Data.Building.OtherStructures);
             SetParameter("B_nBasicInsuranceYearPremium", cyBasicInsuranceYearPremium.ConvertToInt());
             //2
-            var cyVandalismInsuranceYearPremium = building.Resolve<Formulas.Building.DALNEVIO.VandalismInsurance>().Execute<Currency>(Data.Building.MainStructure + Data.Building.OtherStructures);
+            var cyVandalismInsuranceYearPremium = formulaService.Resolve<Formulas.Building.DALNEVIO.VandalismInsurance>().Execute<Currency>(Data.Building.MainStructure + Data.Building.OtherStructures);
             SetParameter("B_nVandalismInsuranceYearPremium", cyVandalismInsuranceYearPremium.ConvertToInt());
 
             var q = context.DALNEVIO_AdditionalInsurance_Bs;
             //3
             var cyOvervoltageInsuranceYearPremium = q.Single(x => x.Description == "Overvoltage").Premium;
-            cyOvervoltageInsuranceYearPremium = cyOvervoltageInsuranceYearPremium.CoefficientMultiply(dtDeductibleCoefficient);
+            cyOvervoltageInsuranceYearPremium = cyOvervoltageInsuranceYearPremium.CoefficientMultiply(fDeductibleCoefficient);
             SetParameter("B_nOvervoltageInsuranceYearPremium", cyOvervoltageInsuranceYearPremium.ConvertToInt());
             //4
             var cyLeakingPrecipitationInsuranceYearPremium = q.Single(x => x.Description == "LeakingPrecipitation").Premium;
-            cyLeakingPrecipitationInsuranceYearPremium = cyLeakingPrecipitationInsuranceYearPremium.CoefficientMultiply(dtDeductibleCoefficient);
+            cyLeakingPrecipitationInsuranceYearPremium = cyLeakingPrecipitationInsuranceYearPremium.CoefficientMultiply(fDeductibleCoefficient);
             SetParameter("B_nLeakingPrecipitationInsuranceYearPremium", cyLeakingPrecipitationInsuranceYearPremium.ConvertToInt());
             //5
             var cyDamagedFacadesInsuranceYearPremium = q.Single(x => x.Description == "DamagedFacades").Premium;
-            cyDamagedFacadesInsuranceYearPremium = cyDamagedFacadesInsuranceYearPremium.CoefficientMultiply(dtDeductibleCoefficient);
+            cyDamagedFacadesInsuranceYearPremium = cyDamagedFacadesInsuranceYearPremium.CoefficientMultiply(fDeductibleCoefficient);
             SetParameter("B_nDamagedFacadesInsuranceYearPremium", cyDamagedFacadesInsuranceYearPremium.ConvertToInt());
 
             var elmeliaFloodZone = Data.ContractPrerequisites.ElmeliaFloodZone;
@@ -90,7 +90,7 @@ namespace MisaDex.Modules.ContractualData.Preprocessors
             var cppFloodZone = Data.ContractPrerequisites.CPPFloodZone;
             LogInfo($"Building-CPPFloodZone = {cppFloodZone}");
             //6
-            var cyFloodingInsuranceYearPremium = building.Resolve<Formulas.Building.DALNEVIO.FloodInsurance>().Execute<Currency>(Data.Building.MainStructure + Data.Building.OtherStructures, Data.ContractPrerequisites.Flooding);
+            var cyFloodingInsuranceYearPremium = formulaService.Resolve<Formulas.Building.DALNEVIO.FloodInsurance>().Execute<Currency>(Data.Building.MainStructure + Data.Building.OtherStructures, Data.ContractPrerequisites.Flooding);
             SetParameter("B_nFloodingInsuranceYearPremium", cyFloodingInsuranceYearPremium.ConvertToInt());
 
             var cyLiabilityInsuranceYearPremium = new Currency(0);
@@ -104,7 +104,7 @@ namespace MisaDex.Modules.ContractualData.Preprocessors
 
             // Each part is rounded before adding, so the total always equals the sum of the
             // amounts printed on the report, not the rounded exact sum.
-            _cyBuildingFinalYearPremium = cyBasicInsuranceYearPremium.ConvertToInt() +
+            _iBuildingFinalYearPremium = cyBasicInsuranceYearPremium.ConvertToInt() +
                                           cyFloodingInsuranceYearPremium.ConvertToInt() +
                                           cyVandalismInsuranceYearPremium.ConvertToInt() +
                                           cyLiabilityInsuranceYearPremium.ConvertToInt() +
@@ -112,7 +112,7 @@ namespace MisaDex.Modules.ContractualData.Preprocessors
                                           cyLeakingPrecipitationInsuranceYearPremium.ConvertToInt() +
                                           cyDamagedFacadesInsuranceYearPremium.ConvertToInt();
 
-            SetParameter("B_nFinalYearPremium", _cyBuildingFinalYearPremium);
+            SetParameter("B_nFinalYearPremium", _iBuildingFinalYearPremium);
         }
 
         protected override void PreprocessHome(TariffModel context)
@@ -130,30 +130,30 @@ namespace MisaDex.Modules.ContractualData.Preprocessors
             cyAdditionalInsuranceSumInsuredFinal += Data.Home.BaseSumInsured;
             SetParameter("H_AdditionalInsuranceSumInsuredFinal", cyAdditionalInsuranceSumInsuredFinal.ConvertToInt());
 
-            var dtDeductibleCoefficient = (float) Cache["HO-CS", "deductible"];
-            LogInfo($"Home-DeductibleCoefficient = {dtDeductibleCoefficient}");
+            var fDeductibleCoefficient = (float) Cache["HO-CS", "deductible"];
+            LogInfo($"Home-DeductibleCoefficient = {fDeductibleCoefficient}");
 
-            var home = ServiceLocator.Current.GetInstance<IFormulaService>();
+            var formulaService = ServiceLocator.Current.GetInstance<IFormulaService>();
             //1
-            var cyBasicInsuranceYearPremium = home.Resolve<Formulas.Home.DALNEVIO.BasicInsurance>().Execute<Currency>(Data.Home.BaseSumInsured, Data.Home.AdditionalInsuranceSumDALNEVIO);
+            var cyBasicInsuranceYearPremium = formulaService.Resolve<Formulas.Home.DALNEVIO.BasicInsurance>().Execute<Currency>(Data.Home.BaseSumInsured, Data.Home.AdditionalInsuranceSumDALNEVIO);
             SetParameter("H_nBasicInsuranceYearPremium", cyBasicInsuranceYearPremium.ConvertToInt());
-            var dtPostCodeCoefficient = (float) Cache["HO-CS", "post_code"];
-            LogInfo($"Home-PostCodeCoefficient = {dtPostCodeCoefficient}");
+            var fPostCodeCoefficient = (float) Cache["HO-CS", "post_code"];
+            LogInfo($"Home-PostCodeCoefficient = {fPostCodeCoefficient}");
             //2
-            var cyVandalismInsuranceYearPremium = home.Resolve<Formulas.Home.DALNEVIO.VandalismInsurance>().Execute<Currency>(Data.Home.BaseSumInsured, Data.Home.AdditionalInsuranceSumDALNEVIO);
+            var cyVandalismInsuranceYearPremium = formulaService.Resolve<Formulas.Home.DALNEVIO.VandalismInsurance>().Execute<Currency>(Data.Home.BaseSumInsured, Data.Home.AdditionalInsuranceSumDALNEVIO);
             SetParameter("H_nVandalismInsuranceYearPremium", cyVandalismInsuranceYearPremium.ConvertToInt());
             // The post code coefficient is only passed to the report here; none of the premiums in
             // this method use it.
-            SetParameter("H_fCoefficientPSC", dtPostCodeCoefficient);
+            SetParameter("H_fCoefficientPSC", fPostCodeCoefficient);
 
             var q = context.DALNEVIO_AdditionalInsurance_Hs;
             //3
             var cyOvervoltageInsuranceYearPremium = q.Single(x => x.Description == "Overvoltage").Premium;
-            cyOvervoltageInsuranceYearPremium = cyOvervoltageInsuranceYearPremium.CoefficientMultiply(dtDeductibleCoefficient);
+            cyOvervoltageInsuranceYearPremium = cyOvervoltageInsuranceYearPremium.CoefficientMultiply(fDeductibleCoefficient);
             SetParameter("H_nOvervoltageInsuranceYearPremium", cyOvervoltageInsuranceYearPremium.ConvertToInt());
             //4
             var cyLeakingPrecipitationInsuranceYearPremium = q.Single(x => x.Description == "LeakingPrecipitation").Premium;
-            cyLeakingPrecipitationInsuranceYearPremium = cyLeakingPrecipitationInsuranceYearPremium.CoefficientMultiply(dtDeductibleCoefficient);
+            cyLeakingPrecipitationInsuranceYearPremium = cyLeakingPrecipitationInsuranceYearPremium.CoefficientMultiply(fDeductibleCoefficient);
             SetParameter("H_nLeakingPrecipitationInsuranceYearPremium", cyLeakingPrecipitationInsuranceYearPremium.ConvertToInt());
 
             var elmeliaFloodZone = Data.ContractPrerequisites.ElmeliaFloodZone;
@@ -161,7 +161,7 @@ namespace MisaDex.Modules.ContractualData.Preprocessors
             var cppFloodZone = Data.ContractPrerequisites.CPPFloodZone;
             LogInfo($"Home-CPPFloodZone = {cppFloodZone}");
             //5
-            var cyFloodingInsuranceYearPremium = home.Resolve<Formulas.Home.DALNEVIO.FloodInsurance>().Execute<Currency>(Data.Home.BaseSumInsured, Data.Home.AdditionalInsuranceSumDALNEVIO, Data.ContractPrerequisites.Flooding);
+            var cyFloodingInsuranceYearPremium = formulaService.Resolve<Formulas.Home.DALNEVIO.FloodInsurance>().Execute<Currency>(Data.Home.BaseSumInsured, Data.Home.AdditionalInsuranceSumDALNEVIO, Data.ContractPrerequisites.Flooding);
             SetParameter("H_nFloodingInsuranceYearPremium", cyFloodingInsuranceYearPremium.ConvertToInt());
 
             //6
@@ -174,13 +174,13 @@ namespace MisaDex.Modules.ContractualData.Preprocessors
               SetParameter("H_nLiabilityInsuranceYearPremium", cyLiabilityInsuranceYearPremium.ConvertToInt());
             }
 
-            _cyHomeFinalYearPremium = cyBasicInsuranceYearPremium.ConvertToInt() +
+            _iHomeFinalYearPremium = cyBasicInsuranceYearPremium.ConvertToInt() +
                                       cyFloodingInsuranceYearPremium.ConvertToInt() +
                                       cyVandalismInsuranceYearPremium.ConvertToInt() +
                                       cyOvervoltageInsuranceYearPremium.ConvertToInt() +
                                       cyLeakingPrecipitationInsuranceYearPremium.ConvertToInt() +
                                       cyLiabilityInsuranceYearPremium.ConvertToInt();
-            SetParameter("H_nFinalYearPremium", _cyHomeFinalYearPremium);
+            SetParameter("H_nFinalYearPremium", _iHomeFinalYearPremium);
         }
 
         protected override void PreprocessLiability(TariffModel context)
@@ -247,7 +247,7 @@ namespace MisaDex.Modules.ContractualData.Preprocessors
             // This relies on PreprocessBuilding and PreprocessHome having stored their totals
             // first. A product that was not processed adds whatever its field holds, which is 0 on
             // a new instance.
-            var cyYearPremium = new Currency(_cyBuildingFinalYearPremium + _cyHomeFinalYearPremium);
+            var cyYearPremium = new Currency(_iBuildingFinalYearPremium + _iHomeFinalYearPremium);
             SetParameter("S_nYearPremium", cyYearPremium.ConvertToInt());
 
             // The premium after discount is read from the summary sheet. It is not derived from

@@ -61,7 +61,7 @@ namespace MisaDex.Modules.ContractualData.Preprocessors
                 LogInfo(string.Format("Building-InsuranceRisk = {0}", fMainBuildingInsuranceRiskCoeffiecient));
                 // The tariff is shown per 1000 of sum insured, e.g. a coefficient of 0.0012 is
                 // shown as 1.2.
-                SetParameter("B_BasicPremiumTarrifMainBuilding", ((float)fMainBuildingInsuranceRiskCoeffiecient*1000).ToString());
+                SetParameter("B_BasicPremiumTarrifMainBuilding", (fMainBuildingInsuranceRiskCoeffiecient*1000).ToString());
                 cyMainStructureYearPremium = Data.Building.MainStructure.CoefficientMultiply(fMainBuildingInsuranceRiskCoeffiecient);
                 SetParameter("B_nBasicPremiumMainBuilding", cyMainStructureYearPremium.ConvertToInt());
             }
@@ -74,7 +74,7 @@ namespace MisaDex.Modules.ContractualData.Preprocessors
             {
                 var fOtherBuildingInsuranceRiskCoefficient = (float)Cache["BU-AL", "risk_other"];
                 LogInfo(string.Format("Building-InsuranceRiskOther = {0}", fOtherBuildingInsuranceRiskCoefficient));
-                SetParameter("B_BasicPremiumTarrifOtherBuilding", ((float)fOtherBuildingInsuranceRiskCoefficient*1000).ToString());
+                SetParameter("B_BasicPremiumTarrifOtherBuilding", (fOtherBuildingInsuranceRiskCoefficient*1000).ToString());
                 cyOtherStructuresYearPremium = Data.Building.OtherStructures.CoefficientMultiply(fOtherBuildingInsuranceRiskCoefficient);
                 SetParameter("B_nBasicPremiumOtherBuilding", cyOtherStructuresYearPremium.ConvertToInt());
             }
@@ -130,7 +130,7 @@ namespace MisaDex.Modules.ContractualData.Preprocessors
 
             var fHomeInsuranceRiskCoefficient = (float)Cache["HO-AL", "risk"];
             LogInfo(string.Format("Home-InsuranceRiskCoefficient = {0}", fHomeInsuranceRiskCoefficient));
-            SetParameter("H_BasicPremiumTariff", CoefficientToTwoDecimalPoints((float)fHomeInsuranceRiskCoefficient*1000).ToString());
+            SetParameter("H_BasicPremiumTariff", CoefficientToTwoDecimalPoints(fHomeInsuranceRiskCoefficient*1000).ToString());
             Currency cyYearPremium = 0;
             // Without a base sum the premium stays 0 and H_nBasicPremium is not set.
             if (Data.Home.BaseSumInsured != null)

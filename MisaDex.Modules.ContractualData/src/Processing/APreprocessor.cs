@@ -35,7 +35,7 @@ namespace MisaDex.Modules.ContractualData.Processing
 
         protected abstract void PreprocessSummary( TariffModel context );
 
-        // Target printable object reference (Telerik.Reporting.Iportable.IReportDocument interface)
+        // Target printable object reference (Telerik.Reporting.IReportDocument interface)
         private IReportDocument TargetReport { get; set; }
 
         // Cache for input data - refreshing for each instance creation

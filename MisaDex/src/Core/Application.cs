@@ -592,10 +592,10 @@ namespace MisaDex.Core
                     }
 
                     propertyName = propertyInfo.Name;
-                    var pifc = typeof(Tb)
+                    var targetProperty = typeof(Tb)
                         .GetProperty(propertyInfo.Name, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic);
 
-                    if (pifc != null)
+                    if (targetProperty != null)
                     {
                         var val = propertyInfo.GetValue(a, null);
                         if (val is Enum)
@@ -619,7 +619,7 @@ namespace MisaDex.Core
                             val = null;
                         }
 
-                        pifc.SetValue(b, val, null);
+                        targetProperty.SetValue(b, val, null);
                     }
                 }
             }

@@ -39,7 +39,7 @@ namespace MisaDex.FormulasManagement
                 // throw if the collection held two entries for one type.
                 if (Formulas.SingleOrDefault(x => x.Type == type) == null)
                 {
-                    var formulaAttribute = (FormulaAttribute)type.GetTypeAttribute<FormulaAttribute>(true);
+                    var formulaAttribute = type.GetTypeAttribute<FormulaAttribute>(true);
                     // A missing FormulaAttribute only warns. Title becomes empty and
                     // FormulaFormattedString stays null, so End never builds a DisplayString for
                     // that formula.
@@ -49,7 +49,7 @@ namespace MisaDex.FormulasManagement
                             "Formula '" + type.Namespace + "." + type.Name + "' does not implement 'FormulaAttribute'.",
                             ConsoleColor.Yellow);
 
-                    FormulaIdAttribute formulaIdAttribute = (FormulaIdAttribute)type.GetTypeAttribute<FormulaIdAttribute>(true);
+                    FormulaIdAttribute formulaIdAttribute = type.GetTypeAttribute<FormulaIdAttribute>(true);
                     if (formulaIdAttribute == null)
                     {
                         LoggingBase.LogWarn(
@@ -62,7 +62,7 @@ namespace MisaDex.FormulasManagement
                     }
 
                     Group group = Group.Default;
-                    var groupAttribute = (GroupAttribute)type.GetTypeAttribute<GroupAttribute>(true);
+                    var groupAttribute = type.GetTypeAttribute<GroupAttribute>(true);
                     if (groupAttribute == null)
                         LoggingBase.LogWarn(
                             LoggingTag.InitFormula,

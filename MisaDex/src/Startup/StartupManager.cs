@@ -35,7 +35,7 @@ namespace MisaDex.Startup
             this.Progress = 0;
             foreach (IStartupTask task in this._tasks)
             {
-                Task task1 = task.Execute();
+                Task executeTask = task.Execute();
                 Action<Task> continuationAction = t =>
                 {
                     if (t.Exception != null) 
@@ -49,7 +49,7 @@ namespace MisaDex.Startup
                 };
                 // After the first await, the rest of the loop and the Progress notifications may
                 // run off the UI thread.
-                await task1.ContinueWith(continuationAction).ConfigureAwait(false);
+                await executeTask.ContinueWith(continuationAction).ConfigureAwait(false);
             }
         }
 

@@ -102,8 +102,7 @@ namespace MisaDex.Modules.FormulasDebuger
                     {
                         sw = new StreamWriter(new FileStream(fullPath, FileMode.CreateNew));
                     }
-                    string serializedReference = ToHtml();
-                    sw.Write(serializedReference);
+                    sw.Write(ToHtml());
                 }
                 catch (Exception ex)
                 {

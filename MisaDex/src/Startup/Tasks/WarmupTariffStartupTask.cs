@@ -16,27 +16,27 @@ namespace MisaDex.Startup.Tasks
 			return Task.Factory.StartNew(() =>
 										 {
 											LoggingBase.Log(LoggingTag.Init, "Executing WarmupTariffStartupTask");
-											StringBuilder sbXX = new StringBuilder();
+											StringBuilder sb = new StringBuilder();
 											
 											Assembly[] allAssemblies = System.AppDomain.CurrentDomain.GetAssemblies();
-											foreach (Assembly assemblyXX  in allAssemblies)
+											foreach (Assembly assembly in allAssemblies)
 											{
-												string fullname = assemblyXX.FullName;
-												sbXX.Append(fullname).Append("\r\n");
+												string fullname = assembly.FullName;
+												sb.Append(fullname).Append("\r\n");
 												// Only assemblies carrying exactly one
 												// EnhancedExAttribute are marked enhanced and
 												// scanned for types.
-												object[] customAttributes = assemblyXX.GetCustomAttributes(typeof(Telerik.OpenAccess.RT.EnhancedExAttribute), false);
+												object[] customAttributes = assembly.GetCustomAttributes(typeof(Telerik.OpenAccess.RT.EnhancedExAttribute), false);
 												if (customAttributes.Length == 1)
 												{
-													sbXX.Append("  Enhanced!\r\n");
+													sb.Append("  Enhanced!\r\n");
 													// If GetTypes throws, the task faults and the tariff
 													// model below is never created.
-													foreach (Type type in assemblyXX.GetTypes())
+													foreach (Type type in assembly.GetTypes())
 													{
 														if (typeof(Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable).IsAssignableFrom(type))
 														{
-															sbXX.Append("  Persistent Type: ").Append(type.FullName).Append("\r\n");
+															sb.Append("  Persistent Type: ").Append(type.FullName).Append("\r\n");
 
 														}
 													}
@@ -44,7 +44,7 @@ namespace MisaDex.Startup.Tasks
 											}
 											// The whole report is written to the console in one
 											// call, after every loaded assembly is listed.
-											Console.WriteLine(sbXX.ToString());
+											Console.WriteLine(sb.ToString());
 											
 
 											// Creates the tariff model and takes three of its

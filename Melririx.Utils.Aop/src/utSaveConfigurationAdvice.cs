@@ -33,11 +33,11 @@ namespace Melririx.Utils.Aop
             // Updates the key if it exists, otherwise adds it, then saves the file on every call.
             if (configuration.AppSettings.Settings[propertyName] != null)
             {
-                configuration.AppSettings.Settings[propertyName].Value = args[0] == null ? string.Empty : args[0].ToString();
+                configuration.AppSettings.Settings[propertyName].Value = Convert.ToString(args[0]);
             }
             else
             {
-                configuration.AppSettings.Settings.Add(new KeyValueConfigurationElement(propertyName, args[0] == null ? string.Empty : args[0].ToString()));
+                configuration.AppSettings.Settings.Add(new KeyValueConfigurationElement(propertyName, Convert.ToString(args[0])));
             }
 
             configuration.Save();

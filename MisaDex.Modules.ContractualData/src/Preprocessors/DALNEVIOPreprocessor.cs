@@ -284,14 +284,7 @@ namespace MisaDex.Modules.ContractualData.Preprocessors
                 // happens when OtherName1 and OtherName2 are equal, or match a fixed name. A
                 // missing name is listed as an empty name.
                 var key = otherStructureName ?? string.Empty;
-                if (dictionary.ContainsKey(key))
-                {
-                    dictionary[key] = dictionary[key] + cySumInsured;
-                }
-                else
-                {
-                    dictionary.Add(key, cySumInsured);
-                }
+                dictionary[key] = dictionary.ContainsKey(key) ? dictionary[key] + cySumInsured : cySumInsured;
             }
         }
 

@@ -115,16 +115,33 @@ namespace MisaDex.Tests.Server
             Assert.Equal(new[] { 0, 0, 0 }, new[] { elmelia, cpp, dalnevio });
         }
 
+        /// <summary>The zip bytes as the server received them, from the last message in its outbox.</summary>
+        private byte[] LastSentAttachment(string fileName)
+        {
+            var outbox = Directory.GetDirectories(Path.Combine(this.server.DataDir, "outbox")).OrderBy(x => int.Parse(Path.GetFileName(x))).Last();
+            return File.ReadAllBytes(Path.Combine(outbox, fileName));
+        }
+
         [Fact]
-        public void SendApplicationLogDeliversZipOfLogFolder()
+        public void SendApplicationLogAndVaultDeliverZipsEndingWithTheirEndRecord()
         {
             Assert.True(this.Application.SendApplicationLog());
-
-            var outbox = Directory.GetDirectories(Path.Combine(this.server.DataDir, "outbox")).OrderBy(x => int.Parse(Path.GetFileName(x))).Last();
-            using (var zip = ZipFile.OpenRead(Path.Combine(outbox, "ObčanVIP.NET-Log.zip")))
+            var log = this.LastSentAttachment("ObčanVIP.NET-Log.zip");
+            using (var zip = new ZipArchive(new MemoryStream(log)))
             {
                 Assert.Contains(zip.Entries, x => x.Name == DateTime.Now.ToString("yyyy-MM-dd") + ".log");
             }
+
+            Assert.True(this.Application.SendVault());
+            var vault = this.LastSentAttachment("ObčanVIP.NET-Database.zip");
+            using (var zip = new ZipArchive(new MemoryStream(vault)))
+            {
+                Assert.Contains(zip.Entries, x => x.Name == "Vault.db");
+            }
+
+            // The end-of-central-directory record (no comment) is the last 22 bytes: no unused buffer follows it.
+            Assert.Equal(0x06054b50, BitConverter.ToInt32(log, log.Length - 22));
+            Assert.Equal(0x06054b50, BitConverter.ToInt32(vault, vault.Length - 22));
         }
     }
 }
